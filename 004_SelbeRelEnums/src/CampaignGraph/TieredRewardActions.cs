@@ -1,0 +1,17 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace SelbeRel.Enums.CampaignGraph
+{
+	/// <summary>
+	/// INVALID is -1, so the zero default is Default.
+	/// </summary>
+	[JsonConverter(typeof(StringEnumConverter))]
+	public enum TieredRewardActions
+	{
+		INVALID = -1,
+		Default,
+		AddTier,
+		RemoveTier
+	}
+}

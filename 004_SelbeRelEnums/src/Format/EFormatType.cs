@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace SelbeRel.Enums.Format;
+
+[JsonConverter(typeof(StringEnumConverter))]
+public enum EFormatType
+{
+    /// <summary>
+    /// Same names and order as FormatType.
+    /// </summary>
+    None,
+    Draft,
+    Sealed,
+    Constructed
+}

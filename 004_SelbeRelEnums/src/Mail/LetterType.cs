@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace SelbeRel.Enums.Mail;
+
+[JsonConverter(typeof(StringEnumConverter))]
+public enum LetterType
+{
+    /// <summary>
+    /// Unknown is 0 and so the default.
+    /// </summary>
+    Unknown,
+    Individual,
+    Login,
+    Automatic
+}

@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace SelbeRel.Enums.Match;
+
+[JsonConverter(typeof(StringEnumConverter))]
+public enum MatchWinCondition
+{
+	/// <summary>
+	/// None is 0 and so the default.
+	/// </summary>
+	None,
+	SingleElimination,
+	BestOf3,
+	BestOf5
+}

@@ -1,0 +1,12 @@
+namespace CalriRix.Social.Events
+{
+    public class FriendRemovedEventArgs
+    {
+        public string RemovedFriendAccountId { get; }
+
+        public FriendRemovedEventArgs(string removedFriendAccountId)
+        {
+            RemovedFriendAccountId = removedFriendAccountId;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Newtonsoft.Json;
+using System;
+using SelbeRel.Enums.Cosmetic;
+
+namespace Vellerel.Models
+{
+    [Obsolete("[EVVAVEX-160491] Prefer Use of SelbeRel.Models.Network.CosmeticPetEntry")] 
+    public class DTO_CosmeticPetEntry
+    {
+        /// <summary>
+        /// Fixed per class so the kind travels with the entry when serialized.
+        /// </summary>
+        public CosmeticType Type = CosmeticType.Pet;
+        public string Id;
+        public string Name;
+        public string Variant;
+        /// <summary>
+        /// Flags left at the enum's zero value are omitted from the JSON.
+        /// </summary>
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+        public AcquisitionFlags AcquisitionFlags;
+    }
+}

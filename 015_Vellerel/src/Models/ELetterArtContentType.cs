@@ -1,0 +1,12 @@
+namespace Vellerel.Models
+{
+    /// <summary>
+    /// Unknown is 0, so an unset value reads as Unknown.
+    /// </summary>
+    public enum ELetterArtContentType
+    {
+        Unknown,
+        CardId,
+        ArtId
+    }
+}

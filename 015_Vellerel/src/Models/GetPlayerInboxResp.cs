@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Vellerel.Models
+{
+    /// <summary>
+    /// Holds the player's whole inbox.
+    /// </summary>
+    public class GetPlayerInboxResp
+    {
+        public List<Letter> Inbox;
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.InteropServices;
+
+#pragma warning disable 0649
+#pragma warning disable 0169
+#pragma warning disable CA1001
+#pragma warning disable CA1069
+#pragma warning disable CA1707
+#pragma warning disable CS1591
+#pragma warning disable IDE1006
+#pragma warning disable SA1129
+#pragma warning disable SA1300
+#pragma warning disable SA1307
+#pragma warning disable SA1313
+#pragma warning disable SA1500
+#pragma warning disable SA1602
+#pragma warning disable SA1629
+#pragma warning disable SA1649
+#pragma warning restore 0169
+
+namespace Vellerel.Models.TencentSecurity
+{
+    /// <summary>
+    /// Packed. anti_data_len_ gives the number of bytes at anti_data_, and no more than that may be
+    /// read.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    public struct TssSdkAntiRecvDataInfo
+    {
+        [MarshalAs(UnmanagedType.Struct)]
+        public TssAccountInfo account_info_;
+
+        [MarshalAs(UnmanagedType.U4)]
+        public uint anti_data_len_;
+
+        /// <summary>
+        /// A raw pointer. Copy its bytes out, for example with Marshal.Copy, before the callback
+        /// returns.
+        /// </summary>
+        public IntPtr anti_data_;
+
+        public IntPtr user_ext_data_;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Vellerel.Unification.Models.Format;
+
+public class GetFormatResponse
+{
+	/// <summary>
+	/// Null when the response omits Formats.
+	/// </summary>
+	public List<FormatConfigInfo> Formats;
+}

@@ -1,0 +1,10 @@
+using Vellerel.Unification.Models.Deck;
+
+namespace Vellerel.Unification.Models.FrontDoor;
+
+/// <summary>
+/// No fields; only the request type itself is sent.
+/// </summary>
+public class GetDeckSummariesReq
+{
+}

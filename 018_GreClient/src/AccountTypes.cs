@@ -1,0 +1,5 @@
+public enum AccountTypes
+{
+	WAS,
+	Social
+}

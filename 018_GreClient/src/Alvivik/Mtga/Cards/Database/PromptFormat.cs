@@ -1,0 +1,8 @@
+namespace Alvivik.Mtga.Cards.Database
+{
+  public enum PromptFormat
+  {
+    Default,
+    Raw
+  }
+}

@@ -1,0 +1,8 @@
+namespace Alvivik.Mtga.Cards
+{
+  public enum MouseOverType
+  {
+    None,
+    MouseOver,
+  }
+}

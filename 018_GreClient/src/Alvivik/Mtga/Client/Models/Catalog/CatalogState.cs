@@ -1,0 +1,8 @@
+namespace Alvivik.Mtga.Client.Models.Catalog
+{
+  public enum CatalogState
+  {
+    Enabled,
+    Disabled
+  }
+}

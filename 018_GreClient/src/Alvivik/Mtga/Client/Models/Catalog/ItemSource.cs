@@ -1,0 +1,14 @@
+namespace Alvivik.Mtga.Client.Models.Catalog
+{
+  public enum ItemSource
+  {
+    Upcoming,
+    Invisible,
+    None,
+    Bundle,
+    SKU,
+    Event,
+    Mastery,
+    Code
+  }
+}

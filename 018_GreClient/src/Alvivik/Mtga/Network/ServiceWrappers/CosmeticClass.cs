@@ -1,0 +1,9 @@
+namespace Alvivik.Mtga.Network.ServiceWrappers
+{
+	public enum CosmeticClass
+	{
+		artskin,
+		avatar,
+		cardback
+	}
+}

@@ -1,0 +1,9 @@
+namespace Alvivik.Mtga.Network.ServiceWrappers
+{
+	public enum WhoPlaysFirst
+	{
+		Random,
+		LocalPlayer,
+		Opponent
+	}
+}

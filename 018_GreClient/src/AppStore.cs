@@ -1,0 +1,9 @@
+public enum AppStore
+{
+	NotSpecified,
+	GooglePlay,
+	AppleAppStore,
+	AmazonAppStore,
+	MacAppStore,
+	SteamStore
+}

@@ -1,0 +1,8 @@
+public enum DisqualificationType
+{
+	None,
+	Cast,
+	Play,
+	Activate,
+	TurnFaceUp
+}

@@ -1,0 +1,5 @@
+public enum EChallengeType
+{
+	Challenge,
+	Tournament
+}

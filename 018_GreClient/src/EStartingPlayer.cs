@@ -1,0 +1,5 @@
+public enum EStartingPlayer
+{
+	Random,
+	PlayerChoice
+}

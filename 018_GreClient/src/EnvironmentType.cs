@@ -1,0 +1,6 @@
+public enum EnvironmentType
+{
+	Prod,
+	PreProd,
+	Load
+}

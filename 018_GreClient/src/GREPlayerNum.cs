@@ -1,0 +1,7 @@
+public enum GREPlayerNum
+{
+	Invalid,
+	LocalPlayer,
+	Opponent,
+	Teammate
+}

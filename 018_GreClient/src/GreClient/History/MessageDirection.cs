@@ -1,0 +1,11 @@
+namespace GreClient.History
+{
+	public enum MessageDirection
+	{
+		/// <summary>
+		/// Incoming is the default value (0) of this enum.
+		/// </summary>
+		Incoming,
+		Outgoing
+	}
+}

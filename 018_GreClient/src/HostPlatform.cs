@@ -1,0 +1,6 @@
+public enum HostPlatform
+{
+	Unknown,
+	AWS,
+	Harness
+}

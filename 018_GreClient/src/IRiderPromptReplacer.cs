@@ -1,0 +1,4 @@
+public interface IRiderPromptReplacer
+{
+	string Replace(string input);
+}

@@ -1,0 +1,10 @@
+public enum LoginState
+{
+	NotLoggedIn,
+	AccountServiceOrConnectionError,
+	AttemptingToLogin,
+	AnonymousLogin,
+	FullyRegisteredLogin,
+	ResetPassword,
+	UpdateAgeGateInfo
+}

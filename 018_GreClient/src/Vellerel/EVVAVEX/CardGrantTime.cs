@@ -1,0 +1,8 @@
+namespace Vellerel.EVVAVEX
+{
+  public enum CardGrantTime
+  {
+    PreMatch,
+    PostClaimPrize
+  }
+}

@@ -1,0 +1,10 @@
+namespace Vellerel.EVVAVEX
+{
+  public enum LayoutEventBladeBehavior
+  {
+    Undefined,
+    EventPage,
+    Queue,
+    Hidden
+  }
+}

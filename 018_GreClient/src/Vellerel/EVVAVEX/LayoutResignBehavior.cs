@@ -1,0 +1,9 @@
+namespace Vellerel.EVVAVEX
+{
+  public enum LayoutResignBehavior
+  {
+    Undefined,
+    Visible,
+    Hidden
+  }
+}

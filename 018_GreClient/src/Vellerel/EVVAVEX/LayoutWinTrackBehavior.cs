@@ -1,0 +1,10 @@
+namespace Vellerel.EVVAVEX
+{
+  public enum LayoutWinTrackBehavior
+  {
+    Undefined,
+    ByCourse,
+    Cumulative,
+    HiddenBubbles
+  }
+}

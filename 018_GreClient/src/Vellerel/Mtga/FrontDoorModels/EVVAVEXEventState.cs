@@ -1,0 +1,9 @@
+namespace Vellerel.Mtga.FrontDoorModels
+{
+  public enum EVVAVEXEventState
+  {
+    Active,
+    NotActive,
+    ForceActive
+  }
+}

@@ -1,0 +1,10 @@
+namespace Vellerel.Mtga.FrontDoorModels
+{
+  public enum MDNEFormatType
+  {
+    Invalid,
+    Draft,
+    Sealed,
+    Constructed
+  }
+}

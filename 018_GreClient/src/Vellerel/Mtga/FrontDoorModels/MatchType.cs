@@ -1,0 +1,9 @@
+namespace Vellerel.Mtga.FrontDoorModels
+{
+  public enum MatchType
+  {
+    Queue,
+    Familiar,
+    NPE
+  }
+}

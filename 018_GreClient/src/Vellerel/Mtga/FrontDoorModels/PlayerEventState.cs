@@ -1,0 +1,10 @@
+namespace Vellerel.Mtga.FrontDoorModels
+{
+  public enum PlayerEventState
+  {
+    PreMatch,
+    ReadyToMatch,
+    DoneWithMatches,
+    Completed
+  }
+}

@@ -1,0 +1,10 @@
+namespace Vellerel.Mtga.FrontDoorModels
+{
+  public enum PresenceStatusId
+  {
+    None,
+    Offline,
+    Online,
+    Busy
+  }
+}

@@ -1,0 +1,11 @@
+namespace Vellerel.Mtga.Inventory
+{
+  public enum ClientCosmeticItemType
+  {
+    cardback,
+    avatar,
+    pet,
+    emote,
+    title
+  }
+}
