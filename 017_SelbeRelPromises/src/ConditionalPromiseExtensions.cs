@@ -28,6 +28,24 @@ namespace SelbeRel.Promises
             return promise.IfError(onError.SideEffectfulContinuation(), false);
         }
 
+        public static Promise<T> IfSuccess<T>(this Promise<T> promise, Func<Promise<T>, Promise<T>> onSuccess)
+        {
+            return new ConditionalPromise<T>(promise.FailedOnCompletion, () => promise, () => onSuccess(promise));
+        }
+
+        /// <summary>
+        /// Runs the continuation only when the promise failed; with propagateError the source's
+        /// error stays the outcome, otherwise the continuation's promise does.
+        /// </summary>
+        public static Promise<T> IfError<T>(this Promise<T> promise, Func<Promise<T>, Promise<T>> onError, bool propagateError)
+        {
+            return new ConditionalPromise<T>(promise.FailedOnCompletion, () =>
+            {
+                Promise<T> handled = onError(promise);
+                return propagateError ? promise : handled;
+            }, () => promise);
+        }
+
         /// <summary>
         /// Waits for completion without throwing, then reports failure through the error record
         /// rather than the task state.

@@ -82,7 +82,7 @@ namespace SelbeRel.Promises
             _stopwatch.Stop();
 
             // A Timeout state set earlier is not overwritten by a late success.
-            if (State == PromiseState.Pending)
+            if (State == PromiseState.Active)
             {
                 State = PromiseState.Successful;
             }

@@ -2,7 +2,7 @@ namespace SelbeRel.Enums.Card
 {
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Converters;
-	using System;
+	using global::System;
 
 	/// <summary>
 	/// Common is zero, so an unset rarity reads as Common.
