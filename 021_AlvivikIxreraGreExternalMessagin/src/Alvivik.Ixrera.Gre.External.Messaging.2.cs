@@ -130,6 +130,7 @@ public enum TimerBehavior {
   /// format alone.
   /// </summary>
   [pbr::OriginalName("TimerBehavior_None")] None = 0,
+  [pbr::OriginalName("TbUnknown", PreferredAlias = false)] TbUnknown = 0,
   [pbr::OriginalName("TimerBehavior_Timeout")] Timeout = 1,
   [pbr::OriginalName("TimerBehavior_AutoRespond")] AutoRespond = 2,
   [pbr::OriginalName("TimerBehavior_TakeControl")] TakeControl = 3,
@@ -227,6 +228,7 @@ public enum TimerType {
   /// only. Value 1 is Decision here and ChessClock there.
   /// </summary>
   [pbr::OriginalName("TimerType_None")] None = 0,
+  [pbr::OriginalName("Unspecified", PreferredAlias = false)] Unspecified = 0,
   [pbr::OriginalName("TimerType_Decision")] Decision = 1,
   [pbr::OriginalName("TimerType_Inactivity")] Inactivity = 2,
   [pbr::OriginalName("TimerType_ActivePlayer")] ActivePlayer = 3,

@@ -369,6 +369,7 @@ namespace Alvivik.Ixrera.Gre.External.Messaging {
   /// </summary>
   public enum AllowFailToFind {
     [pbr::OriginalName("AllowFailToFind_None")] None = 0,
+    [pbr::OriginalName("DynamicOnly", PreferredAlias = false)] DynamicOnly = 0,
     [pbr::OriginalName("AllowFailToFind_Any")] Any = 1,
     /// <summary>
     /// Zero is the number 2, not 0. Checking "== 0" finds None, not this member.
@@ -556,6 +557,7 @@ namespace Alvivik.Ixrera.Gre.External.Messaging {
   /// </summary>
   public enum Answer {
     [pbr::OriginalName("Answer_None")] None = 0,
+    [pbr::OriginalName("Unknown_Answer", PreferredAlias = false)] Unknown_Answer = 0,
     [pbr::OriginalName("Answer_Yes")] Yes = 1,
     [pbr::OriginalName("Answer_No")] No = 2,
   }

@@ -298,6 +298,7 @@ public enum SelectAction {
 }
 public enum SelectReplacementsType {
   [pbr::OriginalName("SelectReplacementsType_None")] None = 0,
+  [pbr::OriginalName("SelectReplacementsType_Unknown", PreferredAlias = false)] SelectReplacementsType_Unknown = 0,
   [pbr::OriginalName("SelectReplacementsType_AllDredge")] AllDredge = 1,
   [pbr::OriginalName("SelectReplacementsType_ApplyLast")] ApplyLast = 2,
 }
@@ -352,6 +353,7 @@ public enum SettingKey {
 }
 public enum SettingScope {
   [pbr::OriginalName("SettingScope_None")] None = 0,
+  [pbr::OriginalName("Unknown_SettingScope", PreferredAlias = false)] Unknown_SettingScope = 0,
   [pbr::OriginalName("SettingScope_AnyPlayer")] AnyPlayer = 1,
   [pbr::OriginalName("SettingScope_Opponents")] Opponents = 2,
   [pbr::OriginalName("SettingScope_Team")] Team = 3,
@@ -362,6 +364,7 @@ public enum SettingStatus {
   /// read as the same.
   /// </summary>
   [pbr::OriginalName("SettingStatus_None")] None = 0,
+  [pbr::OriginalName("Unknown_SettingStatus", PreferredAlias = false)] Unknown_SettingStatus = 0,
   [pbr::OriginalName("SettingStatus_Set")] Set = 1,
   [pbr::OriginalName("SettingStatus_Clear")] Clear = 2,
 }

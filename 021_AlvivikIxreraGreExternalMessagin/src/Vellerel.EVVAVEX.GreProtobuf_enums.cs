@@ -184,6 +184,7 @@ namespace Alvivik.Ixrera.Gre.External.Messaging {
 
   public enum CastingTimeOptionType {
     [pbr::OriginalName("CastingTimeOptionType_None")] None = 0,
+    [pbr::OriginalName("Unknown", PreferredAlias = false)] Unknown = 0,
     [pbr::OriginalName("CastingTimeOptionType_Done")] Done = 1,
     [pbr::OriginalName("CastingTimeOptionType_ChooseX")] ChooseX = 2,
     [pbr::OriginalName("CastingTimeOptionType_Kicker")] Kicker = 3,

@@ -286,6 +286,7 @@ namespace Alvivik.Ixrera.Gre.External.Messaging {
   /// </summary>
   public enum GroupingStyle {
     [pbr::OriginalName("GroupingStyle_None")] None = 0,
+    [pbr::OriginalName("Sequential", PreferredAlias = false)] Sequential = 0,
     [pbr::OriginalName("GroupingStyle_SingleGroup")] SingleGroup = 1,
     [pbr::OriginalName("GroupingStyle_AllGroups")] AllGroups = 2,
     [pbr::OriginalName("GroupingStyle_Mixed")] Mixed = 3,
