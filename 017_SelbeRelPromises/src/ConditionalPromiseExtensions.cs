@@ -35,15 +35,11 @@ namespace SelbeRel.Promises
 
         /// <summary>
         /// Runs the continuation only when the promise failed; with propagateError the source's
-        /// error stays the outcome, otherwise the continuation's promise does.
+        /// error stays the outcome, otherwise the continuation's promise decides it (as in Then).
         /// </summary>
         public static Promise<T> IfError<T>(this Promise<T> promise, Func<Promise<T>, Promise<T>> onError, bool propagateError)
         {
-            return new ConditionalPromise<T>(promise.FailedOnCompletion, () =>
-            {
-                Promise<T> handled = onError(promise);
-                return propagateError ? promise : handled;
-            }, () => promise);
+            return new ConditionalPromise<T>(promise.FailedOnCompletion, () => promise.Then(onError, propagateError), () => promise);
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace SelbeRel.TcpConnection
 		}
 		private void AddAttribsToException(Exception e, byte[] buffer, int bytesTransferred)
 		{
-			e.Data["bufferData"] = TcpConnectionUtils.ToHexString(buffer, _bytesReceived, 0, 100, "...");
+			e.Data["bufferData"] = TcpConnectionUtils.ToHexString(buffer, 0, _bytesReceived, 100, "...");
 			e.Data["bufferLength"] = buffer?.Length;
 			e.Data["bytesTransferred"] = bytesTransferred;
 			e.Data["bytesReceived"] = _bytesReceived;
