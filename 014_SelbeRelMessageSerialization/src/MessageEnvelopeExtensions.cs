@@ -57,7 +57,7 @@ namespace SelbeRel.MessageSerialization
                 {
                     return envelope.JsonPayload.ToStringUtf8();
                 }
-                case SerializationFormat.ProtoBuffers:
+                case SerializationFormat.Protobuf:
                 {
                     var any = envelope.ProtobufPayload;
                     // The type name is taken from the Any type URL and looked up in the registry,
@@ -110,8 +110,8 @@ namespace SelbeRel.MessageSerialization
             var response = new Response {TransId = request.TransId, Compressed = request.Compressed};
 
             // Exactly one payload is copied, chosen by Format, and any format other than
-            // ProtoBuffers is treated as JSON.
-            if (request.Format == SerializationFormat.ProtoBuffers)
+            // Protobuf is treated as JSON.
+            if (request.Format == SerializationFormat.Protobuf)
             {
                 response.ProtobufPayload = request.ProtobufPayload;
             }

@@ -6,6 +6,7 @@ using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using Type = System.Type;
 using Version = System.Version;
+using Enum = System.Enum;
 
 namespace SelbeRel.MessageSerialization
 {

@@ -125,13 +125,13 @@ namespace SelbeRel.Models.Network {
     /// This is needed for some older packages where we shipped cards that have
     /// been removed from the game.
     /// </summary>
-    public scg::Dictionary<Arena.Enums.Card.Rarity, int> UnownedCards {
+    public scg::Dictionary<SelbeRel.Enums.Card.Rarity, int> UnownedCards {
       get {
         // This builds a new dictionary on every read, so changes made to the result never reach
         // the message; write back through the setter. Map keys are unique, so ToDictionary cannot
         // meet a duplicate, and an int with no matching Rarity member is still cast through
         // unchanged.
-        return this.UnownedCardsInternal.ToDictionary(pair => (Arena.Enums.Card.Rarity) pair.Key, pair => pair.Value);
+        return this.UnownedCardsInternal.ToDictionary(pair => (SelbeRel.Enums.Card.Rarity) pair.Key, pair => pair.Value);
       }
       set {
         // This replaces rather than merges: rarities missing from value are dropped.

@@ -96,8 +96,8 @@ namespace SelbeRel.Models.Network {
     /// so a number outside the enum read from the wire comes back as an undefined enum value rather
     /// than failing.
     /// </summary>
-    public Arena.Enums.Card.SetAvailability Availability {
-      get { return (Arena.Enums.Card.SetAvailability)AvailabilityInternal; }
+    public SelbeRel.Enums.Card.SetAvailability Availability {
+      get { return (SelbeRel.Enums.Card.SetAvailability)AvailabilityInternal; }
       set {
         AvailabilityInternal = (int) value;
       }

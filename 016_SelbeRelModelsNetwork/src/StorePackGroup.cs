@@ -81,8 +81,8 @@ namespace SelbeRel.Models.Network {
     /// message unchanged. Assign a whole list through the setter or edit TagsInternal directly.
     /// Numbers outside the enum come back as undefined values without error.
     /// </summary>
-    public scg::List<Arena.Enums.Set.GroupTag> Tags {
-      get { return new scg::List<Arena.Enums.Set.GroupTag>(tagsInternal_.Select(value => (Arena.Enums.Set.GroupTag) value)); }
+    public scg::List<SelbeRel.Enums.Set.GroupTag> Tags {
+      get { return new scg::List<SelbeRel.Enums.Set.GroupTag>(tagsInternal_.Select(value => (SelbeRel.Enums.Set.GroupTag) value)); }
       set {        
         // Assigning replaces the previous tags rather than adding to them.
         tagsInternal_.Clear();

@@ -8,7 +8,7 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace SelbeRel.Models.Network {
 
   /// <summary>
-  /// Message for a tournament's state. Scalar fields at their default (Unknown, 0 or an empty
+  /// Message for a tournament's state. Scalar fields at their default (Invalid, 0 or an empty
   /// string) are never written and read back as that default, so a receiver cannot tell an unset
   /// field from one set to zero.
   /// </summary>
@@ -30,7 +30,7 @@ namespace SelbeRel.Models.Network {
       if (other == null) {
         return;
       }
-      if (other.TournamentNotificationType != global::SelbeRel.Models.Network.TournamentCmdType.Unknown) {
+      if (other.TournamentNotificationType != global::SelbeRel.Models.Network.ETournamentNotificationType.Invalid) {
         TournamentNotificationType = other.TournamentNotificationType;
       }
       if (other.TournamentId.Length != 0) {
@@ -65,7 +65,7 @@ namespace SelbeRel.Models.Network {
     /// the other side.
     /// </summary>
     public const int TournamentNotificationTypeFieldNumber = 1;
-    private global::SelbeRel.Models.Network.TournamentCmdType tournamentNotificationType_ = global::SelbeRel.Models.Network.TournamentCmdType.Unknown;
+    private global::SelbeRel.Models.Network.ETournamentNotificationType tournamentNotificationType_ = global::SelbeRel.Models.Network.ETournamentNotificationType.Invalid;
     public const int TournamentIdFieldNumber = 2;
     private string tournamentId_ = "";
     public const int TournamentPlayersFieldNumber = 3;
@@ -132,7 +132,7 @@ namespace SelbeRel.Models.Network {
       return new TournamentState(this);
     }
 
-    public global::SelbeRel.Models.Network.TournamentCmdType TournamentNotificationType {
+    public global::SelbeRel.Models.Network.ETournamentNotificationType TournamentNotificationType {
       get { return tournamentNotificationType_; }
       set {
         tournamentNotificationType_ = value;
@@ -227,7 +227,7 @@ namespace SelbeRel.Models.Network {
     /// </summary>
     public override int GetHashCode() {
       int hash = 1;
-      if (TournamentNotificationType != global::SelbeRel.Models.Network.TournamentCmdType.Unknown) hash ^= TournamentNotificationType.GetHashCode();
+      if (TournamentNotificationType != global::SelbeRel.Models.Network.ETournamentNotificationType.Invalid) hash ^= TournamentNotificationType.GetHashCode();
       if (TournamentId.Length != 0) hash ^= TournamentId.GetHashCode();
       hash ^= tournamentPlayers_.GetHashCode();
       hash ^= tournamentPairings_.GetHashCode();
@@ -255,7 +255,7 @@ namespace SelbeRel.Models.Network {
     /// uses tag 40 = (5 &lt;&lt; 3) | 0, a varint.
     /// </summary>
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (TournamentNotificationType != global::SelbeRel.Models.Network.TournamentCmdType.Unknown) {
+      if (TournamentNotificationType != global::SelbeRel.Models.Network.ETournamentNotificationType.Invalid) {
         output.WriteRawTag(8);
         output.WriteEnum((int) TournamentNotificationType);
       }
@@ -297,7 +297,7 @@ namespace SelbeRel.Models.Network {
     /// </summary>
     public int CalculateSize() {
       int size = 0;
-      if (TournamentNotificationType != global::SelbeRel.Models.Network.TournamentCmdType.Unknown) {
+      if (TournamentNotificationType != global::SelbeRel.Models.Network.ETournamentNotificationType.Invalid) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TournamentNotificationType);
       }
       if (TournamentId.Length != 0) {
@@ -340,7 +340,7 @@ namespace SelbeRel.Models.Network {
       while ((tag = input.ReadTag()) != 0) {
       if(tag == 8) {
         // The enum value is not range-checked, so unknown command numbers pass through as is.
-        TournamentNotificationType = (global::SelbeRel.Models.Network.TournamentCmdType) input.ReadEnum();
+        TournamentNotificationType = (global::SelbeRel.Models.Network.ETournamentNotificationType) input.ReadEnum();
         continue;
       }
       if (tag == 18) {

@@ -1,0 +1,183 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace SelbeRel.Models.Network {
+
+  /// <summary>Holder for reflection information generated from Tournament/GetTournamentStateReq.proto</summary>
+  public static partial class GetTournamentStateReqReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for Tournament/GetTournamentStateReq.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static GetTournamentStateReqReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CiZUb3VybmFtZW50L0dldFRvdXJuYW1lbnRTdGF0ZVJlcS5wcm90bxIcV2l6",
+            "YXJkcy5BcmVuYS5Nb2RlbHMuTmV0d29yayItChVHZXRUb3VybmFtZW50U3Rh",
+            "dGVSZXESFAoMVG91cm5hbWVudElkGAEgASgJQhqqAhdTZWxiZVJlbC5Nb2Rl",
+            "bHMuTmV0d29ya2IGcHJvdG8z"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::SelbeRel.Models.Network.GetTournamentStateReq), global::SelbeRel.Models.Network.GetTournamentStateReq.Parser, new[]{ "TournamentId" }, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
+
+  public sealed partial class GetTournamentStateReq : pb::IMessage<GetTournamentStateReq>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<GetTournamentStateReq> _parser = new pb::MessageParser<GetTournamentStateReq>(() => new GetTournamentStateReq());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<GetTournamentStateReq> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::SelbeRel.Models.Network.GetTournamentStateReqReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GetTournamentStateReq() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GetTournamentStateReq(GetTournamentStateReq other) : this() {
+      tournamentId_ = other.tournamentId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GetTournamentStateReq Clone() {
+      return new GetTournamentStateReq(this);
+    }
+
+    /// <summary>Field number for the "TournamentId" field.</summary>
+    public const int TournamentIdFieldNumber = 1;
+    private string tournamentId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string TournamentId {
+      get { return tournamentId_; }
+      set {
+        tournamentId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as GetTournamentStateReq);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(GetTournamentStateReq other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (TournamentId != other.TournamentId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (TournamentId.Length != 0) hash ^= TournamentId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (TournamentId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(TournamentId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (TournamentId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(TournamentId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(GetTournamentStateReq other) {
+      if (other == null) {
+        return;
+      }
+      if (other.TournamentId.Length != 0) {
+        TournamentId = other.TournamentId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            TournamentId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+
+}
+
+#endregion Designer generated code
