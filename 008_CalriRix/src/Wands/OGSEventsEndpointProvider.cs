@@ -43,7 +43,7 @@ namespace CalriRix.Wands
         /// Falls back to the anonymous endpoint on opt-out or when no access token can be had, so a
         /// send never lacks auth.
         /// </summary>
-        public (Uri, AuthenticationHeaderValue) GetEndpoint()
+        public (Uri uri, AuthenticationHeaderValue authenticationHeaderValue) GetEndpoint()
         {
             if( TargetedAnalyticsOptOut )
             {
@@ -66,7 +66,7 @@ namespace CalriRix.Wands
         /// <summary>
         /// Uses the client's basic credentials, not user identity, for the client events path.
         /// </summary>
-        public (Uri, AuthenticationHeaderValue) GetAnonymousEndpoint()
+        public (Uri uri, AuthenticationHeaderValue authenticationHeaderValue) GetAnonymousEndpoint()
         {
             var clientAuthValue = new AuthenticationHeaderValue("Basic", _configuration.Client.GetBasicAuthBase64());
             return (_eventsClientUri, clientAuthValue);

@@ -24,7 +24,7 @@ namespace CalriRix.Wands
         {
             switch (writerConfig.WandsWriterType)
             {
-                case WriterType.OgsEventsService:
+                case WriterType.OGS:
                     // An OGS writer needs the endpoint-specific config for its batch and file
                     // limits, so a base WriterConfig is turned down.
                     if (!(writerConfig is OGSEventsWriterConfig ogsWriteConfig))

@@ -314,7 +314,7 @@ namespace CalriRix.Social.Components
                 var presenceTopic = FriendTopics[1]; 
                 if(string.IsNullOrEmpty(presenceTopic))
                 {
-                    errors.Add(new ValidationError("chatTopic", "Presence topic is null or empty. Skipping topic subscriptions for account: " + friend.Key.Friend.AccountId));
+                    errors.Add(new ValidationError("presenceTopic", "Presence topic is null or empty. Skipping topic subscriptions for account: " + friend.Key.Friend.AccountId));
                     continue;
                 }
 

@@ -30,13 +30,17 @@ namespace CalriRix.Social.Components
 
         internal bool RemoveTopic(string topic)
         {
-            // Matches the argument against account ids, the dictionary keys, not the stored topic
-            // strings; a match removes every topic of that account.
-            var accountId = _topicData.FirstOrDefault(t => t.Key.Equals(topic)).Key;
-            if (accountId == null)
+            // Finds the account holding this topic and drops that one topic; an account left with
+            // no topics is dropped too.
+            var entry = _topicData.FirstOrDefault(t => t.Value.ContainsValue(topic));
+            if (entry.Key == null)
                 return false;
 
-            return _topicData.Remove(accountId);
+            entry.Value.Remove(entry.Value.First(t => t.Value == topic).Key);
+            if (entry.Value.Count == 0)
+                _topicData.Remove(entry.Key);
+
+            return true;
         }
 
         internal void RemoveAccountId(string accountId)

@@ -10,6 +10,7 @@ using MQTTnet;
 using MQTTnet.Client;
 using MQTTnet.Extensions.ManagedClient;
 using MQTTnet.Formatter;
+using MQTTnet.Packets;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -207,7 +208,7 @@ namespace CalriRix.Social.VelvoNia
       if (message.LocalId == Guid.Empty)
         return new GenericError($"Failed to queue publish message {message.LocalId} for Northwind Message Bus: message has no ID");
 
-      if (message.Topic.IsNullOrEmpty())
+      if (string.IsNullOrEmpty(message.Topic))
         return new GenericError($"Failed to queue publish message {message.LocalId} for Northwind Message Bus: message has no topic");
 
       try
@@ -282,7 +283,7 @@ namespace CalriRix.Social.VelvoNia
     /// </summary>
     /// <param name="config">Configuration for the service</param>
     public VelvoNiaService(VelvoNiaConfig config)
-      : this(new MqttFactory().CreateManagedMqttClient(), config) { }
+      : this(new MqttClientFactory().CreateManagedMqttClient(), config) { }
 
     /// <summary>
     /// Create an instance of VelvoNiaService with a custom <see cref="IManagedMqttClient"/>

@@ -1,4 +1,5 @@
 using CalriRix.Authentication;
+using MQTTnet;
 using MQTTnet.Client;
 using System.Text;
 using System;
