@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using SelbeRel.Content.Loading.Grpd.Interfaces;
 using SelbeRel.DeckValidation.Core.Models;
 using SelbeRel.DeckValidation.Core.Utilities;
 using SelbeRel.Enums.Card;
@@ -51,15 +50,15 @@ namespace SelbeRel.DeckValidation.Client
             {
                 switch (error.Type)
                 {
-                    case ValidationErrorType.UnownedCards:
+                    case ValidationErrorType.NotInCollectionNotCraftable:
                         {
-                            // Plain UnownedCards errors are treated as cards that cannot be
+                            // NotInCollectionNotCraftable errors are treated as cards that cannot be
                             // crafted. They feed NumberOfUnownedUncraftableCards, not the wildcard
                             // totals.
                             necessaryUniqueCardsNotOwned += error.Info?.Quantity ?? 0;
                             break;
                         }
-                    case ValidationErrorType.UnownedCardsBelowRequiredQuantity:
+                    case ValidationErrorType.NotInCollection:
                         {
                             // The shortfall is added to that card's crafting rarity. For example,
                             // two shortfall errors of 2 and 1 on rare titles give
@@ -81,16 +80,16 @@ namespace SelbeRel.DeckValidation.Client
                         }
                 }
             }
-            // Only the first SideboardQuotaAboveMax error is read, so any later ones are ignored.
-            var sideboardOverMax = context.GetErrorInfo(ValidationErrorType.SideboardQuotaAboveMax);
+            // Only the first SideboardTooLarge (or AbsurdSideboardSize) error is read, so any later ones are ignored.
+            var sideboardOverMax = context.GetErrorInfo(ValidationErrorType.SideboardTooLarge) ?? context.GetErrorInfo(ValidationErrorType.AbsurdSideboardSize);
             var banned = context.ErrorQuantitySum(ValidationErrorType.BannedCard);
             var emergencyBanned = context.ErrorQuantitySum(ValidationErrorType.EmergencyBannedCard);
-            var bannedAsCommander = context.ErrorQuantitySum(ValidationErrorType.BannedAsCompanionCard);
+            var bannedAsCommander = context.ErrorQuantitySum(ValidationErrorType.BannedAsCommanderCard);
             var nonFormatCard = context.ErrorQuantitySum(ValidationErrorType.CardNotInFormat);
-            var tooManyCardsByTitle = context.ErrorQuantitySum(ValidationErrorType.TooManyCardsByTitle);
-            var overRestrictedListQuota = context.ErrorQuantitySum(ValidationErrorType.RestrictedListQuotaExceeded);
-            var unownedCardsPreviouslyOwnedInInstances = context.ErrorQuantitySum(ValidationErrorType.UnownedCardsPreviouslyOwnedInInstances);
-            var unknownCards = context.ErrorQuantitySum(ValidationErrorType.CardNotFound);
+            var tooManyCardsByTitle = context.ErrorQuantitySum(ValidationErrorType.PerCardMax);
+            var overRestrictedListQuota = context.ErrorQuantitySum(ValidationErrorType.CardQuantityOverQuota);
+            var unownedCardsPreviouslyOwnedInInstances = context.ErrorQuantitySum(ValidationErrorType.NotInCollectionNotCollectible);
+            var unknownCards = context.ErrorQuantitySum(ValidationErrorType.UnknownCard);
             // This total is separate from IsValid. Unowned-but-craftable cards, quota problems and
             // commander errors are not counted here.
             var allInvalid = unknownCards + unownedCardsPreviouslyOwnedInInstances + emergencyBanned + banned + bannedAsCommander + nonFormatCard + tooManyCardsByTitle + overRestrictedListQuota;
@@ -99,13 +98,13 @@ namespace SelbeRel.DeckValidation.Client
                 MinMainDeckCards = (uint)formatConfig.MainDeckQuota.Min,
                 MaxMainDeckCards = (uint)formatConfig.MainDeckQuota.Max,
                 MaxTotalCards = 250,
-                IsCommander = formatConfig.CommandZoneQuota.Max > 0,
-                NumberLessThanRequiredInMain = context.GetErrorInfo(ValidationErrorType.FormatCardQuotaBelowMin)?.Quantity ?? 0,
-                NumberMoreThanRequiredInMain = context.GetErrorInfo(ValidationErrorType.FormatCardQuotaAboveMax)?.Quantity ?? 0,
+                IsCommander = formatConfig.CommandZoneQuota.Value.Max > 0,
+                NumberLessThanRequiredInMain = context.GetErrorInfo(ValidationErrorType.MainTooSmall)?.Quantity ?? 0,
+                NumberMoreThanRequiredInMain = (context.GetErrorInfo(ValidationErrorType.MainTooLarge) ?? context.GetErrorInfo(ValidationErrorType.AbsurdMainDeckSize))?.Quantity ?? 0,
                 HasMoreThanXInDeck = context.CardQuantitiesByTitleId.Values.Sum(x => (long)x.HaveQuantity) > 250,
                 HasUnOwnedCards = unownedCardsPreviouslyOwnedInInstances > 0 || (long)necessaryUniqueCardsNotOwned + numberOfWCNeeded.Values.Sum(x => (long)x) > 0,
-                NumberMoreThan0InSideboard = formatConfig.SideboardQuota.Max == 0 ? (uint)(sideboardOverMax?.Quantity ?? 0) : 0,
-                NumberMoreThanXInSideboard = formatConfig.SideboardQuota.Max <= 0 ? 0 : (uint)(sideboardOverMax?.Quantity ?? 0),
+                NumberMoreThan0InSideboard = formatConfig.SideboardQuota.Value.Max == 0 ? (uint)(sideboardOverMax?.Quantity ?? 0) : 0,
+                NumberMoreThanXInSideboard = formatConfig.SideboardQuota.Value.Max <= 0 ? 0 : (uint)(sideboardOverMax?.Quantity ?? 0),
                 NumberOfInvalidCards = allInvalid,
                 NumberOfUnownedUncraftableCards = necessaryUniqueCardsNotOwned,
                 NumberUnknownCards = unknownCards,
@@ -114,11 +113,11 @@ namespace SelbeRel.DeckValidation.Client
                 NumberBannedAsCommanderCards = bannedAsCommander,
                 NumberNonFormatCard = nonFormatCard,
                 NumberTooManyCardsByTitle = tooManyCardsByTitle,
-                CardTitlesOverRestrictedListQuota = context.Errors.Where(err => err.Type == ValidationErrorType.RestrictedListQuotaExceeded).Select(err => err.Info?.TitleId).OfType<uint>().ToHashSet(),
-                HasNoCommanderButShould = formatConfig.CommandZoneQuota.Min > 0 && context.ErrorQuantitySum(ValidationErrorType.NoCommanderButShould) != 0,
-                HasCommanderButShouldNot = formatConfig.CommandZoneQuota.Max == 0 && context.ErrorQuantitySum(ValidationErrorType.CommanderButShouldNot) != 0,
-                HasInvalidCommander = context.ErrorQuantitySum(ValidationErrorType.InvalidCommander) != 0,
-                NumberInvalidCardsForCommander = context.ErrorQuantitySum(ValidationErrorType.InvalidCardsForCommander),
+                CardTitlesOverRestrictedListQuota = context.Errors.Where(err => err.Type == ValidationErrorType.CardQuantityOverQuota).Select(err => err.Info?.TitleId).OfType<uint>().ToHashSet(),
+                HasNoCommanderButShould = formatConfig.CommandZoneQuota.Value.Min > 0 && context.ErrorQuantitySum(ValidationErrorType.CommandersTooSmall) != 0,
+                HasCommanderButShouldNot = formatConfig.CommandZoneQuota.Value.Max == 0 && context.ErrorQuantitySum(ValidationErrorType.SideboardMaxIsZero) != 0,
+                HasInvalidCommander = context.ErrorQuantitySum(ValidationErrorType.InvalidCommander) + context.ErrorQuantitySum(ValidationErrorType.IncompatiblePartnerCards) != 0,
+                NumberInvalidCardsForCommander = context.ErrorQuantitySum(ValidationErrorType.CardIdentityColorMismatch),
                 NumberOfCommonWCNeeded = numberOfWCNeeded.GetValueOrDefault(Rarity.Common),
                 NumberOfUncommonWCNeeded = numberOfWCNeeded.GetValueOrDefault(Rarity.Uncommon),
                 NumberOfRareWCNeeded = numberOfWCNeeded.GetValueOrDefault(Rarity.Rare),

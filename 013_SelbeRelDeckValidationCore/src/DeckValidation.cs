@@ -33,7 +33,7 @@ namespace SelbeRel.DeckValidation.Core
 
             switch (format)
             {
-                case FormatType.Limited:
+                case FormatType.Draft:
                 case FormatType.Sealed:
                     contextsToRun.UnionWith(ValidationForLimitedDeck);
                     break;
@@ -44,7 +44,7 @@ namespace SelbeRel.DeckValidation.Core
                     if (!context.AllowUncollectedCards)
                         contextsToRun.UnionWith(ValidationForConstructedDeckOwnership);
                     break;
-                // Any format type other than Limited, Sealed or Constructed is treated as
+                // Any format type other than Draft, Sealed or Constructed is treated as
                 // misconfigured data and throws rather than running no checks.
                 default:
                     throw new DataMisalignedException("formatConfig for format " + context.FormatConfig.Name + " has format type of " + context.FormatConfig.FormatType);
@@ -71,7 +71,7 @@ namespace SelbeRel.DeckValidation.Core
         };
 
         /// <summary>
-        /// Limited and Sealed share this set, and it always includes ownership, since the pool
+        /// Draft and Sealed share this set, and it always includes ownership, since the pool
         /// itself is what the player owns.
         /// </summary>
         private static readonly ContextType[] ValidationForLimitedDeck = {

@@ -12,5 +12,6 @@ public enum RatingUpdateType
 	Limited,
 	Constructed,
 	None,
-	UnRanked
+	UnRanked,
+	Normal
 }

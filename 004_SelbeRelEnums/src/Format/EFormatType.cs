@@ -7,10 +7,11 @@ namespace SelbeRel.Enums.Format;
 public enum EFormatType
 {
     /// <summary>
-    /// Same names and order as FormatType.
+    /// Same names and order as FormatType up to Constructed.
     /// </summary>
     None,
     Draft,
     Sealed,
-    Constructed
+    Constructed,
+    Unofficial_PremierDraft
 }

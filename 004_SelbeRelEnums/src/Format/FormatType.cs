@@ -7,10 +7,13 @@ namespace SelbeRel.Enums.Format;
 public enum FormatType
 {
     /// <summary>
-    /// Same names and order as EFormatType.
+    /// Same names and order as EFormatType up to Constructed.
     /// </summary>
     None,
     Draft,
     Sealed,
-    Constructed
+    Constructed,
+    Any,
+    Traditional,
+    Historic
 }

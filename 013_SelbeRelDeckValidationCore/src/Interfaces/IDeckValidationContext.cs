@@ -1,7 +1,6 @@
 using SelbeRel.Content.Loading.Grpd.Models;
 using SelbeRel.DeckValidation.Core.Models;
 using SelbeRel.Enums.Deck;
-using SelbeRel.Models.Decks;
 
 namespace SelbeRel.DeckValidation.Core.Interfaces
 {

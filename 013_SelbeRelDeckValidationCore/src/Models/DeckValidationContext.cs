@@ -190,7 +190,7 @@ namespace SelbeRel.DeckValidation.Core.Models
         /// </summary>
         internal bool IsRequirementMet(ContextType requirement, IIterationKey key, bool defaultIfNotRun = false)
         {
-            return _metRequirements.GetValueOrDefault((requirement, key), defaultIfNotRun);
+            return DictionaryExtensions.GetValueOrDefault(_metRequirements, (requirement, key), defaultIfNotRun);
         }
 
         /// <summary>

@@ -71,4 +71,10 @@ public enum ValidationErrorType
     /// New members belong after this one, so existing numeric values stay unchanged.
     /// </summary>
     BannedAsCommanderCard,
+    AbsurdMainDeckSize,
+    AbsurdSideboardSize,
+    AbsurdCommandZoneSize,
+    AbsurdCompanionCount,
+    AbsurdCardSkinCount,
+    SideboardMaxIsZero,
 }

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Vellerel.Enums.Card;
 using SelbeRel.Enums.Card;
 using SelbeRel.DeckValidation.Core.Models;
 using SelbeRel.DeckValidation.Core.Interfaces;
-using SelbeRel.Content.Loading.Grpd.Interfaces;
 using SelbeRel.Content.Loading.Grpd.Models;
 
 namespace SelbeRel.DeckValidation.Core.Utilities
@@ -31,6 +29,13 @@ namespace SelbeRel.DeckValidation.Core.Utilities
             => cardInfo.SuperTypes != null &&
                cardInfo.SuperTypes.Contains(SuperType.Basic) &&
                cardInfo.IsLand();
+
+        /// <summary>
+        /// True when every colour of the card's identity is in the given identity, so a colourless
+        /// card fits any identity.
+        /// </summary>
+        internal static bool IsWithinColorIdentity(this ICardInfo cardInfo, IReadOnlyCollection<ManaColor> colorIdentity)
+            => cardInfo.ColorIdentity.All(colorIdentity.Contains);
 
         internal static bool IsPrimaryBasicLand(this ICardInfo cardInfo)
             => PrimaryBasicLandsTitleIds.Contains(cardInfo.TitleId);
@@ -100,7 +105,7 @@ namespace SelbeRel.DeckValidation.Core.Utilities
         internal static bool IsSpecializeCardBackFace(ICardInfo cardInfo, IDeckValidationCardDataLookup cardDataSource, out ICardInfo parentCard)
         {
             ICardInfo pCard = null;
-            bool isSpecializeCardBackFace = cardInfo.LinkedFacesType == (uint)LinkedFaceType.SpecializeLinkedCardFace
+            bool isSpecializeCardBackFace = cardInfo.LinkedFacesType == (uint)LinkedFace.SpecializeChild
                 && cardInfo.LinkedFaces.Count == 1
                 && cardDataSource.TryGetPrinting(cardInfo.LinkedFaces[0], out pCard)
                 && pCard.IsPrimaryCard;

@@ -1,7 +1,6 @@
 using SelbeRel.Enums.Card;
 using SelbeRel.DeckValidation.Core.Models;
 using SelbeRel.DeckValidation.Core.Interfaces;
-using SelbeRel.Content.Loading.Grpd.Interfaces;
 using SelbeRel.Content.Loading.Grpd.Models;
 
 namespace SelbeRel.DeckValidation.Core.Utilities

@@ -130,14 +130,14 @@ namespace SelbeRel.DeckValidation.Core.Utilities
 		}
 
 		internal  static List<DeckCard> GetSideboardToValidate(
-			Deck deck, 
+			this Deck deck, 
 			FormatSideboardBehavior sideboardBehavior = FormatSideboardBehavior.Normal)
 		{
 			// Unrecognised behaviours fall back to the normal sideboard.
 			return sideboardBehavior switch
 			{
 				FormatSideboardBehavior.Normal => deck.Sideboard,
-				FormatSideboardBehavior.CompanionsAsSingleton => SideboardWithCompanionsOnly((IReadOnlyList<DeckCard>?)deck.Companions ?? Array.Empty<DeckCard>()),
+				FormatSideboardBehavior.CompanionOnly => SideboardWithCompanionsOnly((IReadOnlyList<DeckCard>?)deck.Companions ?? Array.Empty<DeckCard>()),
 				_ => deck.Sideboard,
 			};
 		}
@@ -252,7 +252,7 @@ namespace SelbeRel.DeckValidation.Core.Utilities
 		/// 98/2.
 		/// </summary>
 		public static (int, ValidationErrorType, int, ValidationErrorType) MinAndMaxForFormat(
-			DeckPile pile, IFormatConfig formatConfig, uint partnerMod)
+			DeckPile pile, IFormatConfig formatConfig, uint partnerMod = 0)
 		{
 			switch (pile)
 			{
@@ -261,12 +261,12 @@ namespace SelbeRel.DeckValidation.Core.Utilities
 						formatConfig.MainDeckQuota.Max - (int) partnerMod, ValidationErrorType.MainTooLarge);
 					
 				case DeckPile.Sideboard:
-					return (formatConfig.SideboardQuota.Min, ValidationErrorType.SideboardTooSmall,
-						formatConfig.SideboardQuota.Max, ValidationErrorType.SideboardTooLarge);
+					return (formatConfig.SideboardQuota.Value.Min, ValidationErrorType.SideboardTooSmall,
+						formatConfig.SideboardQuota.Value.Max, ValidationErrorType.SideboardTooLarge);
 					
 				case DeckPile.CommandZone:
-					return (formatConfig.CommandZoneQuota.Min + (int) partnerMod, ValidationErrorType.CommandersTooSmall,
-						formatConfig.CommandZoneQuota.Max + (int) partnerMod, ValidationErrorType.CommandersTooLarge);
+					return (formatConfig.CommandZoneQuota.Value.Min + (int) partnerMod, ValidationErrorType.CommandersTooSmall,
+						formatConfig.CommandZoneQuota.Value.Max + (int) partnerMod, ValidationErrorType.CommandersTooLarge);
 
 				default:
 					// Other piles, such as companions, have no quota here and throw.

@@ -275,7 +275,7 @@ namespace SelbeRel.DeckValidation.Core.Utilities
 		/// <summary>
 		/// X counts as 0 and the two-generic hybrid as 2. Every other symbol counts as 1.
 		/// </summary>
-		internal static uint SymbolToCMC(ManaSymbol sym)
+		internal static uint SymbolToCMC(this ManaSymbol sym)
 		{
 			switch (sym)
 			{

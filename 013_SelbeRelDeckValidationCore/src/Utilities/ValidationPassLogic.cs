@@ -191,7 +191,7 @@ internal static class ValidationPassLogic
 			.Where(key => context.IsRequirementMet(ContextType.CardIsPrimaryFacet, key));
 	}
 
-	internal static IEnumerable<PileCardKey> PileCardIterations(DeckValidationContext context)
+	internal static IEnumerable<PileCardKey> PileCardIterations(this DeckValidationContext context)
 	{
 		foreach (var (pile, cards) in DeckUtilities.CardsByZone(context))
 		{

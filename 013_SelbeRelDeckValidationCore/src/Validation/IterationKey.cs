@@ -1,7 +1,15 @@
 using System.Runtime.CompilerServices;
 using SelbeRel.Enums.Deck;
 
-namespace SelbeRel.DeckValidation.Core.Validation;
+namespace SelbeRel.DeckValidation.Core.Interfaces;
+
+/// <summary>
+/// Marker for the key a pass runs once per; public so callers can see keys, while the key structs
+/// themselves keep non-public constructors.
+/// </summary>
+public interface IIterationKey
+{
+}
 
 /// <summary>
 /// Key for passes that run once per deck pile.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SelbeRel.DeckValidation.Core.Models;
 
-namespace SelbeRel.DeckValidation.Core.Validation;
+namespace SelbeRel.DeckValidation.Core.Interfaces;
 
 /// <summary>
 /// Key for passes that run once per deck rather than per pile or card.

@@ -38,15 +38,15 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 		protected override bool Validate(DeckValidationContext context, PileCardKey iterationKey)
 		{
 			CardScopedContext contexts = context.CardContext(iterationKey);
-			Unification.Models.Deck.DeckCard deckCard = contexts.DeckCard;
+			Vellerel.Unification.Models.Deck.DeckCard deckCard = contexts.DeckCard;
 
-			// A missing printing reports CardNotFound with the deck quantity. Returning false
+			// A missing printing reports UnknownCard with the deck quantity. Returning false
 			// leaves RawCard unset, so CardIsPrimaryFacet skips the entry.
 			if (!context.CardDataSource.TryGetPrinting(deckCard.cardId, out Content.Loading.Grpd.Models.ICardInfo card))
 			{
 				// since the Arena card data files can be desynced due to servers losing sync but clients having a cached version,
 				// this error will likely throw by mistake at times
-				context.AddError(new ValidationError(ValidationErrorType.CardNotFound, new ValidationErrorInfo(cardId: deckCard.cardId, quantity: deckCard.quantity)));
+				context.AddError(new ValidationError(ValidationErrorType.UnknownCard, new ValidationErrorInfo(cardId: deckCard.cardId, quantity: deckCard.quantity)));
 				return false;
 			}
 

@@ -39,12 +39,12 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 			CardScopedContext contexts = context.CardContext(iterationKey);
 			ICardInfo card = contexts.Card;
 
-			// Bans and suspensions both give the CardBanned error.
+			// Bans and suspensions both give the BannedCard error.
 			bool banned = context.FormatConfig.BannedCardTitleIds.Contains(card.TitleId) || context.FormatConfig.SuspendedCardTitleIds.Contains(card.TitleId);
 
 			if (banned)
 			{
-				context.AddError(new ValidationError(ValidationErrorType.CardBanned, new ValidationErrorInfo(cardId: card.Id, titleId: card.TitleId, quantity: contexts.DeckCard.quantity)));
+				context.AddError(new ValidationError(ValidationErrorType.BannedCard, new ValidationErrorInfo(cardId: card.Id, titleId: card.TitleId, quantity: contexts.DeckCard.quantity)));
 				// Returning false stops CardIsInFormat from checking this card, so no second error
 				// is reported.
 				return false;

@@ -43,7 +43,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 			// means every pile is checked.
 			if (emergencyBanned && !(iterationKey.Pile == DeckPile.Sideboard && context.CardPool?.Count > 0))
 			{
-				context.AddError(new ValidationError(ValidationErrorType.CardEmergencyBanned, new ValidationErrorInfo(titleId: contexts.Card.TitleId, quantity: contexts.DeckCard.quantity)));
+				context.AddError(new ValidationError(ValidationErrorType.EmergencyBannedCard, new ValidationErrorInfo(titleId: contexts.Card.TitleId, quantity: contexts.DeckCard.quantity)));
 			}
 			// The pass returns true even for a banned card, and the flag only stays true if it was
 			// already true and the card is emergency banned.

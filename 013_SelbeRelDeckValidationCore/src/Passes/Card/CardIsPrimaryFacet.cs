@@ -55,7 +55,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 				}
 				// A secondary face in any other pile, or one that is not a specialize back face,
 				// is rejected with the deck quantity.
-				context.AddError(new ValidationError(ValidationErrorType.CardIsNotPrimaryFacet, new ValidationErrorInfo(cardId: card.Id, quantity: contexts.DeckCard.quantity)));
+				context.AddError(new ValidationError(ValidationErrorType.NotPrimaryFacet, new ValidationErrorInfo(cardId: card.Id, quantity: contexts.DeckCard.quantity)));
 				return false;
 			}
 

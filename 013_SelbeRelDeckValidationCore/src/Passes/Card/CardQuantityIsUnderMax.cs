@@ -43,14 +43,14 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 		{
 			var deckCard = context.CardContext(iterationKey).DeckCard;
 			const uint cardMax = 250;
-			// A quantity of exactly 250 passes; 251 yields an error with overQuantity 1.
+			// A quantity of exactly 250 passes; 251 yields an error with quantity 1.
 			if (deckCard.quantity > cardMax)
 			{
 				context.AddError(new ValidationError(
-					ValidationErrorType.TooManyCopiesOfCard,
+					ValidationErrorType.PerCardMax,
 					new ValidationErrorInfo(
 						cardId: deckCard.cardId,
-						overQuantity: deckCard.quantity - cardMax,
+						quantity: deckCard.quantity - cardMax,
 						maxQuantity: cardMax)));
 				// Returning false leaves PerCardQuantityUnderMax unmet for this key, so the
 				// counting passes skip it.

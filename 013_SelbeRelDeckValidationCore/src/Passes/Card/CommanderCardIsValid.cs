@@ -31,7 +31,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 		protected override IEnumerable<PileCardKey> Iterations(DeckValidationContext context)
 		{
 			// Only primary-facet cards placed in the commander pile are checked here.
-			return ValidationPassLogic.PrimaryCardIterations(context).Where(key => key.Pile == DeckPile.Commander);
+			return ValidationPassLogic.PrimaryCardIterations(context).Where(key => key.Pile == DeckPile.CommandZone);
 		}
 
 		protected override bool Validate(DeckValidationContext context, PileCardKey iterationKey)
@@ -47,11 +47,11 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 			    && (!CardDataCore.IsValidBrawlCommanderCardType(card) || !allowedCommanderTitles.Contains(card.TitleId)))
 			{
 				context.AddError(new ValidationError(
-					ValidationErrorType.CardNotFormatLegal,
+					ValidationErrorType.InvalidCommander,
 					new ValidationErrorInfo(
 						cardId: card.Id,
-						cardTitleId: card.TitleId,
-						overQuantity: cardScopedContext.DeckCard.quantity)));
+						titleId: card.TitleId,
+						quantity: cardScopedContext.DeckCard.quantity)));
 			}
 
 			// An empty banned list bans nothing.
@@ -59,11 +59,11 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 			    && bannedAsCommanderTitles.Contains(card.TitleId))
 			{
 				context.AddError(new ValidationError(
-					ValidationErrorType.CardBannedAsCommander,
+					ValidationErrorType.BannedAsCommanderCard,
 					new ValidationErrorInfo(
 						cardId: card.Id,
-						cardTitleId: card.TitleId,
-						overQuantity: cardScopedContext.DeckCard.quantity)));
+						titleId: card.TitleId,
+						quantity: cardScopedContext.DeckCard.quantity)));
 			}
 
 			// Only cards of a valid commander type feed CommanderInfo; the colour identity is
@@ -91,10 +91,10 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 				// A card that failed the allow-list check above also gets this second error when
 				// its type is invalid.
 				context.AddError(new ValidationError(
-					ValidationErrorType.CardNotFormatLegal,
+					ValidationErrorType.InvalidCommander,
 					new ValidationErrorInfo(
 						cardId: cardScopedContext.DeckCard.cardId,
-						overQuantity: cardScopedContext.DeckCard.quantity)));
+						quantity: cardScopedContext.DeckCard.quantity)));
 			}
 
 			// Returns true even after errors, so CommanderInfo is still marked as provided.

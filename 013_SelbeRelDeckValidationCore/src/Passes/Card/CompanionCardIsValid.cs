@@ -46,7 +46,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 			var card = context.CardContext(iterationKey).Card;
 			var companions = context.Deck?.Companions;
 			// A null Deck or null companion list counts as no companions, so every card passes.
-			if ((companions ?? Enumerable.Empty<Unification.Models.Deck.DeckCard>()).All(c => c.cardId != card.Id))
+			if ((companions ?? Enumerable.Empty<Vellerel.Unification.Models.Deck.DeckCard>()).All(c => c.cardId != card.Id))
 			{
 				return true;
 			}
@@ -56,7 +56,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
 			if (!card.AbilityReferences.Any(aid =>
 				context.CardDataSource.TryGetAbility(aid, out var ability) && ability.BaseAbilityId == 202))
 			{
-				context.AddError(new ValidationError(ValidationErrorType.InvalidCompanion, new ValidationErrorInfo(cardTitleId: card.TitleId, overQuantity: 1)));
+				context.AddError(new ValidationError(ValidationErrorType.InvalidCompanion, new ValidationErrorInfo(titleId: card.TitleId, quantity: 1)));
 				return false;
 			}
 

@@ -47,7 +47,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Card
         {
             // The sideboard list comes from the format's sideboard behaviour, so the indices must
             // be produced against the same list.
-            IReadOnlyList<Unification.Models.Deck.DeckCard> deckCards = iterationKey.Pile.InDeck(context);
+            IReadOnlyList<Vellerel.Unification.Models.Deck.DeckCard> deckCards = iterationKey.Pile.InDeck(context);
             context.CardContext(iterationKey).DeckCard = deckCards[iterationKey.CardIndex];
             return true;
         }

@@ -49,7 +49,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Companion
         {
             // Runs only when some sideboard card has met the sideboard companion requirement and
             // this pass's companion is among the sideboard companions.
-            if (!ValidationPassLogic.PileCardIterations(context).Any(key => key.Pile == DeckPile.SideBoard && context.IsRequirementMet(ContextType.SideboardCompanions, key, false)))
+            if (!ValidationPassLogic.PileCardIterations(context).Any(key => key.Pile == DeckPile.Sideboard && context.IsRequirementMet(ContextType.SideboardCompanions, key, false)))
             {
                 return Enumerable.Empty<TIterationKey>();
             }
@@ -79,7 +79,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Companion
         {
             // Sideboard cards are excluded because the companion rule applies only to the deck
             // being played.
-            return ValidationPassLogic.PrimaryCardIterations(context).Where(key => key.Pile == DeckPile.Main || key.Pile == DeckPile.CommandZone);
+            return ValidationPassLogic.PrimaryCardIterations(context).Where(key => key.Pile == DeckPile.MainDeck || key.Pile == DeckPile.CommandZone);
         }
 
         protected sealed override PerCardCompanionValidity DefaultCompanionValidity(DeckValidationContext context)

@@ -33,13 +33,13 @@ internal class LutriCompanionRule : CompanionRuleValidationPass<EmptyKey, LutriC
         // The validity takes a snapshot of the owned quantity for each title in the main deck.
         // With no main deck the dictionary is empty, so every title counts as zero.
         return new LutriCompanionValidity(
-            context.CardQuantitiesByPileByTitleId.GetValueOrDefault(DeckPile.DeckBuilderDeck)?.ToDictionary(kvp => kvp.Key, kvp => kvp.Value.HaveQuantity) ?? new Dictionary<uint, uint>()
+            context.CardQuantitiesByPileByTitleId.GetValueOrDefault(DeckPile.MainDeck)?.ToDictionary(kvp => kvp.Key, kvp => kvp.Value.HaveQuantity) ?? new Dictionary<uint, uint>()
             );
     }
 
     protected override bool Validate(DeckValidationContext context, EmptyKey iterationKey)
     {
-        context.CardQuantitiesByPileByTitleId.TryGetValue(DeckPile.DeckBuilderDeck, out var titleValidationInfos);
+        context.CardQuantitiesByPileByTitleId.TryGetValue(DeckPile.MainDeck, out var titleValidationInfos);
 
         // if titleValidationInfos == null, the main deck has no cards, so let's simply pass the validation.
         if (titleValidationInfos is null) return true;

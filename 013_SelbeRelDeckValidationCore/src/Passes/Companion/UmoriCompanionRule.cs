@@ -57,7 +57,7 @@ internal class UmoriCompanionRule : CompanionRuleValidationPass<EmptyKey, UmoriC
 
         // Each card comes from a per-card context, so copies are counted once per distinct card
         // entry, not once per copy.
-        var cards = new[] { DeckPile.DeckBuilderDeck, DeckPile.BrawlCommander }
+        var cards = new[] { DeckPile.MainDeck, DeckPile.CommandZone }
             .SelectMany(pile => context.PileContext(new PileKey(pile)).CardScopedContexts.Values.Select(c => c.Card))
             .ToArray();
         
@@ -150,6 +150,20 @@ internal class UmoriCompanionRule : CompanionRuleValidationPass<EmptyKey, UmoriC
     internal class UmoriCompanionValidity : CompanionValidity
     {
         public readonly HashSet<CardType> AllowedTypes = new();
+
+        /// <summary>
+        /// A card fits when the deck has no type to share yet, when it has one of the allowed types,
+        /// or through the creature exception of GristException.
+        /// </summary>
+        public override bool CardInDeckFilter(ICardInfo card)
+        {
+            return AllowedTypes.Count == 0 || card.CardTypes.Any(AllowedTypes.Contains) || GristException(AllowedTypes, card);
+        }
+
+        public override bool CardPoolFilter(ICardInfo card)
+        {
+            return CardInDeckFilter(card);
+        }
         
         public override bool Equals(CompanionValidity other)
         {

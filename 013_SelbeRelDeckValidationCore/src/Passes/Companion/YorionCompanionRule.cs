@@ -39,7 +39,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Companion
 
 		protected override bool Validate(DeckValidationContext context, EmptyKey iterationKey)
 		{
-			int minSize = context.FormatConfig.MainDeckQuota.Min + context.FormatConfig.CommandZoneQuota.Min;
+			int minSize = context.FormatConfig.MainDeckQuota.Min + context.FormatConfig.CommandZoneQuota.Value.Min;
 			// A negative combined minimum counts as no minimum, so 20 is required. Example: a
 			// minimum of 60 main and 0 command zone gives a required size of 80.
 			uint requiredSize = (uint)(minSize < 0 ? 20 : minSize + 20);
@@ -51,7 +51,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Companion
 			YorionCompanionValidity companionValidity = GetCompanionValidity(context);
 			if (!metDeckSize)
 			{
-				companionValidity.Errors.Add(new ValidationErrorInfo(quantity: actualSize, quota: requiredSize));
+				companionValidity.Errors.Add(new ValidationErrorInfo(quantity: actualSize, minQuantity: requiredSize));
 			}
 
 			// Always returns true. A short deck is recorded on the companion validity, not as a

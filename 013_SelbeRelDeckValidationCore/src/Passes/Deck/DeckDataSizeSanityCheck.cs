@@ -22,14 +22,14 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
 
 		public override IReadOnlyCollection<ContextType> ProvidedContext { get; } = new[]
 		{
-			ContextType.AbsurdDeckSize,
+			ContextType.DeckDataSizeIsSanityChecked,
 		};
 
 		protected override IEnumerable<EmptyKey> Iterations(DeckValidationContext context)
 		{
 			// If any card doesn't have the key, we've failed PerCardQuantityUnderMax and shouldn't run this.
 			if (context.PileCardIterations().Any(key =>
-				    !context.IsRequirementMet(ContextType.PerCardQuantityUnderMax, key, useOptimizations: false)))
+				    !context.IsRequirementMet(ContextType.PerCardQuantityUnderMax, key, defaultIfNotRun: false)))
 			{
 				return Enumerable.Empty<EmptyKey>();
 			}
@@ -45,7 +45,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
 			// A main deck quota max of 0 falls back to 60, so the absurd threshold is 120 in that
 			// case; a max of 100 gives 200.
 			var MaxOfMaxTimes2 = (context.FormatConfig.MainDeckQuota.Max == 0 ? 60 : context.FormatConfig.MainDeckQuota.Max) * 2;
-			var maxMainDeckCardCount = DeckUtilities.MinAndMaxForFormat(DeckPile.Main, context.FormatConfig).Item3;
+			var maxMainDeckCardCount = DeckUtilities.MinAndMaxForFormat(DeckPile.MainDeck, context.FormatConfig).Item3;
 
 			// MainDeck
 			if (context.Deck.MainDeck?.Sum(c => (int)c.quantity) > MaxOfMaxTimes2)
@@ -65,7 +65,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
 			}
 
 			// Sideboard.
-			var sideboardLimit = (uint)((context.FormatConfig.SideboardQuota.Max + 10) * 2);
+			var sideboardLimit = (uint)((context.FormatConfig.SideboardQuota.Value.Max + 10) * 2);
 			var maxSideboardCardCount = DeckUtilities.MinAndMaxForFormat(DeckPile.Sideboard, context.FormatConfig).Item3;
 			var sideboardSize = context.Deck.Sideboard?.Sum(c => (int)c.quantity);
 			// A null sideboard yields a null sum, and the lifted comparison is false, so a missing
@@ -83,7 +83,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
 			}
 
 			// Command Zone.
-			var commandZoneLimit = (uint)(context.FormatConfig.CommandZoneQuota.Max + 10);
+			var commandZoneLimit = (uint)(context.FormatConfig.CommandZoneQuota.Value.Max + 10);
 			var maxCommandZoneCardCount = DeckUtilities.MinAndMaxForFormat(DeckPile.CommandZone, context.FormatConfig).Item3;
 			var commandZoneSize = context.Deck.CommandZone?.Sum(c => (int)c.quantity);
 			if (commandZoneSize > commandZoneLimit)

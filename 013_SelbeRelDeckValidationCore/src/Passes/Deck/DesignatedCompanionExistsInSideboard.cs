@@ -31,7 +31,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
 		{
 			// If any card doesn't have the key, we've failed SideboardCompanions and shouldn't run this.
 			if (context.PileCardIterations().Where(key => key.Pile == DeckPile.Sideboard).Any(key =>
-				    !context.IsRequirementMet(ContextType.SideboardCompanions, key, useOptimizations: false)))
+				    !context.IsRequirementMet(ContextType.SideboardCompanions, key, defaultIfNotRun: false)))
 			{
 				return Enumerable.Empty<EmptyKey>();
 			}
@@ -56,7 +56,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
 					? cardInfo.TitleId
 					: 0;
 				context.AddError(new ValidationError(
-					            ValidationErrorType.CompanionNotInSideboard,
+					            ValidationErrorType.InvalidCompanionSideboard,
 					            new ValidationErrorInfo(
 						            designatedCompanion.cardId,
 						            titleId, 

@@ -55,10 +55,10 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
 					: iterationKey.Partner1.Item2.Id != iterationKey.Partner2.Item2.Id)
 			{
 				context.AddError(new ValidationError(
-					ValidationErrorType.MismatchedPartners,
+					ValidationErrorType.IncompatiblePartnerCards,
 					new ValidationErrorInfo(
-						partner1Id: iterationKey.Partner1.Item2.Id,
-						partner2Id: iterationKey.Partner2.Item2.Id)));
+						abilityId: iterationKey.Partner1.Item2.Id,
+						abilityId2: iterationKey.Partner2.Item2.Id)));
 			}
 			// Mismatched partners add an error but still return true, so the pass always reports
 			// success.

@@ -52,7 +52,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
                 // reported and the inventory lookup is skipped.
                 if (!context.CardDataSource.TryGetPrinting((uint) deckArtStyle.GrpId, out var cardInfo))
                 {
-                    context.AddError(new ValidationError(ValidationErrorType.ArtStyleCardNotInCCDB, new ValidationErrorInfo((uint) deckArtStyle.GrpId, ccv: deckArtStyle.CCV, unownedQuantity: 1U)));
+                    context.AddError(new ValidationError(ValidationErrorType.ArtStyleForUnknownCard, new ValidationErrorInfo((uint) deckArtStyle.GrpId, artVariant: deckArtStyle.CCV, quantity: 1U)));
                     continue;
                 }
                 // Ownership needs both the printing's art id and the style variant to match one
@@ -61,7 +61,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
                 {
                     continue;
                 }
-                context.AddError(new ValidationError(ValidationErrorType.ArtStyleNotOwned, new ValidationErrorInfo((uint) deckArtStyle.GrpId, artId: (int) cardInfo.ArtId, ccv: deckArtStyle.CCV, unownedQuantity: 1U)));
+                context.AddError(new ValidationError(ValidationErrorType.ArtStyleNotInCollection, new ValidationErrorInfo((uint) deckArtStyle.GrpId, artId: (int) cardInfo.ArtId, artVariant: deckArtStyle.CCV, quantity: 1U)));
             }
             return true;
         }

@@ -54,7 +54,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
                     ValidationErrorType.NotInCollection : ValidationErrorType.NotInCollectionNotCollectible;
 
             // The quantity is the shortfall for that card, not the number in the deck.
-            context.AddError(new ValidationError(errorType, new ValidationErrorInfo(unownedCard.CardInfo.Id, unownedQuantity: unownedCard.Quantity)));
+            context.AddError(new ValidationError(errorType, new ValidationErrorInfo(unownedCard.CardInfo.Id, quantity: unownedCard.Quantity)));
         }
 
         internal static readonly VerifyCardsOwnership Instance = new VerifyCardsOwnership();

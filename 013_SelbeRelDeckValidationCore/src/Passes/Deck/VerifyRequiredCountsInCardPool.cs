@@ -41,7 +41,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
                     return card;
                 }
 
-                context.AddError(new ValidationError(ValidationErrorType.CardNotFoundInCardPool, new ValidationErrorInfo(grpId, unownedQuantity: 1U)));
+                context.AddError(new ValidationError(ValidationErrorType.UnknownPoolCard, new ValidationErrorInfo(grpId, quantity: 1U)));
                 return null;
             }).Where(c => c != null)
                 .GroupBy(c => c.TitleId)
@@ -58,7 +58,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Deck
                 var delta = required - actual;
                 if (actual < required)
                 {
-                    context.AddError(new ValidationError(ValidationErrorType.RequiredInCardPoolNumberNotMet, new ValidationErrorInfo(unownedTitleId: titleId, unownedQuantity: delta)));
+                    context.AddError(new ValidationError(ValidationErrorType.CardNotPool, new ValidationErrorInfo(titleId: titleId, quantity: delta)));
                 }
             }
 

@@ -56,13 +56,13 @@ namespace SelbeRel.DeckValidation.Core.Passes.Pile
                                                                .Any(key => !context.IsRequirementMet(
                                                                    ContextType.CommanderInfo, key, true));
 
-            foreach ((DeckPile pile, IReadOnlyList<Unification.Models.Deck.DeckCard> zoneCards) in DeckUtilities.CardsByZone(context))
+            foreach ((DeckPile pile, IReadOnlyList<Vellerel.Unification.Models.Deck.DeckCard> zoneCards) in DeckUtilities.CardsByZone(context))
             {
                 if (commanderInfoCheckFailed)
                 {
                     switch (pile)
                     {
-                        case DeckPile.MaindeckActive:
+                        case DeckPile.MainDeck:
                             continue;
 
                         case DeckPile.CommandZone:
@@ -106,7 +106,7 @@ namespace SelbeRel.DeckValidation.Core.Passes.Pile
             uint count = pileContext.CardsInPileQuantity;
             // Shortfall example: a min of 60 with 58 cards reports 2 short and a min of 60.
             if (count < min)
-                context.AddError(new ValidationError(problemOnMin, new ValidationErrorInfo(haveQuantity: (uint)min - count, minQuantity: (uint)min)));
+                context.AddError(new ValidationError(problemOnMin, new ValidationErrorInfo(quantity: (uint)min - count, minQuantity: (uint)min)));
 
             if (count > max)
             {
@@ -115,10 +115,10 @@ namespace SelbeRel.DeckValidation.Core.Passes.Pile
                 // over-max error below.
                 if (iterationKey.Pile == DeckPile.CommandZone && max == 0 && count > 0)
                 {
-                    context.AddError(new ValidationError(ValidationErrorType.SideboardMaxIsZero, new ValidationErrorInfo(haveQuantity: count)));
+                    context.AddError(new ValidationError(ValidationErrorType.SideboardMaxIsZero, new ValidationErrorInfo(quantity: count)));
                 }
 
-                context.AddError(new ValidationError(problemOnMax, new ValidationErrorInfo(haveQuantity: count - (uint)max, maxQuantity: (uint)max)));
+                context.AddError(new ValidationError(problemOnMax, new ValidationErrorInfo(quantity: count - (uint)max, maxQuantity: (uint)max)));
             }
 
             return true;
@@ -134,10 +134,10 @@ namespace SelbeRel.DeckValidation.Core.Passes.Pile
         {
             return formatConfig.MainDeckQuota.Min    == 0 &&
                    formatConfig.MainDeckQuota.Max    == 0 &&
-                   formatConfig.SideboardQuota.Min   == 0 &&
-                   formatConfig.SideboardQuota.Max   == 0 &&
-                   formatConfig.CommandZoneQuota.Min == 0 &&
-                   formatConfig.CommandZoneQuota.Max == 0;
+                   formatConfig.SideboardQuota.Value.Min   == 0 &&
+                   formatConfig.SideboardQuota.Value.Max   == 0 &&
+                   formatConfig.CommandZoneQuota.Value.Min == 0 &&
+                   formatConfig.CommandZoneQuota.Value.Max == 0;
         }
     }
 }

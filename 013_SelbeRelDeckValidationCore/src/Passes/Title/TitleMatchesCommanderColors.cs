@@ -59,27 +59,27 @@ namespace SelbeRel.DeckValidation.Core.Passes.Title
             // colourless.
             if (commanderInfo.Commanders.All(c => c.ColorIdentity.Count == 0) && isBasicLand && cardInfo.ColorIdentity.Count != 0)
             {
-                if (cardInfo.ColorIdentity.Count > 1) context.AddError(new ValidationError(ValidationErrorType.CardTitleDoesNotMatchCommander, new ValidationErrorInfo(titleId: cardInfo.TitleId, haveQuantity: 1)));
+                if (cardInfo.ColorIdentity.Count > 1) context.AddError(new ValidationError(ValidationErrorType.CardIdentityColorMismatch, new ValidationErrorInfo(titleId: cardInfo.TitleId, quantity: 1)));
 
                 // This is checking for the colorless commander basic land special case
                 ManaColor color = cardInfo.ColorIdentity[0];
                 // The first coloured basic land seen locks the colour into CommanderInfo. Later
                 // titles are compared against it, so the result depends on which land is iterated
                 // first.
-                if (commanderInfo.LockedBasicLandForColorlessCommanders == ManaColor.None)
+                if (commanderInfo.LockedBasicLandForColorlessCommanders == ManaColor.Undefined)
                 {
                     commanderInfo.LockedBasicLandForColorlessCommanders = color;
                 }
                 else if (commanderInfo.LockedBasicLandForColorlessCommanders != color)
                 {
-                    context.AddError(new ValidationError(ValidationErrorType.CardTitleDoesNotMatchCommander, new ValidationErrorInfo(titleId: cardInfo.TitleId, haveQuantity: 1)));
+                    context.AddError(new ValidationError(ValidationErrorType.CardIdentityColorMismatch, new ValidationErrorInfo(titleId: cardInfo.TitleId, quantity: 1)));
                 }
             }
             else if (!commanderInfo.CombinedColorIdentity.IsSupersetOf(cardInfo.ColorIdentity))
             {
                 // A mismatch reports the full held quantity, whereas the basic-land errors above
                 // report a quantity of 1.
-                context.AddError(new ValidationError(ValidationErrorType.CardTitleDoesNotMatchCommander, new ValidationErrorInfo(titleId: cardInfo.TitleId, haveQuantity: validationInfo.HaveQuantity)));
+                context.AddError(new ValidationError(ValidationErrorType.CardIdentityColorMismatch, new ValidationErrorInfo(titleId: cardInfo.TitleId, quantity: validationInfo.HaveQuantity)));
             }
 
             return true;

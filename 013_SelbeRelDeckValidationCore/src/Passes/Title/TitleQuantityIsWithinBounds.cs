@@ -47,14 +47,14 @@ namespace SelbeRel.DeckValidation.Core.Passes.Title
             uint maxQuantity = CardDataCore.MaxUsable(cardInfo.CardInfo, context.CardDataSource,
                                                       context.DesignerCardMetaDatas, context.FormatConfig);
 
-            // The reported haveQuantity is the excess, not the total. For example, 6 copies with a
+            // The reported quantity is the excess, not the total. For example, 6 copies with a
             // max of 4 reports 2 over and a max of 4. The subtraction only runs when HaveQuantity
             // is greater, so it never underflows.
             if (cardInfo.HaveQuantity > maxQuantity)
             {
-                context.AddError(new ValidationError(ValidationErrorType.QuantityExceedsMax,
+                context.AddError(new ValidationError(ValidationErrorType.PerCardMax,
                     new ValidationErrorInfo(titleId: cardInfo.CardInfo.TitleId,
-                                            haveQuantity: cardInfo.HaveQuantity - maxQuantity,
+                                            quantity: cardInfo.HaveQuantity - maxQuantity,
                                             maxQuantity: maxQuantity)));
             }
 

@@ -53,24 +53,24 @@ namespace SelbeRel.DeckValidation.Core.Passes.Title
             // Titles absent from IndividualCardQuotas are not constrained here.
             if (context.FormatConfig.IndividualCardQuotas.TryGetValue(iterationKey.TitleId, out Quota quota))
             {
-                // Quota bounds are cast to uint. The reported haveQuantity is the shortfall or
+                // Quota bounds are cast to uint. The reported quantity is the shortfall or
                 // excess. For example, a min of 2 with 0 held reports 2, and a max of 1 with 3
                 // held reports 2.
                 uint min = (uint)quota.Min;
                 if (cardInfo.HaveQuantity < min)
                 {
-                    context.AddError(new ValidationError(ValidationErrorType.QuantityLessThanQuotaMin,
+                    context.AddError(new ValidationError(ValidationErrorType.CardQuantityUnderQuota,
                                                          new ValidationErrorInfo(titleId: iterationKey.TitleId,
-                                                                                 haveQuantity: min - cardInfo.HaveQuantity,
+                                                                                 quantity: min - cardInfo.HaveQuantity,
                                                                                  minQuantity: min)));
                 }
 
                 uint max = (uint)quota.Max;
                 if (cardInfo.HaveQuantity > max)
                 {
-                    context.AddError(new ValidationError(ValidationErrorType.QuantityExceedsQuotaMax,
+                    context.AddError(new ValidationError(ValidationErrorType.CardQuantityOverQuota,
                                                          new ValidationErrorInfo(titleId: iterationKey.TitleId,
-                                                                                 haveQuantity: cardInfo.HaveQuantity - max,
+                                                                                 quantity: cardInfo.HaveQuantity - max,
                                                                                  maxQuantity: max)));
                 }
             }

@@ -315,7 +315,7 @@ namespace Vellerel.Models.ClientBusinessEvents
         /// Written as the enum member name.
         /// </summary>
         [JsonConverter(typeof(StringEnumConverter))]
-        public Arena.Enums.Deck.DeckActionType ActionType;
+        public SelbeRel.Enums.Deck.DeckActionType ActionType;
         public bool CosmeticOnlyUpdate;
         public DeckDetails DeckDetails;
         public bool FavoriteToggle;

@@ -1,5 +1,4 @@
 using System;
-using Vellerel.Unification.Models.Inbox;
 
 namespace Vellerel.Models.ClientBusinessEvents
 {

@@ -37,13 +37,13 @@ namespace Vellerel.Models.ClientBusinessEvents
             };
 
         /// <summary>
-        /// toggled true gives CurrencyToggled, and false gives CurrencyDetected.
+        /// toggled true gives PlayerToggledCurrency, and false gives PlayerRealMoneyCurrencyCode.
         /// </summary>
         public static PurchaseFunnel CreateCurrencyInfo(bool toggled, string currencyCode)
             => new PurchaseFunnel()
             {
                 EventTime = DateTime.UtcNow,
-                Context = toggled ? ClientPurchaseFunnelContext.CurrencyToggled : ClientPurchaseFunnelContext.CurrencyDetected,
+                Context = toggled ? ClientPurchaseFunnelContext.PlayerToggledCurrency : ClientPurchaseFunnelContext.PlayerRealMoneyCurrencyCode,
                 CurrencyCode = currencyCode
             };
 

@@ -52,7 +52,7 @@ namespace Vellerel.Unification.Models.ColorIdentity
         };
 
         /// <summary>
-        /// Matching is exact and case-sensitive. Empty and null map to None like "O". Any other
+        /// Matching is exact and case-sensitive. Empty and null map to Colorless like "O". Any other
         /// string, including "w" or "WU", gives Undefined.
         /// </summary>
         public static ManaColor ConvertColorAbbrevationToColor(string color)
@@ -64,9 +64,9 @@ namespace Vellerel.Unification.Models.ColorIdentity
                 "G" => ManaColor.Green,
                 "B" => ManaColor.Black,
                 "U" => ManaColor.Blue,
-                "O" => ManaColor.None,
-                "" => ManaColor.None,
-                null => ManaColor.None,
+                "O" => ManaColor.Colorless,
+                "" => ManaColor.Colorless,
+                null => ManaColor.Colorless,
                 _ => ManaColor.Undefined,
             };
         }
@@ -84,7 +84,7 @@ namespace Vellerel.Unification.Models.ColorIdentity
                 ManaColor.Green => "G",
                 ManaColor.Black => "B",
                 ManaColor.Blue => "U",
-                ManaColor.None => "O",
+                ManaColor.Colorless => "O",
                 _ => "UNDEF",
             };
         }

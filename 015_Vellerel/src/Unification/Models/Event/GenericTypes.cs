@@ -1,4 +1,3 @@
-using SelbeRel.Enums.Cards;
 
 namespace Vellerel.Unification.Models.Event
 {

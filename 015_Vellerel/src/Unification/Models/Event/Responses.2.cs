@@ -15,6 +15,10 @@ using Vellerel.Unification.Models.Player;
 using Vellerel.Unification.Models.Quest;
 using Vellerel.Unification.Models.Rank;
 using Vellerel.Unification.Models.Rewards;
+using InventoryInfo = Vellerel.Unification.Models.Player.InventoryInfo;
+using ClientPeriodicRewards = Vellerel.Unification.Models.Rewards.ClientPeriodicRewards;
+using ClientCampaignGraphState = Vellerel.Unification.Models.Graph.ClientCampaignGraphState;
+using HomePageAchievements = SelbeRel.Models.Achievements.HomePageAchievements;
 
 namespace Vellerel.Unification.Models.Event
 {
@@ -255,14 +259,14 @@ namespace Vellerel.Unification.Models.Event
 
 
     /// <summary>
-    /// True for Limited and also for Unofficial_PremierDraft; every other format counts as not
+    /// True for Draft (the limited type) and also for Unofficial_PremierDraft; every other format counts as not
     /// limited.
     /// </summary>
     public class FormatUtilties
         {
             public static bool IsLimited(SelbeRel.Enums.Format.EFormatType formatType)
             {
-                return (formatType == SelbeRel.Enums.Format.EFormatType.Limited || formatType == SelbeRel.Enums.Format.EFormatType.Unofficial_PremierDraft) ? true : false;
+                return (formatType == SelbeRel.Enums.Format.EFormatType.Draft || formatType == SelbeRel.Enums.Format.EFormatType.Unofficial_PremierDraft) ? true : false;
             }
             
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using SelbeRel.Enums.Draft;
 using SelbeRel.Enums.Event;
 using SelbeRel.Enums.Store;
 using SelbeRel.Enums.Format;
@@ -10,11 +9,12 @@ using SelbeRel.Enums.UILayout;
 using SelbeRel.Enums.Match;
 using SelbeRel.Models.Network;
 using Vellerel.Models;
-using Vellerel.Unification.Models.Sealed;
 using Vellerel.Unification.Models.Deck;
 using Vellerel.Unification.Models.Events;
 using Vellerel.Unification.Models.Format;
 using Vellerel.Unification.Models.Mercantile;
+using TreasureItem = Vellerel.Models.TreasureItem;
+using FormatConfigInfo = Vellerel.Unification.Models.Format.FormatConfigInfo;
 
 namespace Vellerel.Unification.Models.Event
 {

@@ -15,6 +15,9 @@ using Vellerel.Unification.Models.Deck;
 using Vellerel.Unification.Models.Event;
 using Vellerel.Unification.Models.Player;
 using Vellerel.Unification.Models.Events.Components;
+using InventoryInfo = Vellerel.Unification.Models.Player.InventoryInfo;
+using CardSkin = Vellerel.Unification.Models.Deck.CardSkin;
+using LossDetailsType = Vellerel.Unification.Models.Events.Components.LossDetailsType;
 
 namespace Vellerel.Unification.Models.Events
 {

@@ -1,5 +1,4 @@
 using System;
-using SelbeRel.Enums.Course;
 using SelbeRel.Enums.Store;
 using Vellerel.Unification.Models.Deck;
 

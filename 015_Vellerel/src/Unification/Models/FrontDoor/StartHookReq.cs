@@ -1,5 +1,4 @@
 using System;
-using Vellerel.Unification.Models.Cosmetic;
 
 namespace Vellerel.Unification.Models.FrontDoor;
 

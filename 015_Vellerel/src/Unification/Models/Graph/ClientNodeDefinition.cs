@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SelbeRel.Enums.Account;
 using SelbeRel.Enums.CampaignGraph;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

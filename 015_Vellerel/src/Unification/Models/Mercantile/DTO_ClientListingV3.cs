@@ -1,5 +1,4 @@
 using SelbeRel.Enums.Store;
-using SelbeRel.Models.Json;
 using System;
 using System.Collections.Generic;
 using static System.Net.Mime.MediaTypeNames;
@@ -7,7 +6,6 @@ using Vellerel.Unification.Models.Mercantile;
 using SelbeRel.Enums.Treasure;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using SelbeRel.Enums.Configuration;
 
 namespace Vellerel.Unification.Models.Mercantile
 {

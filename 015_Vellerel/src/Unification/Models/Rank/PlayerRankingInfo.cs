@@ -3,7 +3,7 @@ namespace Vellerel.Unification.Models.Rank
   public class PlayerRankingInfo
   {
     public int constructedSeasonOrdinal;
-    public Arena.Enums.Rank.RankClass constructedClass;
+    public SelbeRel.Enums.Rank.RankClass constructedClass;
     public int constructedLevel;
     public int constructedStep;
     public int constructedMatchesWon;
@@ -11,7 +11,7 @@ namespace Vellerel.Unification.Models.Rank
     public int constructedMatchesDrawn;
 
     public int limitedSeasonOrdinal;
-    public Arena.Enums.Rank.RankClass limitedClass;
+    public SelbeRel.Enums.Rank.RankClass limitedClass;
     public int limitedLevel;
     public int limitedStep;
     public int limitedMatchesWon;
@@ -29,8 +29,8 @@ namespace Vellerel.Unification.Models.Rank
   public class PlayerRankProgress
   {
     public int seasonOrdinal;
-    public Arena.Enums.Rank.RankClass newClass;
-    public Arena.Enums.Rank.RankClass oldClass;
+    public SelbeRel.Enums.Rank.RankClass newClass;
+    public SelbeRel.Enums.Rank.RankClass oldClass;
     public int newLevel;
     public int oldLevel;
     public int oldStep;
@@ -39,6 +39,6 @@ namespace Vellerel.Unification.Models.Rank
     /// Set when a loss left the rank unchanged because of loss protection.
     /// </summary>
     public bool wasLossProtected;
-    public Arena.Enums.Rank.RankType rankUpdateType;
+    public SelbeRel.Enums.Rank.RankType rankUpdateType;
   }
 }

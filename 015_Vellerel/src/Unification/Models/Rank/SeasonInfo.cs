@@ -16,7 +16,7 @@ namespace Vellerel.Unification.Models.Rank
   /// </summary>
   public class SeasonHistory
   {
-    public Arena.Enums.Rank.RankClass constructedRankClass;
+    public SelbeRel.Enums.Rank.RankClass constructedRankClass;
     public int constructedLevel;
     /// <summary>
     /// The nullable placement fields default to 0, not null, so an absent JSON value reads as 0.
@@ -29,7 +29,7 @@ namespace Vellerel.Unification.Models.Rank
     public int constructedMatchesLost;
     public int constructedMatchesDrawn;
 
-    public Arena.Enums.Rank.RankClass limitedRankClass;
+    public SelbeRel.Enums.Rank.RankClass limitedRankClass;
     public int limitedLevel;
     public int? limitedMythicPlacement = 0;
     public int? limitedMythicPercentile = 0;
@@ -69,7 +69,7 @@ namespace Vellerel.Unification.Models.Rank
   /// </summary>
   public class RankInfo
   {
-    public Arena.Enums.Rank.RankClass rankClass;
+    public SelbeRel.Enums.Rank.RankClass rankClass;
     public int level;
     public int steps;
   }
