@@ -34,7 +34,7 @@ public class Logger : CalriRix.Logging.ILogger
 
         switch (logLevel)
         {
-            case CalriRix.Logging.LogLevel.Info:
+            case CalriRix.Logging.LogLevel.Log:
                 Debug.Log(str);
                 break;
             case CalriRix.Logging.LogLevel.Warning:
@@ -43,7 +43,7 @@ public class Logger : CalriRix.Logging.ILogger
             case CalriRix.Logging.LogLevel.Error:
                 Debug.LogError(str);
                 break;
-            // Levels other than Info, Warning and Error are dropped without reaching the console.
+            // Levels other than Log, Warning and Error are dropped without reaching the console.
             default:
                 break;
         }

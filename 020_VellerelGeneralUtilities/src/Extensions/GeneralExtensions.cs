@@ -119,4 +119,20 @@ namespace Vellerel.GeneralUtilities.Extensions
             return null;
         }
     }
+
+    /// <summary>
+    /// Class providing extensions for UnityEngine.AnimationCurve.
+    /// </summary>
+    public static class AnimationCurveExtensions
+    {
+        /// <summary>
+        /// Length of the curve's animation: the time of its last key, or zero for a curve without keys.
+        /// </summary>
+        /// <param name="curve">Curve whose length to get.</param>
+        /// <returns>Time of the last key.</returns>
+        public static float AnimationTime(this AnimationCurve curve)
+        {
+            return curve.length > 0 ? curve[curve.length - 1].time : 0f;
+        }
+    }
 }

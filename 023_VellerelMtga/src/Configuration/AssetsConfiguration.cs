@@ -34,7 +34,7 @@ namespace Vellerel.Mtga.Configuration
 		[JsonIgnore]
 		public BundleSourceType SourceType =>
 			ReferenceEquals(Location, DefaultSourceLocation) ? BundleSourceType.Default :
-			Location.IsFile ? BundleSourceType.FileSystem : BundleSourceType.Http;
+			!Location.IsAbsoluteUri || Location.IsFile ? BundleSourceType.FileSystem : BundleSourceType.Http;
 
 		[JsonProperty("location")]
 		[JsonConverter(typeof(BundleSourceLocationConverter))]

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using CalriRix.Analytics.EventData.Vellerel;
 using UnityEngine;
 using UnityEngine.UI;
 
