@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// type inherits from UnityEngine.Object.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 		/// <summary>
 		/// This covers the truth test that a script applies to an OAuthLoginMenu reference, as in

@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// refers to it.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries its own Preserve, so its body, and with it every operator and generic

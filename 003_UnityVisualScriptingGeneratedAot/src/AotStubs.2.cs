@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the whole class and, with it, the references it holds.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         
         /// <summary>

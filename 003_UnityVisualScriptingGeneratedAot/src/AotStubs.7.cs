@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Their results are never used.
     /// </summary>
     [global::UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps UnityEngine.Object's implicit bool conversion (the truth test) and a one-argument

@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 /// the only references that keep these operators and invoker instantiations in the build.
 /// </summary>
 [Preserve]
-public class AotStubs
+public partial class AotStubs
 {
     /// <summary>
     /// The name mentions TMP_Dropdown.OptionDataList, but both operands and the invoker are typed

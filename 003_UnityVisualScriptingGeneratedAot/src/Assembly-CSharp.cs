@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the class and on every method keeps the stubs themselves from being stripped.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute()]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The EventSystems stubs all use operators declared on UnityEngine.Object. The type in the

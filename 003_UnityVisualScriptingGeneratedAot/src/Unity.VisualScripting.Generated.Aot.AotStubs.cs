@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// keeps managed code stripping from removing the class.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each method needs the attribute as well as the class. If a method were stripped, the

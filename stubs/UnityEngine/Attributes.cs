@@ -116,7 +116,7 @@ namespace UnityEngine.Serialization
 
 namespace UnityEngine.Scripting
 {
-	[AttributeUsage(AttributeTargets.All, Inherited = false)]
+	[AttributeUsage(AttributeTargets.All, Inherited = false, AllowMultiple = true)]
 	public partial class PreserveAttribute : Attribute
 	{
 	}
