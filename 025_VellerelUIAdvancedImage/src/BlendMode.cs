@@ -13,5 +13,8 @@ namespace Vellerel.UI.AdvancedImage
         Overlay,
         Darken,
         Lighten,
+        // Tints the image by multiplying (not a case of BlendModeOps, which falls back to
+        // Multiply); added last so saved values of the other modes keep their meaning.
+        Normal,
     }
 }

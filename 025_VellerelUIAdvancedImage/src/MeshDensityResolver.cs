@@ -68,7 +68,7 @@ namespace Vellerel.UI.AdvancedImage
 
             int triangleCount = _streamScratch.Count / 3;
 
-            UIVertex bottomLeft, bottomRight, topLeft, topRight;
+            UIVertex bottomLeft = default, bottomRight = default, topLeft = default, topRight = default;
             // Exactly two triangles forming one rectangle take the uniform grid path. Any other
             // mesh is split piece by piece.
             bool isSingleAxisAlignedQuad = triangleCount == 2 &&
