@@ -118,7 +118,7 @@ namespace GrpdParser
 
         private class ProtectionReferenceTagger : IAutoTagger
         {
-            public MetaDataTag Tag => MetaDataTag.ReferencesProtection;
+            public MetaDataTag Tag => MetaDataTag.ProtectionFromReference;
 
             public bool CanTagAbilityId(AbilityPrintingData ability)
             {
@@ -142,7 +142,7 @@ namespace GrpdParser
 
         private class ProtectionFromColorTagger : IAutoTagger
         {
-            public MetaDataTag Tag => MetaDataTag.References_Protection_ColorsAndQualities;
+            public MetaDataTag Tag => MetaDataTag.ProtectionFromEachColor;
 
             /// <summary>
             /// The ability must reference all five colour protection abilities. Referencing only

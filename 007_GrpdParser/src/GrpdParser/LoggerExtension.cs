@@ -50,7 +50,7 @@ namespace GrpdParser
                 case LoggerLevel.Error:
                     logger.Error(message, context);
                     break;
-                case LoggerLevel.Warn:
+                case LoggerLevel.Warning:
                     logger.Warn(message, context);
                     break;
                 case LoggerLevel.Notice:

@@ -47,7 +47,7 @@ namespace GrpdParser
 				// When merging, the result is an alt art only if both entries say so. Base ids are
 				// appended as they are, so repeats are kept.
 				var isAltArt = oldEntry.IsAltArt && newEntry.IsAltArt;
-				mappings[index] = new AltPrintingRecord(oldEntry, isAltArt: isAltArt, baseGrpIds: oldEntry.BaseGrpIds.Concat(newEntry.BaseGrpIds));
+				mappings[index] = new AltPrintingRecord(oldEntry.AltGrpId, oldEntry.BaseGrpIds.Concat(newEntry.BaseGrpIds), oldEntry.SkinCode, isAltArt);
 			}
 			else
 			{

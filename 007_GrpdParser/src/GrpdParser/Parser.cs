@@ -3,7 +3,6 @@ using System.IO;
 using System.Data.Common;
 using System.Diagnostics;
 using GreClient.CardData;
-using GreClient.Core;
 using Microsoft.Data.Sqlite;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -77,7 +76,7 @@ public static class Parser
             // For any source other than "internal", tag processing reads localized text from the
             // CardDatabase.sqlite already in the export folder, before this run overwrites it;
             // "internal" uses the loc provider just parsed from the XML.
-            ProcessMetaDataTagTypes(abilityProvider, cardProvider, !dataSource.Equals("internal", StringComparison.CurrentCultureIgnoreCase) ? new SqlGreLocalizationProvider(Path.Combine(exportPath, "CardDatabase.sqlite"), NullBILogger.Default, new DictionaryCache<(uint, bool), string>(2500), new DictionaryCache<(string, int), uint>(500), helper: new SimpleSqlHelper(), accountClient: null) : greLocProvider);
+            ProcessMetaDataTagTypes(abilityProvider, cardProvider, !dataSource.Equals("internal", StringComparison.CurrentCultureIgnoreCase) ? new SqlGreLocalizationProvider(Path.Combine(exportPath, "CardDatabase.sqlite"), NullBILogger.Default, new DictionaryCache<(uint, bool), string>(2500), new DictionaryCache<(string, int), uint>(500), sqlHelper: new SimpleSqlHelper(), accountClient: null) : greLocProvider);
             timers["Meta Tags - Update Tags on Cards & Abilities"] = timerExport.ElapsedMilliseconds;
             timerExport.Restart();
 
@@ -191,7 +190,7 @@ public static class Parser
         finally
         {
             // Runs on success and failure, so partial timings show which step was reached.
-            Logger.Log(LoggerLevel.Verbose, null, $"grp_d Update Timers in ms ({dataSource})\n{timers.ToString(Formatting.Indented)}");
+            Logger.Log(LoggerLevel.Debug, null, $"grp_d Update Timers in ms ({dataSource})\n{timers.ToString(Formatting.Indented)}");
         }
 
         return true;

@@ -10,9 +10,12 @@ public class ParserFileUtility : IFileUtility
     public void EnsureFileIsAvailable(string path)
     {
         FileInfo fileInfo = new FileInfo(path);
-        // Clears the read-only flag so a checked-in file can be overwritten; FileInfo throws if
-        // the file does not exist.
-        fileInfo.IsReadOnly = false;
+        // Clears the read-only flag so a checked-in file can be overwritten; a file that does not
+        // exist yet is left to be created.
+        if (fileInfo.Exists)
+        {
+            fileInfo.IsReadOnly = false;
+        }
     }
 
     public void SaveTextToFile(string fullPath, string text)

@@ -11,6 +11,8 @@ using Vellerel.Unification.Models.FrontDoor;
 using Vellerel.Unification.Models.Graph;
 using Vellerel.Unification.Models.Player;
 using Alvivik.Mtga.Network.ServiceWrappers;
+using CardGrantTime = Vellerel.Unification.Models.Events.CardGrantTime;
+using ClientChestDescription = Vellerel.Unification.Models.Player.ClientChestDescription;
 
 namespace WAS
 {
@@ -328,7 +330,7 @@ namespace EventPage.Components.NetworkModels
 
 	public class InspectSingleDeckWidgetData
 	{
-		public Vellerel.Mtga.FrontDoorModels.DeckInfo Deck;
+		public Vellerel.Unification.Models.Events.DeckInfo Deck;
 	}
 
 	public class ViewCardPoolWidgetData
@@ -613,97 +615,6 @@ namespace Assets.Core.Shared.Code
 		{
 			// Only stored here; GameTime does not add it.
 			TimewalkOffset = offset;
-		}
-	}
-}
-
-
-namespace AWS
-{
-	/// <summary>
-	/// Wrapper of the AWS FD connection for node graph requests
-	/// </summary>
-	public class AwsNodeGraphServiceWrapper : INodeGraphServiceWrapper
-	{
-		/// <summary>
-		/// May be null; Ready then reports false, but the send methods would throw.
-		/// </summary>
-		private readonly FrontDoorConnectionAWS _fd;
-		private IInventoryServiceWrapper _inventoryServiceWrapper;
-
-		public AwsNodeGraphServiceWrapper(FrontDoorConnectionAWS fd, IInventoryServiceWrapper inventoryServiceWrapper)
-		{
-			_fd = fd;
-			_inventoryServiceWrapper = inventoryServiceWrapper;
-		}
-		
-		/// <summary>
-		/// Reflects only the connection state, not whether the inventory wrapper is set.
-		/// </summary>
-		public bool Ready => _fd?.Connected ?? false;
-
-		/// <summary>
-		/// On success, GetNodeGraph returns a ClientGraphDefinitionsResponse from calling the front door
-		/// GetCampaignGraphRequest.
-		/// </summary>
-		/// <returns>The node graph.</returns>
-		public Promise<ClientGraphDefinitionsResponse> GetNodeGraph(CampaignGraphType campaignGraphType)
-		{
-			return _fd.SendMessage<ClientGraphDefinitionsResponse>(CmdType.GetCampaignGraph, new GetCampaignGraphReq()
-			{
-				RequestedType = campaignGraphType,
-			});
-		}
-		/// <summary>
-		/// Returns all campaign graphs and their respective CampaignGraphTypes.
-		/// </summary>
-		public Promise<ClientGraphDefinitionsResponse> GetAllNodeGraphs()
-		{
-			// This CampaignGraphType enum we are passing is the only Unknown type in the enumeration of graph types (-1)
-			return _fd.SendMessage<ClientGraphDefinitionsResponse>(CmdType.GetCampaignGraph, new GetCampaignGraphReq()
-			{
-				RequestedType = CampaignGraphType.Unknown
-			});
-		}
-
-		/// <summary>
-		/// Asks for the stored progress of a single graph by its ID.
-		/// </summary>
-		public Promise<ClientCampaignGraphState> GetStateForGraph(string graphId)
-		{
-			GraphGetStateReq req = new GraphGetStateReq() { GraphId = graphId };
-			return _fd.SendMessage<ClientCampaignGraphState>(CmdType.GetGraphState, req);
-		}
-
-		public Promise<ProcessNodePayloadV2> ProcessNodes(string graphId, List<string> nodeIds, GraphClientPayload payload = null)
-		{
-			var req = new GraphProcessReq()
-			{
-				GraphId = graphId,
-				NodeIds = nodeIds,
-				Payload = payload
-			};
-
-			// Inventory is pushed only when the call succeeds and a result is present; failures
-			// reach the caller unchanged.
-			var promise = _fd.SendMessage<ProcessNodePayloadV2>(CmdType.ProcessGraph, req);
-			return promise.IfSuccess(p =>
-			{
-				// A response without a result still succeeds for the caller but leaves the local
-				// inventory as it was.
-				if (p.Result != null)
-				{
-					// This will force a client update and dirty out any outdated inventory
-					_inventoryServiceWrapper.OnInventoryInfoUpdated_AWS(AWSInventoryConversions.ConvertInventoryInfo(p.Result.InventoryInfo));
-				}
-			});
-		}
-
-		public Promise<ProcessNodePayloadV2> ProcessNode(string graphId, string nodeId, GraphClientPayload payload = null)
-		{
-			// Sends a one-element list so one and many nodes share the same request and inventory
-			// refresh.
-			return ProcessNodes(graphId, new List<string>(1) { nodeId}, payload);
 		}
 	}
 }

@@ -60,8 +60,8 @@ namespace GreClient.CardData
 			// Builds a character class from the dash, plus, minus and colon sets, plus space,
 			// comma and apostrophe. Each character is backslash-escaped so that none of them acts
 			// as a range or class metacharacter.
-			IEnumerable<string> enumerable = from x in Constants.DASH_CHARS.Concat(Constants.PLUS_CHARS).Concat(Constants.MINUS_CHARS)
-				.Concat(Constants.COLON_CHARS)
+			IEnumerable<string> enumerable = from x in MTGA.Loc.Constants.DASH_CHARS.Concat(MTGA.Loc.Constants.PLUS_CHARS).Concat(MTGA.Loc.Constants.MINUS_CHARS)
+				.Concat(MTGA.Loc.Constants.COLON_CHARS)
 				.Concat(" ,'")
 				select $"\\{x}";
 			Regex orderRegex = new Regex("[" + string.Join(string.Empty, enumerable) + "]", RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.ExplicitCapture | RegexOptions.Compiled);
@@ -81,7 +81,7 @@ namespace GreClient.CardData
 				{
 					foreach (SortType databaseSortType in CardSortHelpers.DatabaseSortTypes)
 					{
-						if (databaseSortType == SortType.Name)
+						if (databaseSortType == SortType.Title)
 						{
 							// The name sort key is the en-US title, passed through
 							// SafeSubstring(20), lowercased, with punctuation and spaces removed.
@@ -352,14 +352,14 @@ namespace GreClient.CardData
 				dbCommand.Parameters[0].Value = locId;
 				// The FORMATTED row is always written. The other variants follow only when they
 				// were not nulled above.
-				dbCommand.Parameters[1].Value = LocFormats.FORMATTED;
+				dbCommand.Parameters[1].Value = LocFormats.Formatted;
 				dbCommand.Parameters[2].Value = item.FormattedText;
 				VerifyParameterLength(item.FormattedText, dbCommand.Parameters[2], tableName, locId);
 				dbCommand.ExecuteNonQuery();
 				if (item.RawText != null)
 				{
 					dbCommand.Parameters[0].Value = locId;
-					dbCommand.Parameters[1].Value = LocFormats.RAW;
+					dbCommand.Parameters[1].Value = LocFormats.Raw;
 					dbCommand.Parameters[2].Value = item.RawText;
 					VerifyParameterLength(item.RawText, dbCommand.Parameters[2], tableName, locId);
 					dbCommand.ExecuteNonQuery();
@@ -367,7 +367,7 @@ namespace GreClient.CardData
 				if (item.SearchText != null)
 				{
 					dbCommand.Parameters[0].Value = locId;
-					dbCommand.Parameters[1].Value = LocFormats.SEARCH;
+					dbCommand.Parameters[1].Value = LocFormats.Search;
 					dbCommand.Parameters[2].Value = item.SearchText;
 					VerifyParameterLength(item.SearchText, dbCommand.Parameters[2], tableName, locId);
 					dbCommand.ExecuteNonQuery();
@@ -375,7 +375,7 @@ namespace GreClient.CardData
 				if (item.KanjiSearchText != null)
 				{
 					dbCommand.Parameters[0].Value = locId;
-					dbCommand.Parameters[1].Value = LocFormats.KANJI_SEARCH;
+					dbCommand.Parameters[1].Value = LocFormats.Kanji;
 					dbCommand.Parameters[2].Value = item.KanjiSearchText;
 					VerifyParameterLength(item.KanjiSearchText, dbCommand.Parameters[2], tableName, locId);
 					dbCommand.ExecuteNonQuery();
@@ -383,7 +383,7 @@ namespace GreClient.CardData
 				if (item.FuriganaSearchText != null)
 				{
 					dbCommand.Parameters[0].Value = locId;
-					dbCommand.Parameters[1].Value = LocFormats.FURIGANA_SEARCH;
+					dbCommand.Parameters[1].Value = LocFormats.Furigana;
 					dbCommand.Parameters[2].Value = item.FuriganaSearchText;
 					VerifyParameterLength(item.FuriganaSearchText, dbCommand.Parameters[2], tableName, locId);
 					dbCommand.ExecuteNonQuery();

@@ -13,13 +13,12 @@ using GreClient.CardData.ImportExport;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using SelbeRel.Client.Logging;
-using SelbeRel.SharedClientCore.LobbyHeaderStateProcessing;
 using Vellerel.Mtga.FrontDoorModels;
-using Vellerel.Mtga.FrontDoorModels.AssetLookupSystem;
 using Alvivik.Mtga.Cards.Database;
 using Alvivik.Mtga.Cards.Text;
 using Alvivik.Mtga.Extensions;
 using Alvivik.Ixrera.Gre.External.Messaging;
+using MTGA.Loc;
 
 namespace GrpdParser.CardDatabase
 {
@@ -84,8 +83,8 @@ namespace GrpdParser.CardDatabase
             sw.Restart();
 
             // Populate versions
-            tempVersionProvider.DataVersion = Version.Parse(doc.SelectNodes("Catalog")[0].Attributes["Version"].Value);
-            tempVersionProvider.GrpVersion = Version.Parse(grpBuildVersion);
+            tempVersionProvider.DataVersion = System.Version.Parse(doc.SelectNodes("Catalog")[0].Attributes["Version"].Value);
+            tempVersionProvider.GrpVersion = System.Version.Parse(grpBuildVersion);
             
             // Populate localization
             XmlNodeList locNodes = doc.SelectNodes("Catalog/Localization");
@@ -182,7 +181,7 @@ namespace GrpdParser.CardDatabase
                     StringBackedInt loyaltyAbilityCost = abilityPaymentType == AbilityPaymentType.Loyalty ? Utilities.GetLoyaltyAbilityCostFromLocalizedText(tempGreLocProvider.Localizations["en-US"][textId]) : StringBackedInt.UNDEFINED;
                     // Level requirement, power and toughness are only taken from Class or Level
                     // abilities. Every other ability passes an empty string to those helpers.
-                    var ogRulesText = subCategory == AbilitySubCategory.Class || subCategory == AbilitySubCategory.Level ? tempGreLocProvider.Localizations["en-US"][textId] : string.Empty;
+                    var ogRulesText = subCategory == AbilitySubCategory.ClassLevel || subCategory == AbilitySubCategory.LevelUpAbilityGranting ? tempGreLocProvider.Localizations["en-US"][textId] : string.Empty;
                     string levelRequirement = Utilities.GetLevelRequirementFromAbilityText(ogRulesText);
                     StringBackedInt classAbilityPower = Utilities.GetPowerFromAbilityText(ogRulesText);
                     StringBackedInt classAbilityToughness = Utilities.GetToughnessFromAbilityText(ogRulesText);
@@ -317,9 +316,9 @@ namespace GrpdParser.CardDatabase
 
                     foreach (var locDictionary in tempGreLocProvider.Localizations.Values)
                     {
-                        // Only modal abilities whose text contains " (" are sanitized, and this
-                        // happens in every language that has the text id.
-                        if (record.Category == AbilityCategory.Modal && locDictionary.TryGetValue(record.TextId, out string loc) && loc.Contains(" ("))
+                        // Only modal abilities (those with embedded active abilities) whose text contains
+                        // " (" are sanitized, and this happens in every language that has the text id.
+                        if (record.EmbeddedActiveAbilityIds.Count > 0 && locDictionary.TryGetValue(record.TextId, out string loc) && loc.Contains(" ("))
                         {
                             string sanitizedModalText = Utilities.SanitizeAbilityText(loc);
                             locDictionary[record.TextId] = sanitizedModalText;
@@ -567,7 +566,7 @@ namespace GrpdParser.CardDatabase
                                 rarity = CardRarity.Rare;
                                 break;
                             case "M":
-                                rarity = CardRarity.Mythic;
+                                rarity = CardRarity.MythicRare;
                                 break;
                         }
                     }
@@ -776,7 +775,7 @@ namespace GrpdParser.CardDatabase
                             {
                                 var schemaIndex = valueIndex - 1;
                                 var detailsType = ExtraFrameDetailsUtil.GetExtraFrameDetailType(contentString, schemaIndex);
-                                if (detailsType != ExtraFrameDetailType.Undefined)
+                                if (detailsType != ExtraFrameDetailType.None)
                                 {
                                     tempExtraFrameDetails[detailsType] = extraFrameDetails[valueIndex];
                                 }
@@ -887,7 +886,7 @@ namespace GrpdParser.CardDatabase
                 {
                     var abilityId = record.AbilityIds[i].Item1;
                     var ability = tempAbilityDataProvider.GetAbilityRecordById(abilityId);
-                    if (ability.Id == abilityId && ability.SubCategory == AbilitySubCategory.Class)
+                    if (ability.Id == abilityId && ability.SubCategory == AbilitySubCategory.ClassLevel)
                     {
                         int nextAbilityIndex = i + 1;
                         while (nextAbilityIndex < record.AbilityIds.Count)
@@ -898,7 +897,7 @@ namespace GrpdParser.CardDatabase
                             // Ability ids with no record are skipped but still advance the scan.
                             if (ability2.Id == abilityId2)
                             {
-                                if (ability2.SubCategory == AbilitySubCategory.Triggered || ability2.SubCategory == AbilitySubCategory.Class)
+                                if (ability2.Category == AbilityCategory.Triggered || ability2.SubCategory == AbilitySubCategory.ClassLevel)
                                 {
                                     break;
                                 }
@@ -1008,7 +1007,7 @@ namespace GrpdParser.CardDatabase
             cardDataProvider.Records[7] = new CardPrintingRecord(7, 0, "Assets/Core/CardArt/SetAgnostic/wildcard_rare_2D", 0, 0, 0, 0, 0, 0, 0, null, 0, CardRarity.Rare, "WC");
 
             // WildcardMythic
-            cardDataProvider.Records[6] = new CardPrintingRecord(6, 0, "Assets/Core/CardArt/SetAgnostic/wildcard_mythic_2D", 0, 0, 0, 0, 0, 0, 0, null, 0, CardRarity.Mythic, "WC");
+            cardDataProvider.Records[6] = new CardPrintingRecord(6, 0, "Assets/Core/CardArt/SetAgnostic/wildcard_mythic_2D", 0, 0, 0, 0, 0, 0, 0, null, 0, CardRarity.MythicRare, "WC");
         }
             
         /// <summary>
@@ -1220,7 +1219,7 @@ namespace GrpdParser.CardDatabase
                 return true;
             }
 
-            if (record.LinkedFaceType == LinkedFace.Split)
+            if (record.LinkedFaceType == LinkedFace.SplitCard)
             {
                 return record.LinkedFaceGrpIds.Exists(cardProvider, (linkedGrpId, provider) => provider.TryGetCardRecordById(linkedGrpId, out var linkedRecord) && linkedRecord.IsPrimaryCard);
             }

@@ -397,7 +397,7 @@ public class CardPrintingData
 				break;
 			case LinkedFace.AdventureParent:
 			case LinkedFace.OmenParent:
-			case LinkedFace.RoomParent:
+			case LinkedFace.RoomCard:
 			{
 				foreach (CardPrintingData linkedFacePrinting in LinkedFacePrintings)
 				{
@@ -417,7 +417,7 @@ public class CardPrintingData
 				mtgCardInstance.ObjectType = GameObjectType.Adventure;
 				break;
 			case LinkedFace.MdfcBack:
-				mtgCardInstance.ObjectType = GameObjectType.MdfcBack;
+				mtgCardInstance.ObjectType = GameObjectType.Mdfcback;
 				break;
 			case LinkedFace.PrototypeChild:
 				mtgCardInstance.ObjectType = GameObjectType.PrototypeFacet;

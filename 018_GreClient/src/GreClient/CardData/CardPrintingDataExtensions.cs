@@ -44,35 +44,12 @@ namespace GreClient.CardData
             var superTypeList = new List<SuperType>();
             var typeList = new List<CardType>();
 
-            // Passing null for a field appears to keep the value from the original record; only
-            // the face, the three type lists and the ability list are replaced here.
+            // The fields not named keep the value from the original record; only the mana text,
+            // the three type lists and the ability list are replaced here.
             var newPrinting = new CardPrintingData(printing,
-                new CardPrintingRecord(record, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, faceDFC,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    typeList, subtypeList,
-                    superTypeList, abilityTuple,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null,
-                    null, null));
+                new CardPrintingRecord(record, oldSchoolManaText: faceDFC,
+                    types: typeList, subtypes: subtypeList,
+                    supertypes: superTypeList, abilityIds: abilityTuple));
 
             return newPrinting;
         }

@@ -52,7 +52,7 @@ namespace GreClient.CardData
 							},
 							AbilityWords = new List<AbilityWord>
 							{
-								AbilityWord.ManaPaymentCondition_Adamant
+								AbilityWord.Adamant
 							}
 						}
 					},

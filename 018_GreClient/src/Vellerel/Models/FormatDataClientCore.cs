@@ -23,7 +23,7 @@ namespace Vellerel.Models
 		/// <summary>
 		/// A null quota map yields an empty dictionary instead of throwing.
 		/// </summary>
-		public static Dictionary<uint, Quota> ConvertFromProto(MapField<uint, Arena.Models.Network.Quota> individualCardQuotas)
+		public static Dictionary<uint, Quota> ConvertFromProto(MapField<uint, SelbeRel.Models.Network.Quota> individualCardQuotas)
 		{
 			var result = new Dictionary<uint, Quota>();
 
@@ -40,13 +40,13 @@ namespace Vellerel.Models
 			return result;
 		}
 
-		private static Quota ConvertFromProto(Arena.Models.Network.Quota quota)
+		private static Quota ConvertFromProto(SelbeRel.Models.Network.Quota quota)
 		{
 			// A null quota, or null fields, become a 0/0 quota.
 			return new Quota(quota?.Min ?? 0, quota?.Max ?? 0);
 		}
 
-		private static FormatGroup ConvertFromProto(Arena.Models.Network.FormatGroup grp)
+		private static FormatGroup ConvertFromProto(SelbeRel.Models.Network.FormatGroup grp)
 		{
 			return new FormatGroup
 			{

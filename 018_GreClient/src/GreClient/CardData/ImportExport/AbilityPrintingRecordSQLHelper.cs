@@ -262,7 +262,7 @@ namespace GreClient.CardData.ImportExport
                     _modalParentIdsCache.Count > 0 ? _modalParentIdsCache.ToArray() : Array.Empty<uint>(),
                     _costTypeCache.Count > 0 ? _costTypeCache.ToArray() : Array.Empty<CostType>(),
                     _tagsCache.Count > 0 ? _tagsCache.ToArray() : Array.Empty<MetaDataTag>(),
-                    null,
+                    _referencedAbilityTypeNumeral.Count > 0 ? _referencedAbilityTypeNumeral.ToArray() : Array.Empty<ReferencedKeyword>(),
                     _referencedAbilityManaTextCache);
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Alvivik.Mtga.Client.Models.Catalog;
 using Alvivik.Mtga.Extensions;
 

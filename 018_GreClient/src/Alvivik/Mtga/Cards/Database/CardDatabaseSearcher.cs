@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GreClient.CardData;
 using Newtonsoft.Json;
-using SelbeRel.Enums.Cards;
 using Alvivik.Mtga.Extensions;
 using Alvivik.Ixrera.Gre.External.Messaging;
 

@@ -7,7 +7,6 @@ using GreClient.Rules;
 using Alvivik.Mtga.Extensions;
 using Alvivik.Mtga.Loc;
 using Alvivik.Ixrera.Gre.External.Messaging;
-using Alvivik.Mtga.DuelScene;
 using Google.Protobuf.Collections;
 
 namespace Alvivik.Mtga.Cards.Database

@@ -1,4 +1,3 @@
-using GreClient.UXEvents;
 using Alvivik.Ixrera.Gre.External.Messaging;
 using GreClient.Rules;
 

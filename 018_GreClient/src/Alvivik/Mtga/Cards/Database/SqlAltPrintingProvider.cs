@@ -201,8 +201,8 @@ namespace Alvivik.Mtga.Cards.Database
 					using var reader = queryCommand.CheckedExecuteReader(CommandBehavior.Default, _biLogger);
 					while (reader.Read())
 					{
-						uint baseGrpId = reader.GetFieldValue<uint>(0);
-						uint altGrpId = reader.GetFieldValue<uint>(1);
+						uint baseGrpId = reader.GetFieldValue<uint>(1);
+						uint altGrpId = reader.GetFieldValue<uint>(0);
 						// The set is put in the cache the first time a base id shows up. Later
 						// rows add to that same instance, so the cache ends up holding the full
 						// set. Base ids with no alt rows get neither a result entry nor a cache

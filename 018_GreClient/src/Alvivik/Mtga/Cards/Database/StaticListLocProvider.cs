@@ -29,25 +29,25 @@ namespace Alvivik.Mtga.Cards.Database
         {
             switch (domain)
             {
-                case StaticList.CardColor:
+                case StaticList.CardColors:
                     return "CardColor";
-                case StaticList.ManaColor:
+                case StaticList.ManaColors:
                     return "ManaColor";
-                case StaticList.SuperType:
+                case StaticList.SuperTypes:
                     return "SuperType";
-                case StaticList.CardType:
+                case StaticList.CardTypes:
                     return "CardType";
-                case StaticList.SubType:
+                case StaticList.SubTypes:
                     return "SubType";
-                case StaticList.Color:
+                case StaticList.Colors:
                     return "Color";
-                case StaticList.CoinFace:
+                case StaticList.CoinFaces:
                     return "CoinFace";
-                case StaticList.BasicLandType:
+                case StaticList.BasicLandTypes:
                     return "BasicLandType";
-                case StaticList.Parity:
+                case StaticList.Parities:
                     return "Parity";
-                case StaticList.TypeKind:
+                case StaticList.TypeKinds:
                     return "TypeKind";
                 default:
                     return string.Empty;

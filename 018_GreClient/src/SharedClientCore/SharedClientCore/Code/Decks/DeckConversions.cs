@@ -4,6 +4,7 @@ using SelbeRel.DeckValidation.Core.Interfaces;
 using Vellerel.Mtga.Decks;
 using Vellerel.Mtga.FrontDoorModels;
 using Vellerel.Unification.Models.Deck;
+using Vellerel.Unification.Models.Events;
 using Deck = Vellerel.Unification.Models.Deck.Deck;
 using CardSkin = Vellerel.Unification.Models.Deck.CardSkin;
 

@@ -1,19 +1,12 @@
 using SelbeRel.Enums;
 using SelbeRel.Enums.Cosmetic;
 using SelbeRel.Models;
-using SelbeRel.Models.Logic;
 using Vellerel.Mtga.FrontDoorModels;
-using Vellerel.Pantheon.Models.MTGA;
-using Vellerel.Unification.Models.Cosmetic;
 using Vellerel.Unification.Models.Mercantile;
-using Alvivik.Mtga.Client.Models.Client;
-using Alvivik.Mtga.Client.Models.Content;
 using Alvivik.Mtga.Client.Models.Mercantile;
-using Alvivik.Mtga.Collation;
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using CatalogSchema = Vellerel.Pantheon.Models.MTGA.CatalogSchema;
 
 namespace Alvivik.Mtga.Client.Models.Catalog
 {

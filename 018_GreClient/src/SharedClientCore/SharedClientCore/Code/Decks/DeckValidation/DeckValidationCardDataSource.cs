@@ -27,6 +27,15 @@ namespace SharedClientCore.SharedClientCore.Code.Decks.DeckValidation
 			return result;
 		}
 
+		public bool TryGetAbility(uint abilityId, out IAbilityInfo abilityInfo)
+		{
+			var result = _cardDatabase.AbilityDataProvider.TryGetAbilityRecordById(abilityId, out var record);
+
+			abilityInfo = new DeckValidationAbilityInfo(record.Id, record.BaseId, record.BaseIdNumeral, (SelbeRel.Enums.Card.AbilityCategory)record.Category, (SelbeRel.Enums.Card.AbilitySubCategory)record.SubCategory);
+
+			return result;
+		}
+
 		/// <summary>
 		/// Lazy sequence: each printing is wrapped only as it is enumerated, and it is wrapped
 		/// again on every enumeration.

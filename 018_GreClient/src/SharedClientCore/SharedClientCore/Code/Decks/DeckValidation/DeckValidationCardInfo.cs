@@ -93,12 +93,12 @@ namespace SharedClientCore.SharedClientCore.Code.Decks.DeckValidation
 		{
 			return cardRarity switch
 			{
-				CardRarity.Land => Rarity.Basic,
+				CardRarity.Land => Rarity.Land,
 				CardRarity.Common => Rarity.Common,
 				CardRarity.Uncommon => Rarity.Uncommon,
 				CardRarity.Rare => Rarity.Rare,
 				CardRarity.MythicRare => Rarity.MythicRare,
-				_ => Rarity.NotSet
+				_ => Rarity.Unknown
 			};
 		}
 
@@ -112,9 +112,7 @@ namespace SharedClientCore.SharedClientCore.Code.Decks.DeckValidation
 				CardColor.Green => ManaColor.Green,
 				CardColor.Red => ManaColor.Red,
 				CardColor.White => ManaColor.White,
-				CardColor.MonoHybrid => ManaColor.Colorless,
-				CardColor.MultiColor => ManaColor.Colorless,
-				_ => ManaColor.None,
+				_ => ManaColor.Undefined,
 			};
 		}
 

@@ -1,0 +1,28 @@
+namespace GreClient.Rules
+{
+	// Game-state parts an ICardDataAdapter names; the game-state model fills them in.
+
+	public class CastingTimeOption
+	{
+	}
+
+	public class CounterData
+	{
+	}
+
+	public class QualificationData
+	{
+	}
+
+	public class AbilityWordData
+	{
+	}
+
+	public class LinkedInfoText
+	{
+	}
+
+	public class LinkInfoData
+	{
+	}
+}

@@ -1,0 +1,50 @@
+using System.IO;
+using System.Linq;
+using Jobs;
+using Tests.P007;
+using Xunit;
+
+namespace Tests.P018
+{
+	public class CardDatabaseTests
+	{
+		static string BuildDatabase()
+		{
+			string dir = GrpdParserTests.TempDir();
+			Assert.True(P007GrpdParser.Parse(GrpdParserTests.DataPath("007_grp_d.xml"), dir, "internal", "1.0", out _));
+			return Path.Combine(dir, "CardDatabase.sqlite");
+		}
+
+		[Fact]
+		public void CardDbJobLooksUpAndSearchesCards()
+		{
+			string[] lines = P018CardDatabase.Describe(BuildDatabase(), "damage", Alvivik.Ixrera.Gre.External.Messaging.CardType.Creature, Alvivik.Ixrera.Gre.External.Messaging.CardColor.Green)
+				.ReplaceLineEndings("\n").Split('\n');
+			Assert.Contains("Versions: data 1.4.0.0, GRP 1.0", lines);
+			Assert.Contains(lines, l => l.StartsWith("104: Shivan Dragon / fr-FR Dragon shivân | Creature — Dragon | ABC Rare | cost o4oRoR (mana value 6) | P/T 5/5"));
+			Assert.Contains("    ability 1006 (Static): Creatures you control have trample. [refers to Trample] [not fully parsed]", lines);
+			Assert.Contains("    alternate printing 109 (alt art True)", lines);
+			Assert.Contains("    alternate of 104", lines);
+			Assert.Contains("Type names: Creature=Creature/Créature, Land=Land/Terrain, Instant=Instant/Instant", lines);
+			Assert.Contains("Prompt 1: Choose 2 cards to discard.", lines);
+			Assert.Contains("Title contains 'damage': ", lines);
+			Assert.Contains("Rules text contains 'damage': Lightning Bolt (106)", lines);
+			Assert.Contains("Type Creature and colour Green: Grizzly Bears (102), Llanowar Elves (103)", lines);
+		}
+
+		[Fact]
+		public void DeckValidateDbJobJudgesEachDeck()
+		{
+			string[] lines = P018CardDatabase.ValidateDecks(BuildDatabase(), File.ReadAllText(GrpdParserTests.DataPath("018_decks.json")))
+				.ReplaceLineEndings("\n").Split('\n');
+			Assert.Equal(new[]
+			{
+				"legal: IsValid True, CanSave True",
+				"too-small: IsValid False, CanSave True, NumberLessThanRequiredInMain 24",
+				"too-many-copies: IsValid False, CanSave True, NumberOfInvalidCards 1, NumberTooManyCardsByTitle 1",
+				"banned-card: IsValid False, CanSave True, NumberOfInvalidCards 4, NumberBannedCards 4",
+				"needs-wildcards: IsValid False, CanSave True, NumberOfMythicRareWCNeeded 3, HasUnOwnedCards True",
+			}, lines.Skip(1));
+		}
+	}
+}
