@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using Core.Shared.Code.DebugTools;
@@ -35,7 +36,7 @@ namespace GreClient.Network
 		private readonly IMatchTcpConnection  _tcpConnection;
 		private readonly ClientType       _clientType;
 		private readonly ILogger          _logger;
-		private readonly Queue<ITcpEvent> _tcpEventQueue         = new Queue<ITcpEvent>();
+		private readonly ConcurrentQueue<ITcpEvent> _tcpEventQueue = new ConcurrentQueue<ITcpEvent>();
 		private readonly Queue<GREToClientMessage> _greToClientMessages = new Queue<GREToClientMessage>();
 
 		private string _userId;
@@ -51,7 +52,7 @@ namespace GreClient.Network
 		public event Action<MatchDoorConnectionState, MatchDoorConnectionState> MatchConnectionStateChanged;
 		public event Action<GREToClientMessage>                                 MessageReceived;
 		public event Action<string, string, string>                             ServerExceptionReceived;
-		public event Action                                                     MatchCompleted;
+		public event System.Action                                              MatchCompleted;
 		public event Action<string> ConnectionLost;
 		public event Action<string> ConnectionFailed;
 		public event Action<(string MatchCompletedReason, string ErrorMessage)> MatchFailed;
@@ -61,7 +62,7 @@ namespace GreClient.Network
 			LoggingConfig       loggingConfig,
 			IMatchTcpConnection tcpConnection,
 			ILogger             logger            = null,
-			ClientType          clientType        = ClientType.EventClient,
+			ClientType          clientType        = ClientType.User,
 			bool                recordHistory     = false
 		)
 		{
@@ -123,11 +124,11 @@ namespace GreClient.Network
 
 		public void SendMessage(ClientToGREMessage greMessage)
 		{
-			// Timer-state requests go to the match door, not to the rules engine; every other
-			// message is wrapped as a rules-engine message.
+			// The match service's messages have no timer-state request, so every message is
+			// wrapped as a rules-engine message.
 			var greMsg = new ClientToMatchServiceMessage
 			{
-				ClientToMatchServiceMessageType = greMessage.Type == ClientMessageType.TimerStateReq_097 ? ClientToMatchServiceMessageType.ClientToMatchdoorTimerStateReq : ClientToMatchServiceMessageType.ClientToGreMessage,
+				ClientToMatchServiceMessageType = ClientToMatchServiceMessageType.ClientToGremessage,
 				Payload                         = greMessage.ToByteString()
 			};
 
@@ -308,8 +309,8 @@ namespace GreClient.Network
 			// as a lost connection.
 			switch (status)
 			{
-				case TcpConnectionCloseType.TimedOut: // pass through
-				case TcpConnectionCloseType.RemoteForcedClose:
+				case TcpConnectionCloseType.InactivityTimeout: // pass through
+				case TcpConnectionCloseType.ClosedByServer:
 					break;
 				default:
 					_logger.Error("GREConnection.MatchDoorConnectionError", jProps);
@@ -398,7 +399,7 @@ namespace GreClient.Network
 			};
 			return new ClientToMatchServiceMessage
 			{
-				ClientToMatchServiceMessageType = ClientToMatchServiceMessageType.ClientToMatchdoorConnectRequest,
+				ClientToMatchServiceMessageType = ClientToMatchServiceMessageType.ClientToMatchDoorConnectRequest,
 				Payload                         = connReq.ToByteString()
 			};
 		}

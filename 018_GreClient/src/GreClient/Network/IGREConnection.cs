@@ -20,13 +20,13 @@ namespace GreClient.Network
 
 		event Action<string, string, string> ServerExceptionReceived;
 
-		event Action MatchCompleted;
+		event System.Action MatchCompleted;
 
 		/// <summary>
-		/// The tuple carries two separate error strings, one from the service and one from the
-		/// proxy; either may be empty.
+		/// The tuple carries the match's completed reason and the error message the match door
+		/// gave for it.
 		/// </summary>
-		event Action<(string serviceError, string proxyError)> MatchFailed;
+		event Action<(string MatchCompletedReason, string ErrorMessage)> MatchFailed;
 
 		event Action<string> ConnectionLost;
 

@@ -135,7 +135,7 @@ namespace GreClient.Network
 			{
 				var teamConfig = teams[tIdx];
 				for (int pIdx = 0; pIdx < teamConfig.Players.Count; pIdx++)
-					if (teamConfig.Players[pIdx].PlayerType == PlayerType.Local)
+					if (teamConfig.Players[pIdx].PlayerType == PlayerType.You)
 					{
 						myTeamIdx = tIdx;
 						myPlayerIdx = pIdx;
@@ -177,7 +177,7 @@ namespace GreClient.Network
 				foreach (PlayerConfig player in team.Players)
 				{
 					seatId++;
-					if (player.PlayerType == PlayerType.Local)
+					if (player.PlayerType == PlayerType.You)
 					{
 						return seatId;
 					}
@@ -358,7 +358,7 @@ namespace GreClient.Network
 		public static PlayerConfig Default(PlayerType? playerType = default, string playerId = default, DeckConfig? deck = default)
 		=> new PlayerConfig(
 				name: "Player",
-				playerType: playerType ?? PlayerType.Remote,
+				playerType: playerType ?? PlayerType.Human,
 				playerId: playerId ?? string.Empty,
 				deck: deck ?? DeckConfig.Default(default),
 				cardStyles: Array.Empty<(uint, string)>(),

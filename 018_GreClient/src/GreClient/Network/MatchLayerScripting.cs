@@ -99,7 +99,7 @@ namespace GreClient.Network
 				}
 				catch (Exception ex)
 				{
-					ex.Data["bytes"] = TcpConnectionUtils.ToHexString(buffer, offset, length);
+					ex.Data["bytes"] = TcpConnectionUtils.ToHexString(buffer, offset, length, length);
 					throw;
 				}
 			}
@@ -139,10 +139,10 @@ namespace GreClient.Network
 		class ClientToMatchSvcMsgWrapper : IMsg
 		{
 			private ClientToMatchServiceMessage _pbMsg;
-			public ClientToMatchSvcMsgWrapper(ClientToMatchServiceMessage msg) : base(EType.Normal)
+			public ClientToMatchSvcMsgWrapper(ClientToMatchServiceMessage msg) : base(EType.Msg)
 			{
 				_pbMsg = msg ?? throw new ArgumentNullException(nameof(msg));
-				Format = SelbeRel.Enums.System.SerializationFormat.Protobuf2;
+				Format = SelbeRel.Enums.System.SerializationFormat.Protobuf;
 			}
 			public override Newtonsoft.Json.Linq.JObject LogFormat()
 			{
@@ -253,11 +253,11 @@ namespace GreClient.Network
 			add => _internalConnection.ServerExceptionReceived += value;
 			remove => _internalConnection.ServerExceptionReceived -= value;
 		}
-		public event Action MatchCompleted {
+		public event System.Action MatchCompleted {
 			add => _internalConnection.MatchCompleted += value;
 			remove => _internalConnection.MatchCompleted -= value;
 		}
-		public event Action<(string Reason, string Description)> MatchFailed {
+		public event Action<(string MatchCompletedReason, string ErrorMessage)> MatchFailed {
 			add => _internalConnection.MatchFailed += value;
 			remove => _internalConnection.MatchFailed -= value;
 		}

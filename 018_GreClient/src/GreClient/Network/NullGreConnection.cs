@@ -27,7 +27,7 @@ namespace GreClient.Network
 			remove { }
 		}
 
-		public event Action MatchCompleted
+		public event System.Action MatchCompleted
 		{
 			add { }
 			remove { }

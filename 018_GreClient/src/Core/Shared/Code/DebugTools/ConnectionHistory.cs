@@ -78,7 +78,7 @@ namespace Core.Shared.Code.DebugTools
         };
 
         // NOTE: This is done on 100% on a separate Task.. no blocking of normal business logic
-        public void RecordIncomingFrontDoorMessageForHistory(string msg, ENotificationType cmdType = ENotificationType.Message)
+        public void RecordIncomingFrontDoorMessageForHistory(string msg, ENotificationType cmdType = ENotificationType.Invalid)
         {
             // The caller does not wait for this task, so an entry may land after later entries
             // from other threads. Failures are recorded as exception entries and never reach the
@@ -86,7 +86,7 @@ namespace Core.Shared.Code.DebugTools
             Task.Run(() => RecordIncomingFrontDoorMessageForHistory_Internal(msg, cmdType));
         }
 
-        private void RecordIncomingFrontDoorMessageForHistory_Internal(string msg, ENotificationType cmdType = ENotificationType.Message)
+        private void RecordIncomingFrontDoorMessageForHistory_Internal(string msg, ENotificationType cmdType = ENotificationType.Invalid)
         {
             try
             {
@@ -318,20 +318,20 @@ namespace Core.Shared.Code.DebugTools
 
                 switch (msg.ClientToMatchServiceMessageType)
                 {
-                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.Authenticate_ClientToMatchServiceMessageType:
+                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.AuthenticateRequest:
                         // Unknown message types fall through with a null payload. The serializer
                         // settings ignore nulls, so those entries show only the header fields.
                         payload = Alvivik.Ixrera.Gre.External.Messaging.AuthenticateRequest.Parser.ParseFrom(msg.Payload);
                         break;
-                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.ClientToGREMessage_ClientToMatchServiceMessageType:
-                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.ClientToGREUIMessage_ClientToMatchServiceMessageType:
+                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.ClientToGremessage:
+                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.ClientToGreuimessage:
                         payload = Alvivik.Ixrera.Gre.External.Messaging.ClientToGREMessage.Parser.ParseFrom(msg.Payload);
                         // GRE traffic is negated in the same way as incoming GRE ids, so sent and
                         // received GRE messages sort into the same id space.
                         messageId = -1 * msg.RequestId;
                         isGREMessage = true;
                         break;
-                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.ClientToMatchDoorConnectRequest_ClientToMatchServiceMessageType:
+                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.ClientToMatchDoorConnectRequest:
                         var request = Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchDoorConnectRequest.Parser.ParseFrom(msg.Payload);
                         var greMessage = Alvivik.Ixrera.Gre.External.Messaging.ClientToGREMessage.Parser.ParseFrom(request.ClientToGreMessageBytes);
                         // The nested GRE bytes are parsed as well, so the connect request shows
@@ -339,7 +339,7 @@ namespace Core.Shared.Code.DebugTools
                         payload = new { request.MatchId, request.McFabricUri, greMessage };
                         break;
 
-                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.CreateMatchGameRoomRequest_ClientToMatchServiceMessageType:
+                    case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType.CreateMatchGameRoomRequest:
                         payload = Alvivik.Ixrera.Gre.External.Messaging.CreateMatchGameRoomRequest.Parser.ParseFrom(msg.Payload);
                         break;
                 }

@@ -137,7 +137,7 @@ namespace Core.Shared.Code.DebugTools
                     FullText = payloadName,
                     Direction = HistoryEntry.MessageDirection.Incoming,
                     MessageId = msgId,
-                    Format = msg.Format == SelbeRel.Enums.System.SerializationFormat.Binary ? HistoryEntry.MessageFormat.Binary : HistoryEntry.MessageFormat.Text,
+                    Format = msg.Format == SelbeRel.Enums.System.SerializationFormat.Protobuf ? HistoryEntry.MessageFormat.Binary : HistoryEntry.MessageFormat.Text,
                     Tags = tags,
                     MessageSize = msgBytes,
                 };
@@ -301,19 +301,19 @@ namespace Core.Shared.Code.DebugTools
                 switch (msg.ClientToMatchServiceMessageType)
                 {
                     case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType
-                        .Authenticate_ClientToMatchServiceMessageType:
+                        .AuthenticateRequest:
                         payload = Alvivik.Ixrera.Gre.External.Messaging.AuthenticateRequest.Parser.ParseFrom(msg.Payload);
                         break;
                     case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType
-                        .ClientToGREMessage_ClientToMatchServiceMessageType:
+                        .ClientToGremessage:
                     case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType
-                        .ClientToGREUIMessage_ClientToMatchServiceMessageType:
+                        .ClientToGreuimessage:
                         payload = Alvivik.Ixrera.Gre.External.Messaging.ClientToGREMessage.Parser.ParseFrom(msg.Payload);
                         messageId = -1 * msg.RequestId;
                         isGREMessage = true;
                         break;
                     case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType
-                        .ClientToMatchDoorConnectRequest_ClientToMatchServiceMessageType:
+                        .ClientToMatchDoorConnectRequest:
                         var request =
                             Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchDoorConnectRequest.Parser.ParseFrom(
                                 msg.Payload);
@@ -324,7 +324,7 @@ namespace Core.Shared.Code.DebugTools
                         break;
 
                     case Alvivik.Ixrera.Gre.External.Messaging.ClientToMatchServiceMessageType
-                        .CreateMatchGameRoomRequest_ClientToMatchServiceMessageType:
+                        .CreateMatchGameRoomRequest:
                         payload = Alvivik.Ixrera.Gre.External.Messaging.CreateMatchGameRoomRequest.Parser.ParseFrom(
                             msg.Payload);
                         break;

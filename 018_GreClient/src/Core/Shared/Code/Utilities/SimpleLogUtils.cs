@@ -2,7 +2,7 @@ using System.Text.RegularExpressions;
 
 namespace Core.Shared.Code.Utilities
 {
-    public class SimpleLogUtils
+    public static class SimpleLogUtils
     {
         public static void LogErrorIfNull(object obj, string message)
         {
@@ -20,7 +20,7 @@ namespace Core.Shared.Code.Utilities
         /// Drops the #digits suffix from name fields in a JSON log, so "screenName":"Bob#123"
         /// becomes "screenName":"Bob".
         /// </summary>
-        public static string ScrubDisplayName(string log)
+        public static string ScrubDisplayName(this string log)
         {
             var pattern = "\"(OpponentScreenName|OpponentDisplayName|playerName|screenName)\"\\s*:\\s*\"(.+?)#\\d+\"";
             // Output is rewritten with no spaces around the colon, whatever spacing the input had.
