@@ -44,7 +44,7 @@ namespace Stubs.GameServer
 		{
 			_handler = handler;
 			using RSA key = RSA.Create(2048);
-			var request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+			var request = new CertificateRequest($"CN=127.0.0.1, O=stand-in {Guid.NewGuid():N}", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
 			var san = new SubjectAlternativeNameBuilder();
 			san.AddIpAddress(IPAddress.Loopback);
 			request.CertificateExtensions.Add(san.Build());
@@ -81,8 +81,16 @@ namespace Stubs.GameServer
 					var connection = new FrameConnection(ssl);
 					Connections.Enqueue(connection);
 					await _handler(connection);
+					// Close gracefully: no reset may overtake what was written, so the peer reads it all
+					// before it sees the end of the stream; then wait a moment for the peer to close.
+					client.Client.Shutdown(SocketShutdown.Send);
+					var rest = new byte[4096];
+					using var linger = new CancellationTokenSource(2000);
+					while (await ssl.ReadAsync(rest, linger.Token) > 0)
+					{
+					}
 				}
-				catch (Exception e) when (e is IOException || e is AuthenticationException || e is InvalidDataException || e is ObjectDisposedException)
+				catch (Exception e) when (e is IOException || e is AuthenticationException || e is InvalidDataException || e is ObjectDisposedException || e is OperationCanceledException || e is SocketException)
 				{
 					// The peer went away or spoke something else: drop the connection.
 				}

@@ -118,7 +118,7 @@ namespace PlatformServices
 		private static X509Certificate2 CreateCertificate()
 		{
 			using var key = RSA.Create(2048);
-			var request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+			var request = new CertificateRequest($"CN=127.0.0.1, O=stand-in {Guid.NewGuid():N}", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
 			var names = new SubjectAlternativeNameBuilder();
 			names.AddIpAddress(IPAddress.Loopback);
 			request.CertificateExtensions.Add(names.Build());
