@@ -116,7 +116,7 @@ public class DeclareAttackerRequestRandomHandlerFactory : RequestHandlerFactory<
     private void OnRequestHandled(ClientToGREMessage outMsg)
     {
         // Cancel and auto-tap responses reset the declared set so attackers can be chosen again.
-        if(outMsg.Type == ClientMessageType.CancelAction_resp || outMsg.Type == ClientMessageType.PerformAutoTapAction_resp)
+        if(outMsg.Type == ClientMessageType.CancelActionReq || outMsg.Type == ClientMessageType.PerformAutoTapActionsResp)
         {
             _previouslyDeclaredIds.Clear();
         }

@@ -14,7 +14,7 @@ public class OptionalActionRequestRandomHandler : BaseUserRequestHandler<Optiona
     public override void HandleRequest()
     {
         // Yes and No are equally likely.
-        var randomResponse = RandomTrueFalse() ? OptionResponse.Yes : OptionResponse.No;
+        var randomResponse = RandomTrueFalse() ? OptionResponse.AllowYes : OptionResponse.CancelNo;
         _request.SubmitResponse(randomResponse);
     }
 

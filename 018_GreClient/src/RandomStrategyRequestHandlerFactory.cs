@@ -16,12 +16,15 @@ public class RandomStrategyRequestHandlerFactory : RequestHandlerFactory<BaseUse
 
     private readonly ILogger _logger;
 
+    private readonly DeclareAttackerRequestRandomHandlerFactory _declareAttackerFactory;
+
     public RandomStrategyRequestHandlerFactory(Random random, ICardDatabaseAdapter cardDatabase, ILogger logger = null)
     {
         // The Random is passed as given. Handlers that accept null make their own instance.
         _random = random;
         _cardDatabase = cardDatabase;
         _logger = logger ?? new ConsoleLogger();
+        _declareAttackerFactory = new DeclareAttackerRequestRandomHandlerFactory(random, new ObjectPool());
     }
 
     public override BaseUserRequestHandler GetHandlerForRequest(BaseUserRequest request)
@@ -74,6 +77,10 @@ public class RandomStrategyRequestHandlerFactory : RequestHandlerFactory<BaseUse
             // Types not listed fall through to the null handler with the logger.
             case SubmitDeckRequest submitDeckRequest:
                 return new SubmitDeckRequestHandler(submitDeckRequest);
+            case DeclareAttackerRequest declareAttackerRequest:
+                return _declareAttackerFactory.GetHandlerForRequest(declareAttackerRequest);
+            case DeclareBlockersRequest declareBlockersRequest:
+                return new DeclareBlockersRequestRandomHandler(declareBlockersRequest, _random);
             default:
                 // The logger defaults to console output when none is supplied.
                 return new NullRequestHandler(request, _logger);

@@ -130,7 +130,7 @@ namespace Jobs
 		}
 
 		/// <summary>The project's settings for the match door, pointed at the stand-in; its token is one the server issued to the user.</summary>
-		private static ConnectionConfig Config(MatchDoorServer server, int port)
+		internal static ConnectionConfig Config(MatchDoorServer server, int port)
 		{
 			string token = Guid.NewGuid().ToString("N");
 			server.AcceptToken(token, UserId);
@@ -154,15 +154,16 @@ namespace Jobs
 		}
 
 		/// <summary>
-		/// The match as the client's MatchConfig describes it (this user against a bot or a human who
-		/// does not come), put into the room config the match door takes.
+		/// The match as the client's MatchConfig describes it (this user, with the deck given or the
+		/// default one, against a bot or a human who does not come), put into the room config the
+		/// match door takes.
 		/// </summary>
-		private static ClientToMatchServiceMessage CreateMatchMessage(string opponent)
+		internal static ClientToMatchServiceMessage CreateMatchMessage(string opponent, ClientDeckConfig? deck = null)
 		{
 			var teams = new List<ClientTeamConfig>
 			{
-				new ClientTeamConfig(new[] { ClientPlayerConfig.Default(PlayerType.You, UserId, ClientDeckConfig.Default("Mine")) }),
-				new ClientTeamConfig(new[] { ClientPlayerConfig.Default(opponent == "human" ? PlayerType.Human : PlayerType.Bot, "bob") })
+				new ClientTeamConfig(new[] { ClientPlayerConfig.Default(PlayerType.You, UserId, deck ?? ClientDeckConfig.Default("Mine")) }),
+				new ClientTeamConfig(new[] { ClientPlayerConfig.Default(opponent == "human" ? PlayerType.Human : PlayerType.Bot, "bob", deck) })
 			};
 			var config = ClientMatchConfig.Default(teams, null);
 			var matchConfig = new Alvivik.Ixrera.Gre.External.Messaging.MatchConfig

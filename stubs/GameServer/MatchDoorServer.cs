@@ -3,9 +3,10 @@
 // ClientToMatchServiceMessage frames and answers with MatchServiceToClientMessage frames: it
 // authenticates the access tokens it was told of, creates match rooms from the room config the client
 // sends, lets the reserved players join, deals each seat its deck, and walks every human seat through
-// the rules steps named in Steps, deciding each reply from the answer it got. A concession ends the
-// match; a seat that does not join in time fails it. The certificate is made trusted for this user
-// while the server runs, as a real server's would be.
+// the rules steps named in Steps (RulesSteps.cs has all but the mulligan), deciding each reply from
+// the answer it got. A concession ends the match, and so does the end of the game once every seat is
+// through its steps; a seat that does not join in time fails it. The certificate is made trusted for
+// this user while the server runs, as a real server's would be.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -27,6 +28,22 @@ namespace Stubs.GameServer
 		public static readonly Dictionary<string, Func<IRulesStep>> StepKinds = new Dictionary<string, Func<IRulesStep>>
 		{
 			["Mulligan"] = () => new MulliganStep(),
+			["ChooseStartingPlayer"] = () => new ChooseStartingPlayerStep(),
+			["Optional"] = () => new OptionalDrawStep(),
+			["Order"] = () => new OrderTopStep(),
+			["Group"] = () => new SurveilStep(),
+			["Search"] = () => new SearchLibraryStep(),
+			["SelectN"] = () => new DiscardStep(),
+			["Play"] = () => new PlayStep(),
+			["PayCosts"] = () => new PayCostsStep(),
+			["CastingTimeOptions"] = () => new CastingTimeOptionsStep(),
+			["SelectCounters"] = () => new SelectCountersStep(),
+			["NumericInput"] = () => new NumericInputStep(),
+			["DeclareAttackers"] = () => new DeclareAttackersStep(),
+			["DeclareBlockers"] = () => new DeclareBlockersStep(),
+			["Distribution"] = () => new DistributionStep(),
+			["Intermission"] = () => new IntermissionStep(),
+			["SubmitDeck"] = () => new SubmitDeckStep(),
 		};
 
 		private readonly FrameServer _frames;
@@ -41,6 +58,8 @@ namespace Stubs.GameServer
 		/// <summary>How long a created room waits for its human seats to join before the match fails.</summary>
 		public int JoinTimeoutMs { get; set; } = 10000;
 		public List<string> Steps { get; } = new List<string> { "Mulligan" };
+		/// <summary>Seeds the shuffles of each game, so that a match can be played again the same way.</summary>
+		public int? Seed { get; set; }
 		/// <summary>What the server received, in order: "user: message".</summary>
 		public ConcurrentQueue<string> Received { get; } = new ConcurrentQueue<string>();
 
@@ -227,7 +246,7 @@ namespace Stubs.GameServer
 				var (team, player) = players.First(p => p.player.SystemSeatId == r.SystemSeatId);
 				return new Seat(r, team, player);
 			});
-			room.Game = new Game(room.MatchId, seats);
+			room.Game = new Game(room.MatchId, seats, Seed);
 			reply.CreateMatchGameRoomResponseV2 = new CreateMatchGameRoomResponseV2 { McFabricUri = room.McFabricUri };
 			await Send(session.Link, reply);
 			_ = FailIfNotJoined(room);
@@ -339,9 +358,19 @@ namespace Stubs.GameServer
 			seat.Pending = seat.NextRequest(game);
 			if (game.Humans.All(s => s.Pending == null && s.StepIndex == s.Steps.Count))
 			{
+				if (game.Stage == GameStage.GameOver)
+				{
+					// One game a match: once every seat is through the intermission, the match is over.
+					await Broadcast(room, null);
+					var final = new FinalMatchResult { MatchId = room.MatchId, MatchCompletedReason = MatchCompletedReasonType.Success };
+					final.ResultList.AddRange(game.Results);
+					await Complete(room, final);
+					return;
+				}
 				game.Begin();
 			}
 			await Broadcast(room, seat);
+			game.Annotations.Clear();
 		}
 
 		/// <summary>Sends the seat its view of the game with its pending request, or the next one its steps ask.</summary>
@@ -447,7 +476,7 @@ namespace Stubs.GameServer
 		public Game Game;
 	}
 
-	public sealed class Seat
+	public sealed partial class Seat
 	{
 		public readonly uint Id;
 		public readonly uint TeamId;
@@ -500,7 +529,7 @@ namespace Stubs.GameServer
 	}
 
 	/// <summary>The rules engine's state of one game: seats, their cards and the game's stage.</summary>
-	public sealed class Game
+	public sealed partial class Game
 	{
 		public readonly string MatchId;
 		public readonly List<Seat> Seats;
@@ -511,11 +540,12 @@ namespace Stubs.GameServer
 		public uint TurnNumber;
 		private uint _nextInstanceId = 100;
 		private uint _nextMsgId = 1;
-		private readonly Random _rng = new Random();
+		private readonly Random _rng;
 
-		public Game(string matchId, IEnumerable<Seat> seats)
+		public Game(string matchId, IEnumerable<Seat> seats, int? seed = null)
 		{
 			MatchId = matchId;
+			_rng = seed.HasValue ? new Random(seed.Value) : new Random();
 			Seats = seats.OrderBy(s => s.Id).ToList();
 		}
 
@@ -540,7 +570,7 @@ namespace Stubs.GameServer
 			GameStateId = 1;
 		}
 
-		/// <summary>The mulligans are over: the first turn begins, the lowest seat active.</summary>
+		/// <summary>The mulligans are over: the first turn begins, the chosen starting seat (else the lowest) active.</summary>
 		public void Begin()
 		{
 			Stage = GameStage.Play;
@@ -613,7 +643,7 @@ namespace Stubs.GameServer
 					MatchState = Stage == GameStage.GameOver ? MatchState.MatchComplete : MatchState.GameInProgress,
 					MulliganType = MulliganType.London
 				},
-				TurnInfo = new TurnInfo { TurnNumber = TurnNumber, ActivePlayer = TurnNumber > 0 ? Seats[0].Id : 0 }
+				TurnInfo = new TurnInfo { TurnNumber = TurnNumber, ActivePlayer = TurnNumber > 0 ? (StartingSeatId != 0 ? StartingSeatId : Seats[0].Id) : 0 }
 			};
 			state.GameInfo.Results.AddRange(Results);
 			foreach (var team in Seats.GroupBy(s => s.TeamId))
@@ -658,6 +688,7 @@ namespace Stubs.GameServer
 				card.Viewers.Add(viewer.Id);
 				state.GameObjects.Add(card);
 			}
+			AddBoard(state, viewer);
 			var message = Message(viewer, GREMessageType.GameStateMessage);
 			message.GameStateMessage = state;
 			return message;
@@ -692,6 +723,8 @@ namespace Stubs.GameServer
 			{
 				var message = game.Message(seat, GREMessageType.MulliganReq);
 				message.MulliganReq = new MulliganReq { MulliganType = MulliganType.London, MulliganCount = seat.MulliganCount };
+				// The prompt tells the number of cards in the hand to keep.
+				message.Prompt = new Prompt { Parameters = { new PromptParameter { ParameterName = "NumberOfCards", Type = ParameterType.Number, NumberValue = (int)seat.HandSize } } };
 				return message;
 			}
 			if (_toBottom > 0)

@@ -12,6 +12,11 @@ namespace GreClient.Rules
 
 	public class QualificationData
 	{
+		public uint AffectorId;
+
+		public uint AbilityGrpId;
+
+		public override string ToString() => $"qualification from {AffectorId} (ability {AbilityGrpId})";
 	}
 
 	public class AbilityWordData

@@ -35,7 +35,7 @@ namespace GreClient.Rules
 			}
 			InnerRequests = list;
 			CurrentManaCosts = list2;
-			_outboundMessage.Type = ClientMessageType.CastingTimeOptionResp;
+			_outboundMessage.Type = ClientMessageType.CastingTimeOptionsResp;
 		}
 
 		public void SubmitSelection(IReadOnlyList<ManaColor> manaColors)
@@ -85,7 +85,7 @@ namespace GreClient.Rules
 				// differs, so an unset choice sends option 0.
 				Response = new CastingTimeOptionResp
 				{
-					CastingTimeOptionType = CastingTimeOptionType.SelectManaType,
+					CastingTimeOptionType = CastingTimeOptionType.ManaType,
 					CtoId = request.CtoId,
 					SelectManaTypeResp = new SelectManaTypeResp
 					{

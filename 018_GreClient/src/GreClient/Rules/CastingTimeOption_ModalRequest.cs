@@ -45,7 +45,7 @@ namespace GreClient.Rules
 			ModalOptions = list.ConvertAll((ModalOption x) => x.GrpId);
 			List<ModalOption> list2 = new List<ModalOption>(req.ModalReq.ExcludedOptions);
 			ExcludedOptions = list2.ConvertAll((ModalOption x) => x.GrpId);
-			_outboundMessage.Type = ClientMessageType.CastingTimeOptionResp;
+			_outboundMessage.Type = ClientMessageType.CastingTimeOptionsResp;
 			_outboundMessage.CastingTimeOptionsResp = new CastingTimeOptionsResp
 			{
 				CastingTimeOptionResp = new CastingTimeOptionResp

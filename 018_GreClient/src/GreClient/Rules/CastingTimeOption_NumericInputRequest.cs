@@ -41,7 +41,7 @@ namespace GreClient.Rules
 			DisallowEven = numericInputReq.DisallowEven;
 			DisallowOdd = numericInputReq.DisallowOdd;
 			SourceId = numericInputReq.SourceId;
-			_outboundMessage.Type = ClientMessageType.CastingTimeOptionResp;
+			_outboundMessage.Type = ClientMessageType.CastingTimeOptionsResp;
 			// The response is prefilled with MinValue, so submitting without a changed value sends
 			// the minimum.
 			_outboundMessage.CastingTimeOptionsResp = new CastingTimeOptionsResp

@@ -17,7 +17,7 @@ namespace GreClient.Rules
 			NumericInputReq numericInputReq = option.NumericInputReq;
 			Min = numericInputReq.MinValue;
 			Max = numericInputReq.MaxValue;
-			_outboundMessage.Type = ClientMessageType.CastingTimeOptionResp;
+			_outboundMessage.Type = ClientMessageType.CastingTimeOptionsResp;
 			_outboundMessage.CastingTimeOptionsResp = new CastingTimeOptionsResp
 			{
 				CastingTimeOptionResp = new CastingTimeOptionResp

@@ -30,7 +30,7 @@ namespace GreClient.Rules
 			// receives a casting-time response.
 			SelectNRequest.OnSubmit += OnChildSubmit;
 			SourceId = SelectNRequest.SourceId;
-			_outboundMessage.Type = ClientMessageType.CastingTimeOptionResp;
+			_outboundMessage.Type = ClientMessageType.CastingTimeOptionsResp;
 			_outboundMessage.CastingTimeOptionsResp = new CastingTimeOptionsResp
 			{
 				CastingTimeOptionResp = new CastingTimeOptionResp
@@ -50,7 +50,7 @@ namespace GreClient.Rules
 			case ClientMessageType.CancelActionReq:
 				Cancel();
 				break;
-			case ClientMessageType.SelectNResp:
+			case ClientMessageType.SelectNresp:
 				_outboundMessage.CastingTimeOptionsResp.CastingTimeOptionResp.SelectNResp = outMsg.SelectNResp;
 				Submit();
 				break;

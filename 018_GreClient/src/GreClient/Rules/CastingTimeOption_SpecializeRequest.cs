@@ -54,7 +54,7 @@ namespace GreClient.Rules
 				}
 			}
 			SourceAbilityId = req.GrpId;
-			_outboundMessage.Type = ClientMessageType.CastingTimeOptionResp;
+			_outboundMessage.Type = ClientMessageType.CastingTimeOptionsResp;
 			_outboundMessage.CastingTimeOptionsResp = new CastingTimeOptionsResp
 			{
 				CastingTimeOptionResp = new CastingTimeOptionResp

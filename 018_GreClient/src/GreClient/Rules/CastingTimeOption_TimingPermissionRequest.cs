@@ -30,7 +30,7 @@ namespace GreClient.Rules
 			AffectedId = option.AffectedId;
 			GrpId = option.GrpId;
 			ManaCost = new List<ManaRequirement>();
-			_outboundMessage.Type = ClientMessageType.CastingTimeOptionResp;
+			_outboundMessage.Type = ClientMessageType.CastingTimeOptionsResp;
 			_outboundMessage.CastingTimeOptionsResp = new CastingTimeOptionsResp
 			{
 				CastingTimeOptionResp = new CastingTimeOptionResp

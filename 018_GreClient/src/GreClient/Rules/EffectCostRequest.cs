@@ -62,7 +62,7 @@ namespace GreClient.Rules
             }
             // The response keeps the request's cost type; only the field for the child that
             // answered gets filled in later.
-            _outboundMessage.Type = ClientMessageType.EffectCostResp_097b;
+            _outboundMessage.Type = ClientMessageType.EffectCostResp;
             _outboundMessage.EffectCostResp = new EffectCostResp() { EffectCostType = req.EffectCostType };
         }
 
@@ -75,19 +75,19 @@ namespace GreClient.Rules
                 case ClientMessageType.CancelActionReq:
                     Cancel();
                     break;
-                case ClientMessageType.SelectNResp:
+                case ClientMessageType.SelectNresp:
                     _outboundMessage.EffectCostResp.CostSelection = outMsg.SelectNResp;
                     Submit();
                     break;
-                case ClientMessageType.SelectGroupsResp_097b:
+                case ClientMessageType.SelectFromGroupsResp:
                     _outboundMessage.EffectCostResp.GroupSelection = outMsg.SelectFromGroupsResp;
                     Submit();
                     break;
-                case ClientMessageType.GatherResp_097b:
+                case ClientMessageType.GatherResp:
                     _outboundMessage.EffectCostResp.GatherResp = outMsg.GatherResp;
                     Submit();
                     break;
-                case ClientMessageType.SelectCountersResp_097b:
+                case ClientMessageType.SelectCountersResp:
                     _outboundMessage.EffectCostResp.CounterSelection = outMsg.SelectCountersResp;
                     Submit();
                     break;

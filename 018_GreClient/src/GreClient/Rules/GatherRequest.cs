@@ -20,7 +20,7 @@ namespace GreClient.Rules
             SourceId = req.DestinationId;
             AmountToGather = req.AmountToGather;
 
-            _outboundMessage.Type = ClientMessageType.GatherResp_097b;
+            _outboundMessage.Type = ClientMessageType.GatherResp;
             _outboundMessage.GatherResp = new GatherResp();
         }
 

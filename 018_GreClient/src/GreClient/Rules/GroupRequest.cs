@@ -17,7 +17,7 @@ namespace GreClient.Rules
         public GroupRequest(GroupReq groupReq, GREToClientMessage inMsg) : base(inMsg)
         {
             _groupRequest = groupReq;
-            _outboundMessage.Type = ClientMessageType.GroupResp_097b;
+            _outboundMessage.Type = ClientMessageType.GroupResp;
             _outboundMessage.GroupResp = new GroupResp() { GroupType = _groupRequest.GroupType };
         }
 

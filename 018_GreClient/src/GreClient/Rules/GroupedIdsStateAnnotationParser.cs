@@ -15,7 +15,7 @@ namespace GreClient.Rules
 
             // Throws rather than ignoring a wrong annotation type, so a misrouted annotation
             // surfaces at once instead of silently tagging cards.
-            if (!ai.Type.Contains(AnnotationType.GroupedReveal))
+            if (!ai.Type.Contains(AnnotationType.GroupedIds))
                 throw new ArgumentException("Annotation type does not match parser type.", nameof(ai));
             if (ai.AffectedIds.Count == 0)
                 throw new ArgumentException("Annotation does not contain affected id.", nameof(ai));

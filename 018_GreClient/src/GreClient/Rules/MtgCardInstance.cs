@@ -38,8 +38,6 @@ namespace GreClient.Rules
 
 		public List<AbilityPrintingData> Abilities { get; set; } = new List<AbilityPrintingData>();
 
-		public Dictionary<CounterType, int> Counters { get; } = new Dictionary<CounterType, int>();
-
 		public MtgCardInstance Parent { get; set; }
 
 		public List<MtgCardInstance> LinkedFaceInstances { get; } = new List<MtgCardInstance>();
@@ -50,13 +48,115 @@ namespace GreClient.Rules
 		/// How many times a boon triggers in all, when the object is a boon.
 		/// </summary>
 		public uint? BoonTriggersInitial { get; set; }
+
+		public uint BaseGrpId { get; set; }
+
+		public string SkinCode { get; set; }
+
+		public string BaseSkinCode { get; set; }
+
+		public uint ObjectSourceGrpId { get; set; }
+
+		public CardPrintingData ObjectSourcePrinting { get; set; }
+
+		public uint ParentId { get; set; }
+
+		public MtgPlayer Owner { get; set; }
+
+		public bool IsCopy { get; set; }
+
+		public bool IsObjectCopy { get; set; }
+
+		public bool IsTemporary { get; set; }
+
+		public bool RevealedToOpponent { get; set; }
+
+		public AttackState AttackState { get; set; }
+
+		public StringBackedInt SuppressedPower { get; set; } = StringBackedInt.UNDEFINED;
+
+		public StringBackedInt SuppressedToughness { get; set; } = StringBackedInt.UNDEFINED;
+
+		public bool PowerToughnessInverted { get; set; }
+
+		public FaceDownState FaceDownState { get; } = new FaceDownState();
+
+		public List<ManaQuantity> ManaCostOverride { get; set; }
+
+		public List<int> GroupedIds { get; } = new List<int>();
+
+		public List<uint> BlockedByIds { get; } = new List<uint>();
+
+		public List<MtgCardInstance> Children { get; } = new List<MtgCardInstance>();
+
+		public List<uint> TargetIds { get; } = new List<uint>();
+
+		public List<MtgEntity> Targets { get; } = new List<MtgEntity>();
+
+		public List<MtgEntity> TargetedBy { get; } = new List<MtgEntity>();
+
+		public List<uint> TargetedByIds { get; } = new List<uint>();
+
+		public List<KeyValuePair<MtgEntity, int>> Distributions { get; } = new List<KeyValuePair<MtgEntity, int>>();
+
+		public List<ActionInfo> Actions { get; } = new List<ActionInfo>();
+
+		public List<AbilityWordData> ActiveAbilityWords { get; } = new List<AbilityWordData>();
+
+		public HashSet<uint> LinkedInfoTitleLocIds { get; } = new HashSet<uint>();
+
+		public List<LinkedInfoText> LinkedInfoText { get; } = new List<LinkedInfoText>();
+
+		/// <summary>
+		/// Where the card's added abilities come from.
+		/// </summary>
+		public List<AbilityAdder> AbilityAdders { get; } = new List<AbilityAdder>();
+
+		public List<uint> AbilityOriginalCardGrpIds { get; } = new List<uint>();
+
+		public MtgCardInstance MutationParent { get; set; }
+
+		public List<MtgCardInstance> MutationChildren { get; } = new List<MtgCardInstance>();
+
+		public override string ToString() => $"card {InstanceId} ({GrpId})";
+	}
+
+	/// <summary>
+	/// An ability a card was given: the card it came from and the card that gave it.
+	/// </summary>
+	public readonly struct AbilityAdder
+	{
+		public readonly uint SourceGrpId;
+
+		public readonly uint AddedByGrpId;
+
+		public AbilityAdder(uint sourceGrpId, uint addedByGrpId)
+		{
+			SourceGrpId = sourceGrpId;
+			AddedByGrpId = addedByGrpId;
+		}
 	}
 
 	public class MtgZone
 	{
+		public uint Id { get; set; }
+
 		public ZoneType Type { get; set; }
 
 		public Visibility Visibility { get; set; }
+
+		public MtgPlayer Owner { get; set; }
+
+		public uint OwnerId => Owner?.InstanceId ?? 0;
+
+		/// <summary>
+		/// Every object in the zone, seen or not, in the zone's order.
+		/// </summary>
+		public List<uint> CardIds { get; } = new List<uint>();
+
+		public List<MtgCardInstance> VisibleCards { get; } = new List<MtgCardInstance>();
+
+		public override string ToString() => Owner == null ? $"{Type}" : $"{Type} of {Owner}";
 	}
 
 	/// <summary>
@@ -65,19 +165,41 @@ namespace GreClient.Rules
 	/// </summary>
 	public class LayeredEffectData
 	{
+		/// <summary>
+		/// Equal when both hold the same details with the same values.
+		/// </summary>
+		public static readonly IEqualityComparer<LayeredEffectData> PerpetualAwareComparer = new DetailsComparer();
+
 		public Dictionary<string, object> Details { get; } = new Dictionary<string, object>();
-	}
 
-	/// <summary>
-	/// The cards of a game the client can see, by instance id.
-	/// </summary>
-	public class MtgGameState
-	{
-		public Dictionary<uint, MtgCardInstance> VisibleCards { get; } = new Dictionary<uint, MtgCardInstance>();
-
-		public MtgCardInstance GetCardById(uint instanceId)
+		private sealed class DetailsComparer : IEqualityComparer<LayeredEffectData>
 		{
-			return VisibleCards.TryGetValue(instanceId, out MtgCardInstance card) ? card : null;
+			public bool Equals(LayeredEffectData x, LayeredEffectData y)
+			{
+				if (ReferenceEquals(x, y))
+				{
+					return true;
+				}
+				if (x == null || y == null || x.Details.Count != y.Details.Count)
+				{
+					return false;
+				}
+				foreach (KeyValuePair<string, object> detail in x.Details)
+				{
+					if (!y.Details.TryGetValue(detail.Key, out object other) || !SameValue(detail.Value, other))
+					{
+						return false;
+					}
+				}
+				return true;
+			}
+
+			public int GetHashCode(LayeredEffectData obj) => obj.Details.Count;
+
+			private static bool SameValue(object a, object b)
+			{
+				return a is IEnumerable<int> listA && b is IEnumerable<int> listB ? System.Linq.Enumerable.SequenceEqual(listA, listB) : Equals(a, b);
+			}
 		}
 	}
 }

@@ -27,7 +27,7 @@ namespace GreClient.Rules
             SuggestedValues = new List<uint>(req.SuggestedValues);
             DisallowEven = req.DisallowEven;
             DisallowOdd = req.DisallowOdd;
-            _outboundMessage.Type = ClientMessageType.NumericInputResp_097b;
+            _outboundMessage.Type = ClientMessageType.NumericInputResp;
             // The reply defaults to the minimum value.
             _outboundMessage.NumericInputResp = new NumericInputResp() { NumericInputValue = req.MinValue };
         }

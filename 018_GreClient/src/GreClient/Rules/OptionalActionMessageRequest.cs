@@ -5,7 +5,7 @@ namespace GreClient.Rules
 {
     public class OptionalActionMessageRequest : BaseUserRequest
     {
-        // Message ClientMessageType.OptionalResp_097b
+        // Message ClientMessageType.OptionalActionResp
         public readonly List<CardMechanicType> Mechanics;
         public readonly IReadOnlyList<uint> RecipientIds;
         /// <summary>
@@ -21,7 +21,7 @@ namespace GreClient.Rules
             HighlightType = req.Highlight;
             SourceId = req.SourceId;
             HighlightIds = new List<uint>(req.HighlightIds);
-            _outboundMessage.Type = ClientMessageType.OptionalResp_097b;
+            _outboundMessage.Type = ClientMessageType.OptionalActionResp;
             _outboundMessage.OptionalResp = new OptionalResp();
         }
 

@@ -13,8 +13,8 @@ namespace GreClient.Rules
         {
             Ids = new List<uint>(req.Ids);
             OrderingContext = req.OrderingContext;
-            _outboundMessage.Type = ClientMessageType.OrderResp_097b;
-            _outboundMessage.OrderResp = new OrderResp() { Ordering = OrderingType.PutOnTop };
+            _outboundMessage.Type = ClientMessageType.OrderResp;
+            _outboundMessage.OrderResp = new OrderResp() { Ordering = OrderingType.OrderAsIndicated };
         }
 
         public void SubmitOrder(IEnumerable<uint> order)
@@ -23,7 +23,7 @@ namespace GreClient.Rules
             // Clearing first makes a repeated submit replace the earlier order.
             orderResp.Ids.Clear();
             // The order is reversed before sending. For example, a chosen order A, B, C goes out
-            // as C, B, A, with the reply set to PutOnTop.
+            // as C, B, A, with the reply set to OrderAsIndicated: each id in turn is put on top.
             orderResp.Ids.AddRange(order.Reverse());
             Submit();
         }

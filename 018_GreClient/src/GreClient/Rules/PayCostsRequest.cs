@@ -87,8 +87,8 @@ namespace GreClient.Rules
           // Child cancel is full undo
           this.Cancel();
           break;
-        case ClientMessageType.SelectNResp:
-          this._outboundMessage.Type = ClientMessageType.SelectNResp;
+        case ClientMessageType.SelectNresp:
+          this._outboundMessage.Type = ClientMessageType.SelectNresp;
           this._outboundMessage.SelectNResp = outMsg.SelectNResp;
           this.Submit();
           break;

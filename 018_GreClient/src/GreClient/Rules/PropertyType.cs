@@ -82,6 +82,10 @@ namespace GreClient.Rules
 		DefenseDown = 345,
 		DistinguishedBy = 346,
 		RegenerateCount = 350,
-		ColorProduction = 360
+		ColorProduction = 360,
+		Created = 400,
+		Deleted = 405,
+		ZoneId = 410,
+		OwnerId = 415
 	}
 }

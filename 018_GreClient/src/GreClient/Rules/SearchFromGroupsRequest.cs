@@ -34,7 +34,7 @@ namespace GreClient.Rules
     /// </summary>
     public bool CanSubmit(int selected)
     {
-      if (this.AllowFailToFind == AllowFailToFind.AllowFailtofindPartialyes)
+      if (this.AllowFailToFind == AllowFailToFind.Zero)
         return selected == 0 || ((selected >= (this.MinSelections)) && (selected <= this.MaxSelections));
 
       return ((selected >= (this.MinSelections)) && (selected <= this.MaxSelections));

@@ -16,7 +16,7 @@ namespace GreClient.Rules
       this.Groups = new List<Group>(req.Groups);
       this.SourceId = req.SourceId;
 
-      this._outboundMessage.Type = ClientMessageType.SelectNGroupResp;
+      this._outboundMessage.Type = ClientMessageType.SelectNgroupResp;
       this._outboundMessage.SelectNGroupResp = new SelectNGroupResp();
     }
 

@@ -24,16 +24,17 @@ namespace Alvivik.Mtga.Extensions
 	public static class CollectionExtensions
 	{
 		/// <summary>
-		/// True when both hold the same elements the same number of times, in any order. Two nulls
-		/// match; a null and a non-null do not.
+		/// True when both hold the same elements the same number of times, in any order (as the
+		/// comparer tells equal ones, when one is given). Two nulls match; a null and a non-null do
+		/// not.
 		/// </summary>
-		public static bool ContainSame<T>(this IEnumerable<T> first, IEnumerable<T> second)
+		public static bool ContainSame<T>(this IEnumerable<T> first, IEnumerable<T> second, IEqualityComparer<T> comparer = null)
 		{
 			if (first == null || second == null)
 			{
 				return first == null && second == null;
 			}
-			Dictionary<T, int> counts = new Dictionary<T, int>();
+			Dictionary<T, int> counts = new Dictionary<T, int>(comparer);
 			int nulls = 0;
 			foreach (T item in first)
 			{

@@ -1,4 +1,5 @@
 using Alvivik.Ixrera.Gre.External.Messaging;
+using GreClient.CardData;
 
 namespace GreClient.Rules.Annotations
 {

@@ -13,7 +13,7 @@ namespace GreClient.Rules.Annotations
 				throw new ArgumentNullException("oldState");
 			if (newState == null)
 				throw new ArgumentNullException("newState");
-			if (!ai.Type.Contains(AnnotationType.TurnedPermanent))
+			if (!ai.Type.Contains(AnnotationType.TurnPermanent))
 				throw new ArgumentException("Annotation type does not match parser type.", "ai");
 
 			foreach (uint affectedId in ai.AffectedIds)

@@ -10,7 +10,7 @@ namespace GreClient.Rules.CardReferenceHandlers
 				MtgCardInstance visibleCard = gameState.VisibleCards[visibleCardId];
 				// Find returns the default value when nothing matches, so PreparedCopyInstanceId
 				// is null and the card is skipped.
-				DesignationData designationData = visibleCard.Designations.Find((DesignationData x) => x.Type == Designation.PreparedCopy);
+				DesignationData designationData = visibleCard.Designations.Find((DesignationData x) => x.Type == Designation.Prepared);
 				if (designationData.PreparedCopyInstanceId.HasValue && gameState.VisibleCards.TryGetValue(designationData.PreparedCopyInstanceId.Value, out var designationOriginCard))
 				{
 					// Both directions are added, so either card can find the other.

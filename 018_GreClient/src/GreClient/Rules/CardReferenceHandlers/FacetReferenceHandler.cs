@@ -17,14 +17,9 @@ namespace GreClient.Rules.CardReferenceHandlers
 				MtgCardInstance card = gameState.VisibleCards[id];
 				switch (card.ObjectType)
 				{
+				// The engine's GameObjectType of this protocol has no other facet kinds (adventure
+				// facet, modal or multipart faces).
 				case GameObjectType.Adventure:
-				case GameObjectType.AdventureFacet:
-				case GameObjectType.ModalDfc:
-				case GameObjectType.ModalDfcFacet:
-				case GameObjectType.MdfcAdventure:
-				case GameObjectType.MdfcAdventureFacet:
-				case GameObjectType.Multipart:
-				case GameObjectType.MultipartFacet:
 				{
 					// Facet objects always leave VisibleCards, even when no visible parent is
 					// found.

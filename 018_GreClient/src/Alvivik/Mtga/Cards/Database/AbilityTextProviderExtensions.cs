@@ -31,7 +31,7 @@ namespace Alvivik.Mtga.Cards.Database
             }
 
             // MDFC back faces skip their own ids and get their card ids through the parent.
-            if (instance.ObjectType != GameObjectType.MdfcBack)
+            if (instance.ObjectType != GameObjectType.Mdfcback)
             {
                 yield return provider.GetCardAbilityGrpId(instance.GrpId, instance.SkinCode);
 

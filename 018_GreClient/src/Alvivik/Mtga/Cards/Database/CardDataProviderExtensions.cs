@@ -28,7 +28,7 @@ namespace Alvivik.Mtga.Cards.Database
             var printingSkinCode = instance.SkinCode;
             switch (instance.ObjectType)
             {
-                case GameObjectType.MdfcBack:
+                case GameObjectType.Mdfcback:
                 case GameObjectType.SplitLeft:
                 case GameObjectType.SplitRight:
                 {
