@@ -68,5 +68,8 @@ namespace GreClient.CardData
 					return GameObjectType.Card;
 			}
 		}
+
+		/// <summary>The four wildcards have the card database's grpIds 6 (mythic) to 9 (common).</summary>
+		public static bool IsWildcard(uint grpId) => grpId >= 6 && grpId <= 9;
 	}
 }

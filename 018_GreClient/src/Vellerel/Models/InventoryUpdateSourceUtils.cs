@@ -9,85 +9,81 @@ namespace Vellerel.Models
 	{
 		/// <summary>
 		/// Several server sources collapse to one client value: both pregrant kinds become
-		/// LoginGrant, both event kinds become EventReward, and editor, friend and post-match
-		/// sources become Unknown.
+		/// LoginGrant, both event kinds become EventReward, and the customer support grant becomes
+		/// Unknown.
 		/// </summary>
 		public static InventoryUpdateSource ConvertToAzure(this InventoryChangeSource awsSource)
 		{
 			switch (awsSource)
 			{
-				case InventoryChangeSource.UNKNOWN:
+				case InventoryChangeSource.Unknown:
 					return InventoryUpdateSource.Unknown;
-				case InventoryChangeSource.QUEST:
+				case InventoryChangeSource.QuestReward:
 					return InventoryUpdateSource.QuestReward;
-				case InventoryChangeSource.DAILY_WIN:
+				case InventoryChangeSource.DailyWins:
 					return InventoryUpdateSource.DailyWins;
-				case InventoryChangeSource.WEEKLY_WIN:
+				case InventoryChangeSource.WeeklyWins:
 					return InventoryUpdateSource.WeeklyWins;
-				case InventoryChangeSource.PREGRANT_ACCOUNT_MERGE:
+				case InventoryChangeSource.IdEmpotentLoginGrant:
 					return InventoryUpdateSource.LoginGrant;
-				case InventoryChangeSource.PREGRANT_LOGIN:
+				case InventoryChangeSource.LoginGrant:
 					return InventoryUpdateSource.LoginGrant;
-				case InventoryChangeSource.BATTLE_PASS_LEVEL_UP:
+				case InventoryChangeSource.BattlePassLevelUp:
 					return InventoryUpdateSource.BattlePassLevelUp;
-				case InventoryChangeSource.BATTLE_PASS_LEVEL_GEAR_TREE_UP:
+				case InventoryChangeSource.BattlePassLevelMasteryTree:
 					return InventoryUpdateSource.BattlePassLevelMasteryTree;
 				// The full-claim sources map to the early progression values, not to the battle
 				// pass values above.
-				case InventoryChangeSource.BATTLE_PASS_FULL_CLAIM:
+				case InventoryChangeSource.EarlyPlayerProgressionLevelUp:
 					return InventoryUpdateSource.EarlyPlayerProgressionLevelUp;
-				case InventoryChangeSource.BATTLE_PASS_FULL_CLAIM_GEAR_TREE:
+				case InventoryChangeSource.EarlyPlayerProgressionMasteryTree:
 					return InventoryUpdateSource.EarlyPlayerProgressionMasteryTree;
-				case InventoryChangeSource.PROGRESSION_REWARD_TIER_ADD:
+				case InventoryChangeSource.ProgressionRewardTierAdd:
 					return InventoryUpdateSource.ProgressionRewardTierAdd;
-				case InventoryChangeSource.RENEWAL_REWARD:
+				case InventoryChangeSource.RenewalReward:
 					return InventoryUpdateSource.RenewalReward;
 				// Store sources map to the Mercantile values on the client side.
-				case InventoryChangeSource.STORE_PURCHASE:
+				case InventoryChangeSource.MercantilePurchase:
 					return InventoryUpdateSource.MercantilePurchase;
-				case InventoryChangeSource.STORE_VANITY_PURCHASE:
+				case InventoryChangeSource.MercantileChestPurchase:
 					return InventoryUpdateSource.MercantileChestPurchase;
-				case InventoryChangeSource.STORE_BOOSTER_PURCHASE:
+				case InventoryChangeSource.MercantileBoosterPurchase:
 					return InventoryUpdateSource.MercantileBoosterPurchase;
-				case InventoryChangeSource.EVENT_AWARD:
+				case InventoryChangeSource.EventReward:
 					return InventoryUpdateSource.EventReward;
-				case InventoryChangeSource.VOUCHER_REDEEM:
+				case InventoryChangeSource.RedeemVoucher:
 					return InventoryUpdateSource.RedeemVoucher;
-				case InventoryChangeSource.ADMIN_CHANGE:
+				case InventoryChangeSource.ModifyPlayerInventory:
 					return InventoryUpdateSource.ModifyPlayerInventory;
-				case InventoryChangeSource.CHEST_OPEN:
+				case InventoryChangeSource.OpenChest:
 					return InventoryUpdateSource.OpenChest;
-				case InventoryChangeSource.EXPEDITED_CHEST_QUEUE:
+				case InventoryChangeSource.MassOpenChest:
 					return InventoryUpdateSource.MassOpenChest;
-				case InventoryChangeSource.BASIC_LAND_SET_UPDATE:
+				case InventoryChangeSource.BasicLandSetUpdate:
 					return InventoryUpdateSource.BasicLandSetUpdate;
-				case InventoryChangeSource.VAULT_PROGRESS:
+				case InventoryChangeSource.CompleteVault:
 					return InventoryUpdateSource.CompleteVault;
-				case InventoryChangeSource.COSMETIC_CRAFT:
+				case InventoryChangeSource.CosmeticPurchase:
 					return InventoryUpdateSource.CosmeticPurchase;
-				case InventoryChangeSource.WILD_CARD_REDEMPTION:
+				case InventoryChangeSource.WildCardRedemption:
 					return InventoryUpdateSource.WildCardRedemption;
-				case InventoryChangeSource.BOOSTER_OPEN:
+				case InventoryChangeSource.BoosterOpen:
 					return InventoryUpdateSource.BoosterOpen;
-				case InventoryChangeSource.STARTER_DECK_UPGRADE:
+				case InventoryChangeSource.StarterDeckUpgrade:
 					return InventoryUpdateSource.StarterDeckUpgrade;
-				case InventoryChangeSource.RANKED_REWARD:
+				case InventoryChangeSource.RankedSeasonReward:
 					return InventoryUpdateSource.RankedSeasonReward;
-				case InventoryChangeSource.EVENT_PAY_ENTRY:
+				case InventoryChangeSource.EventPayEntry:
 					return InventoryUpdateSource.EventPayEntry;
-				case InventoryChangeSource.BANNED_CARD_GRANT:
+				case InventoryChangeSource.BannedCardGrant:
 					return InventoryUpdateSource.BannedCardGrant;
-				case InventoryChangeSource.RESTRICTED_CARD_GRANT:
+				case InventoryChangeSource.RestrictedCardGrant:
 					return InventoryUpdateSource.RestrictedCardGrant;
-				case InventoryChangeSource.EDITOR_GRANT:
+				case InventoryChangeSource.CustomerSupportGrant:
 					return InventoryUpdateSource.Unknown;
-				case InventoryChangeSource.FRIEND_WORKFLOW:
-					return InventoryUpdateSource.Unknown;
-				case InventoryChangeSource.EVENT_GRANT_COURSE:
+				case InventoryChangeSource.EventGrantCardPool:
 					return InventoryUpdateSource.EventReward;
-				case InventoryChangeSource.POST_MATCH:
-					return InventoryUpdateSource.Unknown;
-				case InventoryChangeSource.CROSSPLATFORM_REWARD:
+				case InventoryChangeSource.CrossPlatformReward:
 					return InventoryUpdateSource.CrossPlatformReward;
 				default:
 					// Any source not listed throws, so new server sources must be added here

@@ -1,25 +1,14 @@
-using API.Logic;
-using SelbeRel.Client.Logic;
 using SelbeRel.Enums;
 using SelbeRel.Models.Achievements;
 using SelbeRel.Models.Network;
 using SelbeRel.Promises;
 using Vellerel.Mtga.FrontDoorModels;
-using Core.Meta.MainNavigation.Achievements;
 using System;
 using Alvivik.Mtga.Client.Models.Catalog;
-using Alvivik.Mtga.Client.Models.Content;
-using Alvivik.Mtga.DuelScene.AdditionalHiddenInformation;
 using Alvivik.Mtga.Extensions;
-using Alvivik.Mtga.Loader;
-using Alvivik.Mtga.Providers.MapNav;
-using Alvivik.Mtga.Wrapper.Achievements;
-using Alvivik.Mtga.Wrapper.MercantileInternal;
-using Promise = Alvivik.Mtga.Extensions.Promise;
-using Alvivik.Mtga.Client.Models.Inventory;
-using Vellerel.ModularCustomerSupport.Models;
 using Vellerel.Unification.Models;
 using Alvivik.Mtga.Wrapper;
+using HomePageAchievements = SelbeRel.Models.Achievements.HomePageAchievements;
 
 namespace Alvivik.Mtga.Providers
 {

@@ -52,7 +52,7 @@ public class Client_QuestData
         StartingProgress = awsQuest.startingProgress;
         EndingProgress = awsQuest.endingProgress;
         CanSwap = awsQuest.canSwap;
-        QuestType = awsQuest.questTrack;
+        QuestType = (QuestTypeEnum)awsQuest.questTrack;
         Reward = new Client_ChestData(awsQuest.chestDescription);
         // Null-conditional: an AWS quest without an inventory update leaves InventoryUpdate null
         // instead of throwing.

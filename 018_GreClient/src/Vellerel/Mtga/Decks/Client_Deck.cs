@@ -27,6 +27,8 @@ namespace Vellerel.Mtga.Decks
 		public string Name = string.Empty;
 
 		public string Format = string.Empty;
+
+		public string Description = string.Empty;
 	}
 
 	/// <summary>

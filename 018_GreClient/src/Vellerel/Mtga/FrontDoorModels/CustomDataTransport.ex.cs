@@ -2,25 +2,23 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using SelbeRel.Enums.Client;
 using SelbeRel.Enums.Player;
 using Vellerel.EVVAVEX.GreProtobuf;
-using SelbeRel.Models.Protobuf;
-using Vellerel.Mtga.Client.Contracts;
-using Vellerel.Mtga.Games.Contracts;
 using Vellerel.Mtga.Inventory;
-using Vellerel.Mtga.MatchEventService;
 using SelbeRel.Models.Network;
 using Newtonsoft.Json.Linq;
-using Vellerel.Mtga.Subscription;
 using System;
-using Vellerel.Mtga.Network;
-using Vellerel.Mtga.Packages.Unity;
 using Alvivik.Mtga.Network.ServiceWrappers;
 using Vellerel.Unification.Models.Player;
 using Vellerel.Unification.Models.Event;
 using Vellerel.Unification.Models.Deck;
 using Vellerel.Models;
+using Vellerel.Unification.Models.Events;
+using CardSkin = Vellerel.Unification.Models.Deck.CardSkin;
+using ClientChestDescription = Vellerel.Unification.Models.Player.ClientChestDescription;
+using DeckCard = SelbeRel.Models.Network.DeckCard;
+using GrantedCard = SelbeRel.Models.Network.GrantedCard;
+using Letter = SelbeRel.Models.Network.Letter;
 
 namespace Vellerel.Mtga.FrontDoorModels
 {
@@ -205,7 +203,7 @@ namespace Vellerel.Mtga.FrontDoorModels
 
     public class RankInfo
     {
-        public SelbeRel.Enums.Client.RankingClassType rankClass { get; set; }
+        public RankingClassType rankClass { get; set; }
         public int level { get; set; }
         public int steps { get; set; }
         public float mythicPercentile { get; set; }
@@ -216,7 +214,7 @@ namespace Vellerel.Mtga.FrontDoorModels
         /// </summary>
         public void FillTestData()
         {
-            this.rankClass = SelbeRel.Enums.Client.RankingClassType.Spark;
+            this.rankClass = RankingClassType.Spark;
             this.steps = 1;
             this.level = 4;
             this.mythicPercentile = 0;
@@ -337,8 +335,8 @@ namespace Vellerel.Mtga.FrontDoorModels
             this.seasonOrdinal = 1;
             this.newLevel = 4;
             this.oldLevel = 1;
-            this.oldClass = SelbeRel.Enums.Client.RankingClassType.Bronze;
-            this.newClass = SelbeRel.Enums.Client.RankingClassType.Silver;
+            this.oldClass = RankingClassType.Bronze;
+            this.newClass = RankingClassType.Silver;
             this.newStep = 0;
             this.oldStep = 8;
             this.wasLossProtected = false;

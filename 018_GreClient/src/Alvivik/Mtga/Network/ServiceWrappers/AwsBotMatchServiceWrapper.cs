@@ -36,7 +36,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
             };
 
             // The promise resolves with the server's string reply to the bot match request.
-            return _fdc.SendMessage<string>(CmdType.CourseBotMatch, req);
+            return _fdc.SendMessage<string>(CmdType.EventAiBotMatch, req);
         }
     }
 }

@@ -3,10 +3,11 @@ using SelbeRel.Client.Logging;
 using SelbeRel.Enums.Player;
 using SelbeRel.Enums.System;
 using SelbeRel.Models.Network;
-using SelbeRel.Models.Protobuf;
+using Core.Shared.Code.DebugTools;
 using SelbeRel.TcpConnection;
 using Vellerel.Mtga.Models.ClientModels;
 using Vellerel.Unification.Models.Player;
+using SystemMessage = Vellerel.Unification.Models.Player.SystemMessage;
 
 namespace Alvivik.Mtga.Network.ServiceWrappers
 {
@@ -85,7 +86,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
             if (_frontDoorConnectionAWS.ConnectionState != FrontDoorConnectionAWS.FrontDoorConnectionState.Disconnected)
             {
                 // Close existing connection.
-                _frontDoorConnectionAWS.Close(TcpConnectionCloseType.LOCAL, "Duplicate Connection");
+                _frontDoorConnectionAWS.Close(TcpConnectionCloseType.NormalClosure, "Duplicate Connection");
             }
 
             // Overwrites whatever version the caller set with the configured application version,
@@ -112,7 +113,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
             }
         }
 
-        public Alvivik.Mtga.Core.Shared.Code.DebugTools.IConnectionHistory History => _frontDoorConnectionAWS?.History;
+        public IConnectionHistory History => _frontDoorConnectionAWS?.History;
 
         public bool Connected => _frontDoorConnectionAWS?.Connected ?? false;
 

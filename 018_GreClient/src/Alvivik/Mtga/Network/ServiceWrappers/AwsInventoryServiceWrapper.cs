@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using GreClient.CardData;
+using SelbeRel.Enums.Player;
 using SelbeRel.Models.Network;
 using SelbeRel.Promises;
 using Vellerel.EVVAVEX;
 using Vellerel.Mtga.Decks;
 using Vellerel.Mtga.FrontDoorModels;
 using Vellerel.Mtga.Inventory;
-using Alvivik.Mtga.Core.Shared.Providers;
 using Alvivik.Mtga.Providers;
 
 namespace Alvivik.Mtga.Network.ServiceWrappers
@@ -95,7 +95,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
         public Promise<CardsAndCacheVersion> GetPlayerCards(int playerCardsVersion)
         {
             GetAllCardsReq req = new GetAllCardsReq() {CacheVersion = playerCardsVersion};
-            return FDC.SendMessage<CardsAndCacheVersion>(CmdType.GetAllCards, req);
+            return FDC.SendMessage<CardsAndCacheVersion>(CmdType.CardGetAllCards, req);
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
         public Promise<bool> CompleteVault()
         {
             GetCompleteVaultReq request = new GetCompleteVaultReq();
-            return FDC.SendMessage<SelbeRel.Models.Network.InventoryInfo>(CmdType.CompleteVault, request)
+            return FDC.SendMessage<SelbeRel.Models.Network.InventoryInfo>(CmdType.CardCompleteVault, request)
                 .IfSuccess(promise =>
                 {
                     var invUpdate = AWSInventoryConversions.ConvertInventoryInfo(promise.Result);
@@ -124,7 +124,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
                 BoosterCount = numBoostersToOpen
             };
             
-            return FDC.SendMessage<SelbeRel.Models.Network.InventoryInfo>(CmdType.OpenBoosters, req).Convert(info =>
+            return FDC.SendMessage<SelbeRel.Models.Network.InventoryInfo>(CmdType.BoosterOpenBoosters, req).Convert(info =>
             {
                 var invUpdate = AWSInventoryConversions.ConvertInventoryInfo(info);
                 OnInventoryInfoUpdated_AWS(invUpdate);
@@ -168,7 +168,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
                 protoRequest.CardsAndQuantity.QuantityByCardGrpId[(uint) pair.grpId] = pair.quantity;
             }
             
-            return FDC.SendMessage<SelbeRel.Models.Network.InventoryInfo>(CmdType.RedeemWildCard, protoRequest).IfSuccess(promise =>
+            return FDC.SendMessage<SelbeRel.Models.Network.InventoryInfo>(CmdType.CardRedeemWildCards, protoRequest).IfSuccess(promise =>
             {
                 var invUpdate = AWSInventoryConversions.ConvertInventoryInfo(promise.Result);
                 OnInventoryInfoUpdated_AWS(invUpdate);
@@ -237,8 +237,8 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
                         if (!CardsToTagNew.TryGetValue(cardID, out var prevToTagCount)) prevToTagCount = 0;
                         CardsToTagNew[cardID] = prevToTagCount + 1;
 
-                        // #MTGCARENA-22377 - InventoryChangeSource => 23. means it was a starter deck.
-                        if (i.Source == InventoryChangeSource.TrialDecks)
+                        // #MTGCARENA-22377 - InventoryChangeSource.StarterDeckUpgrade means it was a starter deck.
+                        if (i.Source == InventoryChangeSource.StarterDeckUpgrade)
                         {
                             continue;
                         }

@@ -4,9 +4,9 @@ using SelbeRel.Models.Network;
 using SelbeRel.Promises;
 using Vellerel.EVVAVEX;
 using Vellerel.Unification.Models.Rank;
-using Alvivik.Mtga.Client.Models.Rank;
 using Vellerel.Mtga.FrontDoorModels;
 using Alvivik.Mtga.Wrapper;
+using SeasonAndRankInfo = Vellerel.Unification.Models.Rank.SeasonAndRankInfo;
 
 namespace Alvivik.Mtga.Network.ServiceWrappers
 {
@@ -44,7 +44,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 		public Promise<CombinedRankInfo> GetPlayerRankInfo()
 		{
 			GetCombinedRankInfoReq getCombinedRankInfoReq = new GetCombinedRankInfoReq();
-			return _fdc.SendMessage<PlayerRankingInfo>(CmdType.E_RANKINFO_GET_PLAYER_RANK_INFO, getCombinedRankInfoReq).Convert(ServiceWrapperHelpers.ToCombinedRankInfo);
+			return _fdc.SendMessage<PlayerRankingInfo>(CmdType.RankGetCombinedRankInfo, getCombinedRankInfoReq).Convert(ServiceWrapperHelpers.ToCombinedRankInfo);
 		}
 
 		public Promise<Client_SeasonAndRankInfo> GetSeasonAndRankDetail()
@@ -58,7 +58,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 		public Promise<EventAndSeasonPayouts> GetEventAndSeasonPayouts()
 		{
 			EvaluatePayoutsReq evaluatePayoutsReq = new EvaluatePayoutsReq();
-			return _fdc.SendMessage<SeasonPayoutResponseV2>(CmdType.E_RANKINFO_EVALUATE_PAYOUTS, evaluatePayoutsReq).Convert(ServiceWrapperHelpers.ToClientEventAndSeasonPayouts);
+			return _fdc.SendMessage<SeasonPayoutResponseV2>(CmdType.RankEvaluatePayoutsV2, evaluatePayoutsReq).Convert(ServiceWrapperHelpers.ToClientEventAndSeasonPayouts);
 		}
 
 		/// <summary>
@@ -99,7 +99,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 		public Promise<SeasonAndRankInfo> GetSeasonAndRankDetails() 
 		{
 			GetSeasonAndRankDetailsReq getSeasonAndRankDetailsReq = new GetSeasonAndRankDetailsReq();
-			return _fdc.SendMessage<SeasonAndRankInfo>(CmdType.E_RANKINFO_GET_SEASON_AND_RANK_DETAILS, getSeasonAndRankDetailsReq);
+			return _fdc.SendMessage<SeasonAndRankInfo>(CmdType.RankGetSeasonAndRankDetails, getSeasonAndRankDetailsReq);
 		}
 
 	}

@@ -85,7 +85,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 			// Sending the held version lets the server answer with the same version when nothing
 			// has changed.
 			cacheableRequest.CacheVersion = _cacheVersion;
-			return _frontDoorConnection.SendMessage<GetAllPreconDecksResponseV2>(CmdType.E_DECKS_GET_ALL_PRECON_DECKS, cacheableRequest);
+			return _frontDoorConnection.SendMessage<GetAllPreconDecksResponseV2>(CmdType.DeckGetAllPreconDecksV3, cacheableRequest);
 		}
 	}
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using Alvivik.Mtga.Wrapper;
 using Vellerel.Unification.Models.FrontDoor;
 using Vellerel.Unification.Models.Quest;
-using Alvivik.Mtga.Client.Models.Rank;
 using Vellerel.Mtga.FrontDoorModels;
 using SelbeRel.Promises;
 using SelbeRel.Models.Network;
@@ -67,7 +66,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 			GetPlayerQuestsReq request = new GetPlayerQuestsReq();
 			// The request is sent pre-serialized as JSON. Unlike InterpretQuestResult, a null
 			// quest list here throws.
-			return _fdc.SendMessage<ClientQuestCollection>(CmdType.E_PLAYER_QUESTS_GET_PLAYER_QUESTS, JsonConvert.SerializeObject(request)).Convert(r => r.quests.Select(q => new Client_QuestData(q)).ToList());
+			return _fdc.SendMessage<ClientQuestCollection>(CmdType.QuestGetQuests, JsonConvert.SerializeObject(request)).Convert(r => r.quests.Select(q => new Client_QuestData(q)).ToList());
 		}
 	}
 }

@@ -1,22 +1,17 @@
 using Assets.Core.Shared.Code;
-using Core.Meta.MainNavigation.Social;
 using Core.Shared.Code;
 using Core.Shared.Code.Providers;
 using Google.Protobuf.Collections;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SelbeRel.Content.Loading.Grpd.Interfaces;
 using SelbeRel.Models.Network;
 using SelbeRel.Promises;
 using Vellerel.Mtga;
 using Vellerel.Mtga.Decks;
-using Vellerel.Mtga.FrontDoor;
 using Vellerel.Mtga.FrontDoorModels;
 using Vellerel.Mtga.Inventory;
 using Vellerel.Mtga.Platforms;
-using Vellerel.Unification.Models.Configuration;
-using Vellerel.Unification.Models.Content;
 using Vellerel.Unification.Models.Event;
 using Vellerel.Unification.Models.Graph;
 using Vellerel.Unification.Models.Player;
@@ -30,6 +25,7 @@ using ClientNodeState = Vellerel.Unification.Models.Graph.ClientNodeState;
 using ClientProgressNodeState = Vellerel.Unification.Models.Graph.ClientProgressNodeState;
 using ClientTierRewardNodeState = Vellerel.Unification.Models.Graph.ClientTierRewardNodeState;
 using GraphIdNodeId = Vellerel.Unification.Models.Graph.GraphIdNodeId;
+using StartHookResponseV2 = SelbeRel.Models.Network.StartHookResponseV2;
 
 namespace Alvivik.Mtga.Network.ServiceWrappers
 {
@@ -164,7 +160,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 			// InitProviders runs only on success; its Unit result is mapped back to the same
 			// StartData, so callers get the converted data once the stores are filled. A failed
 			// promise passes through untouched.
-			return _fdc.SendMessage<StartHookResponseV2>(CmdType.StartHookV2, startHookReq).Convert((StartHookResponseV2 resp) => StartDataFromResponse(resp, _cache)).Then((Promise<StartData> promise) => promise.Successful ? InitProviders(promise.Result).Convert((Unit _) => promise.Result) : promise, true);
+			return _fdc.SendMessage<StartHookResponseV2>(CmdType.StartHook, startHookReq).Convert((StartHookResponseV2 resp) => StartDataFromResponse(resp, _cache)).Then((Promise<StartData> promise) => promise.Successful ? InitProviders(promise.Result).Convert((Unit _) => promise.Result) : promise, true);
 		}
 
 		/// <summary>
@@ -390,7 +386,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 			}
 			ClientNodeState result = new ClientNodeState
 			{
-				Status = src.Status
+				Status = (NodeStateStatus)src.Status
 			};
 			if (src.ProgressNodeState != null)
 			{
@@ -491,7 +487,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 			};
 			// Each inner map is rebuilt with converted node states; a null node state stays null
 			// under its key.
-			foreach (KeyValuePair<string, Dictionary<string, SelbeRel.Models.Network.ClientNodeState>> sparseState in src.SparseStates)
+			foreach (KeyValuePair<string, Dictionary<string, SelbeRel.Models.Network.ClientNodeState>> sparseState in src.SparseStatesInternal.ToDictionary(e => e.Key, e => new Dictionary<string, SelbeRel.Models.Network.ClientNodeState>(e.Value.NodeStates)))
 			{
 				sparseState.Deconstruct(out string key, out Dictionary<string, SelbeRel.Models.Network.ClientNodeState> value);
 				string key2 = key;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using SelbeRel.Models.Network;
 using SelbeRel.Promises;
 using Vellerel.Models;
+using CosmeticsClient = Vellerel.Models.CosmeticsClient;
 
 namespace Alvivik.Mtga.Network.ServiceWrappers
 {

@@ -7,6 +7,7 @@ using Vellerel.Unification.Models.Deck;
 using Vellerel.Unification.Models.Events;
 using Deck = Vellerel.Unification.Models.Deck.Deck;
 using CardSkin = Vellerel.Unification.Models.Deck.CardSkin;
+using DeckInfo = Vellerel.Unification.Models.Events.DeckInfo;
 
 namespace SharedClientCore.SharedClientCore.Code.Decks
 {

@@ -9,6 +9,10 @@ using Vellerel.Models;
 using Vellerel.Unification.Models.Mercantile;
 using Vellerel.Unification.Models.Event;
 using AcquisitionFlags = SelbeRel.Enums.Cosmetic.AcquisitionFlags;
+using CosmeticsClient = Vellerel.Models.CosmeticsClient;
+using CosmeticType = Vellerel.Models.CosmeticType;
+using EmotePage = Vellerel.Models.EmotePage;
+using EmoteFlipType = Vellerel.Models.EmoteFlipType;
 
 namespace Vellerel.Unification.Models.JsonConverters
 {
@@ -464,12 +468,12 @@ namespace Vellerel.Unification.Models.JsonConverters
             existingValue.StartTime = default;
             existingValue.EndTime = default;
             existingValue.PurchaseOptions = null;
-            existingValue.BundleStrategy = EBundleStrategy.Unknown;
+            existingValue.BundleStrategy = default;
             existingValue.LimitRemaining = 0;
             existingValue.SKUs = null;
             existingValue.ProductTags = null;
-            // An absent StoreSection reads as FeaturedProducts, not as an unknown section.
-            existingValue.StoreSection = EStoreSection.FeaturedProducts;
+            // An absent StoreSection reads as None.
+            existingValue.StoreSection = EStoreSection.None;
             existingValue.StoreSubSection = null;
             existingValue.SortIndex = 0;
             existingValue.FeaturedIndex = 0;
@@ -707,7 +711,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             if (existingValue == null) existingValue = new DTO_CosmeticEmoteEntry();
             existingValue.Id = null;
             existingValue.Type = CosmeticType.Avatar;
-            existingValue.Page = EmotePage.Standard;
+            existingValue.Page = default;
             existingValue.FlipType = EmoteFlipType.None;
             existingValue.Category = null;
             existingValue.Treatment = null;

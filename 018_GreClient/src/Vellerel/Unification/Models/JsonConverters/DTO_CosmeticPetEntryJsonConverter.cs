@@ -4,6 +4,8 @@ using SelbeRel.Client.Logging;
 using SelbeRel.Enums.Cosmetic;
 using Vellerel.Models;
 using Vellerel.Mtga.Utils;
+using AcquisitionFlags = Vellerel.Models.AcquisitionFlags;
+using CosmeticType = Vellerel.Models.CosmeticType;
 
 namespace Vellerel.Unification.Models.JsonConverters
 {
@@ -50,7 +52,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             // An instance passed in by the serializer may hold values from an earlier read.
             // Clearing every field first means a property absent from this message ends up at its
             // default, not a stale value.
-            existingValue.Type = CosmeticType.None;
+            existingValue.Type = default;
             existingValue.Id = null;
             existingValue.Name = null;
             existingValue.Variant = null;

@@ -4,6 +4,8 @@ using SelbeRel.Client.Logging;
 using SelbeRel.Enums.Cosmetic;
 using Vellerel.Models;
 using Vellerel.Mtga.Utils;
+using AcquisitionFlags = Vellerel.Models.AcquisitionFlags;
+using CosmeticType = Vellerel.Models.CosmeticType;
 
 namespace Vellerel.Unification.Models.JsonConverters
 {
@@ -47,7 +49,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             // Clears the fields from any reused instance before reading, so a property the message
             // omits comes out as its default.
             existingValue.Id = null;
-            existingValue.Type = CosmeticType.None;
+            existingValue.Type = default;
             existingValue.AcquisitionFlags = default(AcquisitionFlags);
             // Reads property-value pairs until this object's EndObject. Each branch consumes the
             // value that follows its name.

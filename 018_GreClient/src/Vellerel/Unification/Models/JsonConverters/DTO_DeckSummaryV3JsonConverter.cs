@@ -5,6 +5,7 @@ using SelbeRel.Models.Network;
 using Vellerel.Models;
 using Vellerel.Mtga.Utils;
 using Vellerel.Unification.Models.Deck;
+using DeckAttribute = Vellerel.Unification.Models.Deck.DeckAttribute;
 
 namespace Vellerel.Unification.Models.JsonConverters
 {

@@ -10,7 +10,7 @@ namespace Vellerel.Unification.Models.JsonConverters
 	/// on the opening token (StartObject, StartArray or Null) and leaves it on the matching end
 	/// token, so the caller's own read loop continues with the next property.
 	/// </summary>
-	public class JsonConverterUtils
+	public static class JsonConverterUtils
 	{
 		public static Dictionary<string, bool> LoadStringBoolDictionary (JsonReader reader, StringCache stringCache, int initialSize)
 		{
@@ -168,7 +168,7 @@ namespace Vellerel.Unification.Models.JsonConverters
 			return returnDict;
 		}
 
-		public static Dictionary<TEnum, int> LoadEnumIntDictionary<TEnum>(JsonReader reader, int initialSize) where TEnum : Enum
+		public static Dictionary<TEnum, int> LoadEnumIntDictionary<TEnum>(this JsonReader reader, int initialSize) where TEnum : Enum
 		{
 			if (reader.TokenType == JsonToken.Null)
 			{
@@ -209,7 +209,7 @@ namespace Vellerel.Unification.Models.JsonConverters
 			return returnDict;
 		}
 
-		public static Dictionary<TEnum, List<TObject>> LoadEnumObjectListDictionary<TEnum, TObject>(JsonReader reader,
+		public static Dictionary<TEnum, List<TObject>> LoadEnumObjectListDictionary<TEnum, TObject>(this JsonReader reader,
 			JsonSerializer serializer, int initialDictSize, int initialListSize) where TEnum : Enum
 		{
 			if (reader.TokenType == JsonToken.Null)
@@ -253,7 +253,7 @@ namespace Vellerel.Unification.Models.JsonConverters
 			return returnDict;
 		}
 
-		public static List<T> LoadObjectList<T>(JsonReader reader, JsonSerializer serializer, int initialSize)
+		public static List<T> LoadObjectList<T>(this JsonReader reader, JsonSerializer serializer, int initialSize)
 		{
 			if (reader.TokenType == JsonToken.Null)
 			{

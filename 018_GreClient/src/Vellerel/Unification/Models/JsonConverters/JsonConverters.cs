@@ -14,6 +14,9 @@ using Vellerel.Unification.Models.Mercantile;
 using Vellerel.Unification.Models.Player;
 using Vellerel.Unification.Models.Rewards;
 using MatchType=SelbeRel.Enums.Event.MatchType;
+using ClientPeriodicRewards=Vellerel.Unification.Models.Rewards.ClientPeriodicRewards;
+using ClientChestDescription=Vellerel.Unification.Models.Player.ClientChestDescription;
+using ObjectiveBubbleDeepLinkType=Vellerel.Unification.Models.Graph.ObjectiveBubbleDeepLinkType;
 using ClientMatchInfoV4=SelbeRel.Models.Network.ClientMatchInfoV4;
 using ClientMatchPlayerInfoV2=SelbeRel.Models.Network.ClientMatchPlayerInfoV2;
 using KeyValuePair_String_String=SelbeRel.Models.Network.KeyValuePair_String_String;
@@ -62,7 +65,7 @@ namespace Vellerel.Unification.Models.JsonConverters
       existingValue.McFabricId = string.Empty;
       existingValue.EventId = string.Empty;
       existingValue.Battlefield = string.Empty;
-      existingValue.MatchType = MatchType.Unknown;
+      existingValue.MatchType = default;
       // The metadata list is cleared rather than replaced, so the instance keeps its own list.
       existingValue.ClientMetadata.Clear();
 
@@ -116,14 +119,14 @@ namespace Vellerel.Unification.Models.JsonConverters
             reader.Read();
             if (reader.TokenType == JsonToken.StartObject)
             {
-              var keyValueDictionary = JsonConverterUtils.LoadStringStringDictionary(reader, _stringCache);
+              var keyValueDictionary = JsonConverterUtils.LoadStringStringDictionary(reader, _stringCache, 4);
               // A null result from the loader adds nothing.
               foreach (var (key, value) in keyValueDictionary ?? Enumerable.Empty<KeyValuePair<string, string>>())
                 existingValue.ClientMetadata.Add(new KeyValuePair_String_String { Key = key, Value = value });
             }
             else if (reader.TokenType == JsonToken.StartArray)
             {
-              existingValue.ClientMetadata.AddRange(JsonConverterUtils.LoadObjectList<KeyValuePair_String_String>(reader, serializer) ?? Enumerable.Empty<KeyValuePair_String_String>());
+              existingValue.ClientMetadata.AddRange(JsonConverterUtils.LoadObjectList<KeyValuePair_String_String>(reader, serializer, 4) ?? Enumerable.Empty<KeyValuePair_String_String>());
             }
             break;
           // Player seats are taken from an object or from an array; both shapes go through the
@@ -132,13 +135,13 @@ namespace Vellerel.Unification.Models.JsonConverters
             reader.Read();
             if (reader.TokenType == JsonToken.StartObject)
             {
-              var playerInfosDictionary = JsonConverterUtils.LoadObjectList<ClientMatchPlayerInfoV2>(reader, serializer);
+              var playerInfosDictionary = JsonConverterUtils.LoadObjectList<ClientMatchPlayerInfoV2>(reader, serializer, 2);
               foreach (var value in playerInfosDictionary ?? Enumerable.Empty<ClientMatchPlayerInfoV2>())
                 existingValue.PlayerInfos.Add(value);
             }
             else if (reader.TokenType == JsonToken.StartArray)
             {
-              var playerInfos = JsonConverterUtils.LoadObjectList<ClientMatchPlayerInfoV2>(reader, serializer);
+              var playerInfos = JsonConverterUtils.LoadObjectList<ClientMatchPlayerInfoV2>(reader, serializer, 2);
               existingValue.PlayerInfos.AddRange(playerInfos ?? new List<ClientMatchPlayerInfoV2>());
             }
             break;
@@ -189,7 +192,7 @@ namespace Vellerel.Unification.Models.JsonConverters
       existingValue = existingValue ?? new ClientObjectiveBubbleUXInfo();
       existingValue.DisplayPriority = 0;
       existingValue.ForceVisibilityWhenNew = false;
-      existingValue.DeepLinkType = ObjectiveBubbleDeepLinkType.Disabled;
+      existingValue.DeepLinkType = default;
       existingValue.DeepLinkReferenceId = null;
       existingValue.PrefabReferenceId = null;
       existingValue.thumbnailImageName1 = null;
@@ -325,11 +328,11 @@ namespace Vellerel.Unification.Models.JsonConverters
             // Steps onto the dictionary's opening token before the loader reads it.
             reader.Read();
             // Keys are whole numbers, and each value is read as a chest description.
-            existingValue._dailyRewardChestDescriptions = JsonConverterUtils.LoadIntObjectDictionary<ClientChestDescription>(reader, serializer);
+            existingValue._dailyRewardChestDescriptions = JsonConverterUtils.LoadIntObjectDictionary<ClientChestDescription>(reader, serializer, 16);
             break;
           case "_weeklyRewardChestDescriptions":
             reader.Read();
-            existingValue._weeklyRewardChestDescriptions = JsonConverterUtils.LoadIntObjectDictionary<ClientChestDescription>(reader, serializer);
+            existingValue._weeklyRewardChestDescriptions = JsonConverterUtils.LoadIntObjectDictionary<ClientChestDescription>(reader, serializer, 16);
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
@@ -608,7 +611,7 @@ namespace Vellerel.Unification.Models.JsonConverters
       }
 
       existingValue = existingValue ?? new ClientTreasureItem();
-      existingValue.TreasureType = TreasureType.Unknown;
+      existingValue.TreasureType = default;
       existingValue.ReferenceId = null;
       existingValue.Quantity = 0;
       existingValue.Contents = null;
@@ -637,7 +640,7 @@ namespace Vellerel.Unification.Models.JsonConverters
           case "Contents":
             // Steps onto the list's opening token before the loader reads the nested items.
             reader.Read();
-            existingValue.Contents = JsonConverterUtils.LoadObjectList<ClientTreasureItem>(reader, serializer);
+            existingValue.Contents = JsonConverterUtils.LoadObjectList<ClientTreasureItem>(reader, serializer, 4);
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
@@ -680,11 +683,11 @@ namespace Vellerel.Unification.Models.JsonConverters
       // Id, Category and Treatment reset to empty strings rather than null, so a payload without
       // them still leaves non-null text.
       existingValue.Id = string.Empty;
-      existingValue.Page = EmotePage.Unknown;
-      existingValue.FlipType = EmoteFlipType.Unknown;
+      existingValue.Page = default;
+      existingValue.FlipType = default;
       existingValue.Category = string.Empty;
       existingValue.Treatment = string.Empty;
-      existingValue.AcquisitionFlags = AcquisitionFlags.Unknown;
+      existingValue.AcquisitionFlags = default;
 
       while (reader.Read())
       {

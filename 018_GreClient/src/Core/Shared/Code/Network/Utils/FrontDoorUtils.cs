@@ -46,7 +46,7 @@ namespace Core.Shared.Code.Network.Utils
 			}
 			else
 			{
-				bridgeResponse.SerializationFormat = SerializationFormat.Binary;
+				bridgeResponse.SerializationFormat = SerializationFormat.Protobuf;
 				bridgeResponse.BinaryResponse = fdc.SendMessage<TBinaryResponse>(cmdType, new TBinaryRequest());
 			}
 
