@@ -39,7 +39,7 @@ using RankInfo = Vellerel.Unification.Models.Rank.RankInfo;
 namespace Stubs.GameServer
 {
 	/// <summary>The account the front door keeps, as read from an account file.</summary>
-	public sealed class FrontDoorAccount
+	public sealed partial class FrontDoorAccount
 	{
 		public string PersonaId;
 		public string ScreenName;
@@ -117,7 +117,7 @@ namespace Stubs.GameServer
 		public int Lost;
 	}
 
-	public sealed class FrontDoorServer : IDisposable
+	public sealed partial class FrontDoorServer : IDisposable
 	{
 		public const string Host = "127.0.0.1";
 		private const int CompressAbove = 1024;
