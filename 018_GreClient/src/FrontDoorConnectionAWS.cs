@@ -18,6 +18,7 @@ using SelbeRel.Models.Network;
 using SelbeRel.Promises;
 using SelbeRel.Protocol;
 using SelbeRel.TcpConnection;
+using SharedClientCore.SharedClientCore.Code.ClientModels;
 using Vellerel.Mtga.FrontDoorModels;
 using Vellerel.Mtga.Models.ClientModels;
 using Vellerel.Mtga.Utils;
@@ -97,6 +98,8 @@ public class FrontDoorConnectionAWS : IFrontDoorConnection
 	public event Action<Client_KillSwitchNotification> OnMsg_KillSwitchNotification;
 	public event Action<SystemMessage[]> OnMsg_System_Message;
 	public event Action<ChallengeNotification> OnMsg_ChallengeNotification;
+	public event Action<Client_TournamentIsReady> OnMsg_TournamentIsReady;
+	public event Action<Client_TournamentRoundIsReady> OnMsg_TournamentRoundIsReady;
 	public event Action<InventoryInfoShared> OnMsg_InventoryInfoUpdated_AWS;
 	public event Action<StaticContentResponse> OnMsg_StaticContentNotification;
 	public event Action<RankProgress> OnRankProgressReceived;
@@ -357,6 +360,12 @@ public class FrontDoorConnectionAWS : IFrontDoorConnection
 				break;
 			case ENotificationType.ChallengeNotification:
 				OnMsg_ChallengeNotification?.Invoke(notification.ChallengeNotification);
+				break;
+			case ENotificationType.TournamentNotification when notification.TournamentNotification.TournamentNotificationType == ETournamentNotificationType.TournamentIsReady:
+				OnMsg_TournamentIsReady?.Invoke(Client_TournamentIsReady.ConvertToClientModel(notification.TournamentNotification));
+				break;
+			case ENotificationType.TournamentNotification when notification.TournamentNotification.TournamentNotificationType == ETournamentNotificationType.RoundStarted:
+				OnMsg_TournamentRoundIsReady?.Invoke(Client_TournamentRoundIsReady.ConvertToClientModel(notification.TournamentNotification));
 				break;
 			case ENotificationType.StaticContentNotification:
 				OnMsg_StaticContentNotification?.Invoke(notification.StaticContentNotification);

@@ -11,6 +11,9 @@ using Vellerel.Unification.Models.FrontDoor;
 using Vellerel.Unification.Models.Graph;
 using Vellerel.Unification.Models.Player;
 using Alvivik.Mtga.Network.ServiceWrappers;
+using Vellerel.Mtga.FrontDoorModels;
+using CampaignGraphType = SelbeRel.Enums.CampaignGraph.CampaignGraphType;
+using ClientCampaignGraphState = Vellerel.Unification.Models.Graph.ClientCampaignGraphState;
 
 namespace AWS
 {
@@ -43,7 +46,7 @@ namespace AWS
 		/// <returns>The node graph.</returns>
 		public Promise<ClientGraphDefinitionsResponse> GetNodeGraph(CampaignGraphType campaignGraphType)
 		{
-			return _fd.SendMessage<ClientGraphDefinitionsResponse>(CmdType.GetCampaignGraph, new GetCampaignGraphReq()
+			return _fd.SendMessage<ClientGraphDefinitionsResponse>(CmdType.GraphGetGraphDefinitions, new GetCampaignGraphReq()
 			{
 				RequestedType = campaignGraphType,
 			});
@@ -54,9 +57,9 @@ namespace AWS
 		public Promise<ClientGraphDefinitionsResponse> GetAllNodeGraphs()
 		{
 			// This CampaignGraphType enum we are passing is the only Unknown type in the enumeration of graph types (-1)
-			return _fd.SendMessage<ClientGraphDefinitionsResponse>(CmdType.GetCampaignGraph, new GetCampaignGraphReq()
+			return _fd.SendMessage<ClientGraphDefinitionsResponse>(CmdType.GraphGetGraphDefinitions, new GetCampaignGraphReq()
 			{
-				RequestedType = CampaignGraphType.Unknown
+				RequestedType = CampaignGraphType.None
 			});
 		}
 
@@ -66,7 +69,7 @@ namespace AWS
 		public Promise<ClientCampaignGraphState> GetStateForGraph(string graphId)
 		{
 			GraphGetStateReq req = new GraphGetStateReq() { GraphId = graphId };
-			return _fd.SendMessage<ClientCampaignGraphState>(CmdType.GetGraphState, req);
+			return _fd.SendMessage<ClientCampaignGraphState>(CmdType.GraphGetGraphState, req);
 		}
 
 		public Promise<ProcessNodePayloadV2> ProcessNodes(string graphId, List<string> nodeIds, GraphClientPayload payload = null)
@@ -80,7 +83,7 @@ namespace AWS
 
 			// Inventory is pushed only when the call succeeds and a result is present; failures
 			// reach the caller unchanged.
-			var promise = _fd.SendMessage<ProcessNodePayloadV2>(CmdType.ProcessGraph, req);
+			var promise = _fd.SendMessage<ProcessNodePayloadV2>(CmdType.GraphProcessV2, req);
 			return promise.IfSuccess(p =>
 			{
 				// A response without a result still succeeds for the caller but leaves the local

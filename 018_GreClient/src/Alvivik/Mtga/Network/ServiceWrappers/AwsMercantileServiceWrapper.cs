@@ -74,7 +74,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 		
 		public Promise<List<Client_VoucherDefinition>> GetVoucherDefinitions()
 		{
-			FrontDoorResponseBridge<Vellerel.Unification.Models.Event.GetVoucherDefinitionsResponse, SelbeRel.Models.Network.GetVoucherDefinitionsResponse> response = FrontDoorUtils.GetResponse<Vellerel.Unification.Models.FrontDoor.GetVoucherDefinitionsReq, SelbeRel.Models.Network.GetVoucherDefinitionsReq, Vellerel.Unification.Models.Event.GetVoucherDefinitionsResponse, SelbeRel.Models.Network.GetVoucherDefinitionsResponse>(_fdc, CmdType.E_VOUCHERS_GET_VOUCHER_DEFINITIONS);
+			FrontDoorResponseBridge<Vellerel.Unification.Models.Event.GetVoucherDefinitionsResponse, SelbeRel.Models.Network.GetVoucherDefinitionsResponse> response = FrontDoorUtils.GetResponse<Vellerel.Unification.Models.FrontDoor.GetVoucherDefinitionsReq, SelbeRel.Models.Network.GetVoucherDefinitionsReq, Vellerel.Unification.Models.Event.GetVoucherDefinitionsResponse, SelbeRel.Models.Network.GetVoucherDefinitionsResponse>(_fdc, CmdType.GetVoucherDefinitions);
 			// The response arrives in either JSON or protobuf form, so the matching converter is
 			// picked once the bridge reports it is done.
 			return new Until(() => response.IsDone).Convert((Unit _) => response.SerializationFormat == SelbeRel.Enums.System.SerializationFormat.Json 
@@ -176,7 +176,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 				customTokenId = customTokenId
 			};
 
-			return _fdc.SendMessage<PurchaseListingsResponse>(CmdType.E_STORE_PURCHASE_V2, request)
+			return _fdc.SendMessage<PurchaseListingsResponse>(CmdType.MercPurchaseV2, request)
 				.Convert(p=> AWSInventoryConversions.ConvertInventoryInfo(p.InventoryInfo))
 				.IfSuccess(promise =>
 				{
@@ -208,7 +208,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 		
 		private Promise<EntitlementsResponse> CheckEntitlements() 
 		{
-			return _fdc.SendMessage<EntitlementsResponse>(CmdType.E_STORE_ENTITLEMENTS, null);
+			return _fdc.SendMessage<EntitlementsResponse>(CmdType.StoreGetEntitlementsV2, null);
 		}
 		
 		private void NotifyInventoryServiceWrapper(Promise<Client_EntitlementsResponse> p)
@@ -223,7 +223,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 
 		public Promise<ClientStoreStatus> GetStoreStatus()
 		{
-			return _fdc.SendMessage<StoreStatusV2>(CmdType.E_STORE_STATUS_V2, null)
+			return _fdc.SendMessage<StoreStatusV2>(CmdType.MercGetStoreStatusV2, null)
 				.Convert(ConvertStoreStatus);
 		}
 

@@ -3,6 +3,7 @@ using SelbeRel.Enums.CampaignGraph;
 using SelbeRel.Promises;
 using Vellerel.Unification.Models;
 using Vellerel.Unification.Models.Graph;
+using CampaignGraphType = SelbeRel.Enums.CampaignGraph.CampaignGraphType;
 
 namespace Alvivik.Mtga.Network.ServiceWrappers
 {

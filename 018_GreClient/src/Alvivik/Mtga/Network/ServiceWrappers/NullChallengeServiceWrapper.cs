@@ -15,7 +15,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
     {
         private FrontDoorConnectionAWS _fdc;
         
-        private NullChallengeServiceWrapper(IFrontDoorConnectionServiceWrapper fdc)
+        public NullChallengeServiceWrapper(IFrontDoorConnectionServiceWrapper fdc)
         {
             if (fdc != null)
             {
@@ -41,5 +41,36 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
         }
         
         public event Action<ChallengeNotification> OnChallengeNotification;
+
+        /// <summary>
+        /// The null service holds no challenges: every request answers at once with an empty response.
+        /// </summary>
+        public Promise<ChallengeStatusResp> ChallengeJoin(string challengeId) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeStatusResp> ChallengeCreate(string challengeName, string challengePassword) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeMessageResp> ChallengeSendMessage(string challengeId, string message) => new SimplePromise<ChallengeMessageResp>(new ChallengeMessageResp());
+
+        public Promise<ChallengeStatusResp> ChallengeExit(string challengeId) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<BoolValue> ChallengeInvite(string challengeId, string playerId) => new SimplePromise<BoolValue>(new BoolValue());
+
+        public Promise<ChallengeStatusResp> ChallengeClose(string challengeId) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeStatusResp> ChallengeKick(string challengeId, string playerId) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeStatusResp> ChallengeReady(string challengeId, Guid deckId) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeStatusResp> ChallengeUnready(string challengeId) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeStatusResp> ChallengeLaunch(string challengeId) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeStatusResp> ChallengeIssue(string challengeId, string challengeName, string deckId) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeStatusResp> ChallengeSetSettings(string challengeId, string challengeName, PlayFirst playFirst, MatchWinCondition winCondition, int challengeLimit = 2) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeStatusResp> ChallengeSetPlayerSettings(string challengeId, int teamId) => new SimplePromise<ChallengeStatusResp>(new ChallengeStatusResp());
+
+        public Promise<ChallengeReconnectAllResp> ChallengeReconnectAll() => new SimplePromise<ChallengeReconnectAllResp>(new ChallengeReconnectAllResp());
     }
 }

@@ -27,8 +27,9 @@ namespace SharedClientCore.SharedClientCore.Code.Network
             int seed = 1;
             foreach(string playerId in playerIds)
             {
-                // The player id is passed for both of the first two constructor arguments.
-                players.Add(new TournamentPlayer(playerId, playerId, seed));
+                // The player id is passed for both of the first two constructor arguments; a new player has no
+                // match points and is not ready yet.
+                players.Add(new TournamentPlayer(playerId, playerId, seed, 0, TournamentPlayerState.NotReady));
                 seed++;
             }
 
@@ -40,7 +41,7 @@ namespace SharedClientCore.SharedClientCore.Code.Network
                 TournamentPlayers = { players }
             };
 
-            return _fdcaws.SendMessage<TournamentStateResp>(CmdType.CreateTournament, createTournamentRequest);
+            return _fdcaws.SendMessage<TournamentStateResp>(CmdType.TournamentCreate, createTournamentRequest);
         }
 
         public Promise<TournamentStateResp> GetTournamentStandings(string tournamentId)
@@ -49,7 +50,7 @@ namespace SharedClientCore.SharedClientCore.Code.Network
             {
                 TournamentId = tournamentId
             };
-            return _fdcaws.SendMessage<TournamentStateResp>(CmdType.GetTournamentState, req);
+            return _fdcaws.SendMessage<TournamentStateResp>(CmdType.TournamentGetState, req);
         }
 
         public Promise<TournamentStateResp> TournamentPlayerReadyStart(string tournamentId, string avatarId, string deckId, string playerId)

@@ -5,6 +5,7 @@ using SelbeRel.Enums.Store;
 using SelbeRel.Enums.UILayout;
 using Vellerel.Mtga.FrontDoorModels;
 using Alvivik.Mtga.Cards.Database;
+using EventInfoV3 = Vellerel.Unification.Models.Events.EventInfoV3;
 
 namespace Core.Shared.Code.Network.Utils
 {
