@@ -58,12 +58,27 @@ namespace SelbeRel.Models.Network {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public TournamentStateResp(TournamentStateResp other) : this() {
+      tournamentState_ = other.tournamentState_ != null ? other.tournamentState_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public TournamentStateResp Clone() {
       return new TournamentStateResp(this);
+    }
+
+    /// <summary>Field number for the "TournamentState" field.</summary>
+    public const int TournamentStateFieldNumber = 1;
+    private global::SelbeRel.Models.Network.TournamentState tournamentState_;
+    /// <summary>
+    /// The tournament's state after the request.
+    /// </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::SelbeRel.Models.Network.TournamentState TournamentState {
+      get { return tournamentState_; }
+      set {
+        tournamentState_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -79,12 +94,14 @@ namespace SelbeRel.Models.Network {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(TournamentState, other.TournamentState)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
+      if (tournamentState_ != null) hash ^= TournamentState.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -103,6 +120,10 @@ namespace SelbeRel.Models.Network {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (tournamentState_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(TournamentState);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -111,6 +132,9 @@ namespace SelbeRel.Models.Network {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
+      if (tournamentState_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(TournamentState);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -121,6 +145,12 @@ namespace SelbeRel.Models.Network {
     public void MergeFrom(TournamentStateResp other) {
       if (other == null) {
         return;
+      }
+      if (other.tournamentState_ != null) {
+        if (tournamentState_ == null) {
+          TournamentState = new global::SelbeRel.Models.Network.TournamentState();
+        }
+        TournamentState.MergeFrom(other.TournamentState);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -142,6 +172,13 @@ namespace SelbeRel.Models.Network {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (tournamentState_ == null) {
+              TournamentState = new global::SelbeRel.Models.Network.TournamentState();
+            }
+            input.ReadMessage(TournamentState);
+            break;
+          }
         }
       }
     }
