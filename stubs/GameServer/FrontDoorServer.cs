@@ -342,6 +342,13 @@ namespace Stubs.GameServer
 					}
 					SetJson(response, $"{bot.botMatchType}-{Guid.NewGuid():N}");
 					break;
+				case Net.CmdType.TournamentCreate:
+				case Net.CmdType.TournamentGetState:
+				case Net.CmdType.TournamentPlayerReadyStart:
+				case Net.CmdType.TournamentPlayerReadyRound:
+				case Net.CmdType.TournamentDropPlayer:
+					AnswerTournament(cmd, response);
+					break;
 				default:
 					Fail(response, ServerErrors.MethodNotFound, $"Unsupported command {cmd.Type}.");
 					break;
