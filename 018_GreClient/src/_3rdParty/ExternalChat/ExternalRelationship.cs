@@ -38,9 +38,9 @@ namespace _3rdParty.ExternalChat
 			}
 			else if (user.Status != ExternalStatusType.Offline)
 			{
-				// An online user counts as Online only with an activity whose IsValid is true; a
-				// null activity or an invalid one gives Idle.
-				RelationshipGroupType = user.Activity is { IsValid: true } ? ExternalRelationshipGroupType.Online : ExternalRelationshipGroupType.Idle;
+				// An online user counts as playing only with an activity whose IsValid is true; a
+				// null activity or an invalid one gives online elsewhere.
+				RelationshipGroupType = user.Activity is { IsValid: true } ? ExternalRelationshipGroupType.OnlinePlayingGame : ExternalRelationshipGroupType.OnlineElsewhere;
 			}
 			else
 			{

@@ -35,7 +35,7 @@ public class Client_Letter
         return new Client_Letter
         {
             Id = dto.Id,
-            LetterType = dto.LetterType,
+            LetterType = (ELetterType)dto.LetterType,
             CreatedDate = dto.CreatedDate,
             UpdatedDate = dto.UpdatedDate,
             ExpiryDate = dto.ExpiryDate,
@@ -57,7 +57,7 @@ public class Client_Letter
         return new Client_Letter
         {
             Id = dto.Id,
-            LetterType = dto.LetterType,
+            LetterType = (ELetterType)dto.LetterType,
             CreatedDate = dto.CreatedDate,
             UpdatedDate = dto.UpdatedDate,
             ExpiryDate = dto.ExpiryDate,

@@ -66,7 +66,7 @@ namespace Core.Code.PlayerInbox
                     ReferenceId = item.ReferenceId,
                     Quantity = item.Quantity
                 }).ToList(),
-                ArtContentType = dto.ArtContentType,
+                ArtContentType = (ELetterArtContentType)dto.ArtContentType,
                 ArtContentReferenceId = dto.ArtContentReferenceId,
                 MoreInfoHyperlink = dto.MoreInfoHyperlink
             };

@@ -36,9 +36,9 @@ namespace Core.Code.PlayerInbox
             }
             return new Client_LetterState
             {
-                ReadDate = dto.ReadDate,
-                ClaimDate = dto.ClaimDate,
-                DeleteDate = dto.DeleteDate
+                ReadDate = dto.ReadDateInternal?.ToDateTime(),
+                ClaimDate = dto.ClaimDateInternal?.ToDateTime(),
+                DeleteDate = dto.DeleteDateInternal?.ToDateTime()
             };
         }
     }

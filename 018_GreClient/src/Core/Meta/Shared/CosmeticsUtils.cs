@@ -86,7 +86,7 @@ public static class CosmeticsUtils
 				ArtId = artStyle.ArtId,
 				Variant = artStyle.Variant,
 				ExplicitGrpIds = artStyle.ExplicitGrpIds.ToList(),
-				AcquisitionFlags = artStyle.AcquisitionFlags
+				AcquisitionFlags = (Vellerel.Models.AcquisitionFlags)artStyle.AcquisitionFlags
 			}).ToList()
 		};
 	}

@@ -18,7 +18,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 	/// </summary>
 	public static class ServiceWrapperHelpers
 	{
-		public static CombinedRankInfo ToCombinedRankInfo(PlayerRankingInfo info)
+		public static CombinedRankInfo ToCombinedRankInfo(this PlayerRankingInfo info)
 		{
 			return new CombinedRankInfo
 			{

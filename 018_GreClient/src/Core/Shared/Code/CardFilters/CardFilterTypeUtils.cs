@@ -1,5 +1,3 @@
-using Vellerel.Mtga.Client.Rendering;
-
 namespace Core.Shared.Code.CardFilters
 {
 	public class CardFilterTypeUtils

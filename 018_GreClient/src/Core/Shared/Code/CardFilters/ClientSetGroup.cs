@@ -1,6 +1,5 @@
 using Core.Shared.Code.Network;
 using SelbeRel.Models.Network;
-using Vellerel.EVVAVEX.SetGroup;
 using System;
 using System.Collections.Generic;
 

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using Core.Shared.Code.Providers;
 using MTGA.FrontDoorConnection;
-using SelbeRel.Enums.Cards;
 using SelbeRel.Models;
+using SelbeRel.Models.Network;
 using SelbeRel.Promises;
 using Vellerel.Unification.Models.Event;
 using Vellerel.Unification.Models.FrontDoor;

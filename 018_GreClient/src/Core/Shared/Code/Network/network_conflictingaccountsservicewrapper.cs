@@ -11,6 +11,7 @@ using Vellerel.Mtga.FrontDoorModels;
 using Vellerel.Unification.Models;
 using Vellerel.Unification.Models.Currency;
 using Vellerel.Unification.Models.FrontDoor;
+using Alvivik.Mtga.Network.ServiceWrappers;
 
 namespace Core.Shared.Code.Network
 {
