@@ -301,6 +301,19 @@ namespace Stubs.GameServer
 		{
 			switch (cmd.Type)
 			{
+				case CmdType.CosmeticsGetPlayerOwnedCosmetics:
+				case CmdType.CosmeticsGetPreferredCosmetics:
+				case CmdType.CosmeticsSetPreferredAvatar:
+				case CmdType.CosmeticsSetPreferredSleeve:
+				case CmdType.CosmeticsSetPreferredPet:
+				case CmdType.CosmeticsSetPreferredTitle:
+				case CmdType.CosmeticsSetPreferredEmotes:
+				case CmdType.GetPlayerInbox:
+				case CmdType.MarkLetterRead:
+				case CmdType.ClaimAttachment:
+				case CmdType.StaticContent:
+					AnswerSocial(cmd, response);
+					break;
 				case CmdType.StartHook:
 					var startHook = Proto<Net.StartHookReq>(cmd);
 					Received.Enqueue($"  versions held: {startHook}");
@@ -393,6 +406,7 @@ namespace Stubs.GameServer
 				}
 			}
 			response.SystemMessages.AddRange(Account.SystemMessages.Select(m => new Net.SystemMessage { Title = m.Title, Message = m.Message }));
+			AddSocialStartData(response);
 			return response;
 		}
 
