@@ -10,11 +10,9 @@ using Vellerel.Unification.Models.Event;
 using Vellerel.Unification.Models.FrontDoor;
 using Vellerel.Unification.Models.Fulfillment;
 using Vellerel.Unification.Models.Mercantile;
-using Vellerel.Unification.Models.Store;
 using Alvivik.Mtga.Client.Models.Catalog;
 using Alvivik.Mtga.Client.Models.Mercantile;
 using Vellerel.Mtga.FrontDoorModels;
-using Alvivik.Mtga.Fulfillment.Models;
 using Alvivik.Mtga.Network.ServiceWrappers.Utils;
 using Alvivik.Mtga.Providers;
 
@@ -40,20 +38,15 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 		/// </summary>
 		public static HashSet<EListingType> ListingCatalogTypes = new HashSet<EListingType>
 		{
-			EListingType.STYLE,
-			EListingType.AVATAR,
-			EListingType.BACK,
-			EListingType.BUNDLE,
-			EListingType.DRAFT_CHALLENGE,
-			EListingType.EVENT,
-			EListingType.FINITE_PET,
-			EListingType.GEM_PACK,
-			EListingType.GOLD_PACK,
-			EListingType.PACK,
-			EListingType.RENAME,
-			EListingType.EMOTE,
-			EListingType.COLLECTION_CONVERSION,
-			EListingType.MYSTERY_DRAFT
+			EListingType.ArtStyle,
+			EListingType.Avatar,
+			EListingType.Sleeve,
+			EListingType.Bundle,
+			// DRAFT_CHALLENGE, EVENT, RENAME, COLLECTION_CONVERSION and MYSTERY_DRAFT have no listing type.
+			EListingType.Pet,
+			EListingType.Economic,
+			EListingType.Booster,
+			EListingType.Emote,
 		};
 
 		public event Action<EmoteCatalog> OnEmoteCatalogUpdated;
@@ -78,8 +71,8 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 			// The response arrives in either JSON or protobuf form, so the matching converter is
 			// picked once the bridge reports it is done.
 			return new Until(() => response.IsDone).Convert((Unit _) => response.SerializationFormat == SelbeRel.Enums.System.SerializationFormat.Json 
-				? AWSInventoryConversions.FromJsonVoucherDefinitions(response.JsonResponse.Result.VoucherDefinitions) 
-				: AWSInventoryConversions.FromProtoVoucherDefinitions(response.BinaryResponse.Result.VoucherDefinitions));
+				? FulfillmentConversions.FromJsonVoucherDefinitions(response.JsonResponse.Result.VoucherDefinitions) 
+				: FulfillmentConversions.FromProtoVoucherDefinitions(response.BinaryResponse.Result.VoucherDefinitions));
 		}
 
 		public Promise<MercantileCollections> GetMercantileCollections()
@@ -110,31 +103,31 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 				}
 
 				//Cosmetic Catalog
-				if (dictionary.TryGetValue(EListingType.FINITE_PET, out var listingForPet))
+				if (dictionary.TryGetValue(EListingType.Pet, out var listingForPet))
 				{
 					mercantileCollections.PetCatalog = Mercantile.ConvertPets(_cosmeticsProvider.AvailablePets, listingForPet);
 				}
 
 				//Art Style Catalog
-				if (dictionary.TryGetValue(EListingType.STYLE, out var listingForArt))
+				if (dictionary.TryGetValue(EListingType.ArtStyle, out var listingForArt))
 				{
 					mercantileCollections.CardSkinCatalog = Mercantile.ConvertArtStyles(_cosmeticsProvider.AvailableArtStyles, listingForArt);
 				}
 
 				//Card Back Catalog
-				if (dictionary.TryGetValue(EListingType.BACK, out var listingForSleeves))
+				if (dictionary.TryGetValue(EListingType.Sleeve, out var listingForSleeves))
 				{
 					mercantileCollections.CardBackCatalog = Mercantile.ConvertSleeves(_cosmeticsProvider.AvailableSleeves, listingForSleeves);
 				}
 
 				//Avatar Catalog
-				if (dictionary.TryGetValue(EListingType.AVATAR, out var listingForAvatars))
+				if (dictionary.TryGetValue(EListingType.Avatar, out var listingForAvatars))
 				{
 					mercantileCollections.AvatarCatalog = Mercantile.ConvertAvatars(_cosmeticsProvider.AvailableAvatars, listingForAvatars);
 				}
 				
 				//Emotes Catalog
-				if (dictionary.TryGetValue(EListingType.EMOTE, out var emoteListings))
+				if (dictionary.TryGetValue(EListingType.Emote, out var emoteListings))
 				{
 					mercantileCollections.EmoteCatalog = Mercantile.ConvertEmotes(_cosmeticsProvider.AvailableEmotes, emoteListings);
 					// Subscribers hear about the emote catalog only when emote listings were
