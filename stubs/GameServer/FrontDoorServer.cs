@@ -362,6 +362,11 @@ namespace Stubs.GameServer
 				case Net.CmdType.TournamentDropPlayer:
 					AnswerTournament(cmd, response);
 					break;
+				case CmdType.MercGetSkusAndListings:
+				case CmdType.MercGetStoreStatusV2:
+				case CmdType.MercPurchaseV2:
+					AnswerStore(cmd, response);
+					break;
 				default:
 					Fail(response, ServerErrors.MethodNotFound, $"Unsupported command {cmd.Type}.");
 					break;
