@@ -24,5 +24,6 @@ public enum PurchaseCurrency
     RMTApple,
     RMTAndroid,
     RMTTencent,
-    RMTSteam
+    RMTSteam,
+    EventToken
 }

@@ -135,5 +135,13 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 			info.AddChange(payout);
 			return AWSInventoryConversions.ToUpdateReportItem(AWSInventoryConversions.ConvertInventoryInfo(info)).ToList();
 		}
+
+		/// <summary>
+		/// The server's events already come in the client's model; the card database is not needed for them.
+		/// </summary>
+		public static Vellerel.Unification.Models.Events.EventInfoV3 ConvertToClientEventModelV3(Vellerel.Unification.Models.Events.EventInfoV3 info, Alvivik.Mtga.Cards.Database.ICardDataProvider cardDatabase)
+		{
+			return info;
+		}
 	}
 }

@@ -6,6 +6,7 @@ using SelbeRel.Enums.UILayout;
 using Vellerel.Mtga.FrontDoorModels;
 using Alvivik.Mtga.Cards.Database;
 using EventInfoV3 = Vellerel.Unification.Models.Events.EventInfoV3;
+using ServiceWrapperHelpers = Alvivik.Mtga.Network.ServiceWrappers.ServiceWrapperHelpers;
 
 namespace Core.Shared.Code.Network.Utils
 {
@@ -66,12 +67,12 @@ namespace Core.Shared.Code.Network.Utils
 		{
 			var layoutInfo = new Vellerel.EVVAVEX.UILayoutInfo();
 			layoutInfo.DeckButtonBehavior = layout.DeckButtonBehavior;
-			layoutInfo.EventBladeBehavior = layout.EventBladeBehavior;
-			layoutInfo.ResignBehavior = layout.ResignBehavior;
+			layoutInfo.EventBladeBehavior = (Vellerel.EVVAVEX.LayoutEventBladeBehavior)layout.EventBladeBehavior;
+			layoutInfo.ResignBehavior = (Vellerel.EVVAVEX.LayoutResignBehavior)layout.ResignBehavior;
 			// TemplateName is taken from ResignBehavior's name, not from any template field on the
 			// layout.
 			layoutInfo.TemplateName = layout.ResignBehavior.ToString();
-			layoutInfo.WinTrackBehavior = layout.WinTrackBehavior;
+			layoutInfo.WinTrackBehavior = (Vellerel.EVVAVEX.LayoutWinTrackBehavior)layout.WinTrackBehavior;
 
 			return layoutInfo;
 		}
