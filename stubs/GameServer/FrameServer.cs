@@ -34,13 +34,18 @@ namespace Stubs.GameServer
 		private readonly Func<FrameConnection, Task> _handler;
 		private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
 		private readonly CancellationTokenSource _stop = new CancellationTokenSource();
+		private readonly bool _trusted;
 
 		public X509Certificate2 Certificate { get; }
 		public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
 		/// <summary>Connections accepted so far, in order.</summary>
 		public ConcurrentQueue<FrameConnection> Connections { get; } = new ConcurrentQueue<FrameConnection>();
 
-		public FrameServer(Func<FrameConnection, Task> handler)
+		/// <summary>
+		/// With trustCertificate, the certificate is trusted for the run (added to the user's root store,
+		/// removed on dispose), for clients that check it strictly.
+		/// </summary>
+		public FrameServer(Func<FrameConnection, Task> handler, bool trustCertificate = false)
 		{
 			_handler = handler;
 			using RSA key = RSA.Create(2048);
@@ -49,6 +54,13 @@ namespace Stubs.GameServer
 			san.AddIpAddress(IPAddress.Loopback);
 			request.CertificateExtensions.Add(san.Build());
 			Certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1));
+			if (trustCertificate)
+			{
+				using var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+				store.Open(OpenFlags.ReadWrite);
+				store.Add(X509CertificateLoader.LoadCertificate(Certificate.RawData));
+				_trusted = true;
+			}
 			_listener.Start();
 			_ = AcceptLoop();
 		}
@@ -101,6 +113,12 @@ namespace Stubs.GameServer
 		{
 			_stop.Cancel();
 			_listener.Stop();
+			if (_trusted)
+			{
+				using var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+				store.Open(OpenFlags.ReadWrite);
+				store.Remove(X509CertificateLoader.LoadCertificate(Certificate.RawData));
+			}
 		}
 	}
 

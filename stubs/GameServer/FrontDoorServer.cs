@@ -12,7 +12,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Threading.Tasks;
 using Google.Protobuf;
@@ -131,7 +130,6 @@ namespace Stubs.GameServer
 		};
 
 		private readonly FrameServer _frames;
-		private readonly bool _trusted;
 		private readonly SemaphoreSlim _gate = new SemaphoreSlim(1, 1);
 		private readonly Dictionary<string, string> _tokens = new Dictionary<string, string>();
 		private readonly List<FrameConnection> _sessions = new List<FrameConnection>();
@@ -161,14 +159,7 @@ namespace Stubs.GameServer
 				quest.Id = Guid.NewGuid();
 			}
 			Snapshot(null);
-			_frames = new FrameServer(Serve);
-			if (trustCertificate)
-			{
-				using var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
-				store.Open(OpenFlags.ReadWrite);
-				store.Add(X509CertificateLoader.LoadCertificate(_frames.Certificate.RawData));
-				_trusted = true;
-			}
+			_frames = new FrameServer(Serve, trustCertificate);
 		}
 
 		/// <summary>Tells the server of an access token the platform issued to the account.</summary>
@@ -775,12 +766,6 @@ namespace Stubs.GameServer
 		public void Dispose()
 		{
 			_frames.Dispose();
-			if (_trusted)
-			{
-				using var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
-				store.Open(OpenFlags.ReadWrite);
-				store.Remove(X509CertificateLoader.LoadCertificate(_frames.Certificate.RawData));
-			}
 		}
 	}
 }

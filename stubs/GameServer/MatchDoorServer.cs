@@ -12,7 +12,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Threading.Tasks;
 using Alvivik.Ixrera.Gre.External.Messaging;
@@ -47,7 +46,6 @@ namespace Stubs.GameServer
 		};
 
 		private readonly FrameServer _frames;
-		private readonly bool _trusted;
 		private readonly SemaphoreSlim _gate = new SemaphoreSlim(1, 1);
 		private readonly Dictionary<string, string> _tokens = new Dictionary<string, string>();
 		private readonly Dictionary<string, MatchRoom> _rooms = new Dictionary<string, MatchRoom>();
@@ -65,14 +63,7 @@ namespace Stubs.GameServer
 
 		public MatchDoorServer(bool trustCertificate = true)
 		{
-			_frames = new FrameServer(Serve);
-			if (trustCertificate)
-			{
-				using var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
-				store.Open(OpenFlags.ReadWrite);
-				store.Add(X509CertificateLoader.LoadCertificate(_frames.Certificate.RawData));
-				_trusted = true;
-			}
+			_frames = new FrameServer(Serve, trustCertificate);
 		}
 
 		/// <summary>Tells the server of an access token the platform issued to a user.</summary>
@@ -456,12 +447,6 @@ namespace Stubs.GameServer
 		public void Dispose()
 		{
 			_frames.Dispose();
-			if (_trusted)
-			{
-				using var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
-				store.Open(OpenFlags.ReadWrite);
-				store.Remove(X509CertificateLoader.LoadCertificate(_frames.Certificate.RawData));
-			}
 		}
 	}
 
