@@ -29,12 +29,12 @@ namespace Jobs.P023
 			public void Answer(bool showAgain) => SetShowReviewRequest(showAgain);
 		}
 
-		[Job("mtga-version", "<year.major.revision.build> [source version] [platform]")]
+		[Job("client-version", "<year.major.revision.build> [source version] [platform]")]
 		public static int Version(string[] args)
 		{
 			if (args.Length < 1)
 			{
-				Console.Error.WriteLine("usage: mtga-version <year.major.revision.build> [source version] [platform]");
+				Console.Error.WriteLine("usage: client-version <year.major.revision.build> [source version] [platform]");
 				return 2;
 			}
 			int[] parts = args[0].Split('.').Select(int.Parse).ToArray();
@@ -49,12 +49,12 @@ namespace Jobs.P023
 			return 0;
 		}
 
-		[Job("mtga-quality", "<system memory MB> [tier MB,tier MB,...] [quality level name...]")]
+		[Job("quality-level", "<system memory MB> [tier MB,tier MB,...] [quality level name...]")]
 		public static int Quality(string[] args)
 		{
 			if (args.Length < 1)
 			{
-				Console.Error.WriteLine("usage: mtga-quality <system memory MB> [tier MB,...] [quality level name...]");
+				Console.Error.WriteLine("usage: quality-level <system memory MB> [tier MB,...] [quality level name...]");
 				return 2;
 			}
 			uint[] tiers = args.Length > 1 ? args[1].Split(',').Select(uint.Parse).ToArray() : new uint[0];
@@ -82,12 +82,12 @@ namespace Jobs.P023
 			}
 		}
 
-		[Job("mtga-platform", "<player data folder> [show-review answers: true|false...]")]
+		[Job("player-platform", "<player data folder> [show-review answers: true|false...]")]
 		public static int Platform(string[] args)
 		{
 			if (args.Length < 1)
 			{
-				Console.Error.WriteLine("usage: mtga-platform <player data folder> [true|false...]");
+				Console.Error.WriteLine("usage: player-platform <player data folder> [true|false...]");
 				return 2;
 			}
 			foreach (string line in RunPlatform(args[0], args.Skip(1).Select(bool.Parse).ToArray()))

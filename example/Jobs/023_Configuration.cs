@@ -16,12 +16,12 @@ namespace Jobs.P023
 		{
 		}
 
-		[Job("mtga-config", "<folder with services.conf [assets.conf]> [cluster host name...]")]
+		[Job("services-config", "<folder with services.conf [assets.conf]> [cluster host name...]")]
 		public static int Start(string[] args)
 		{
 			if (args.Length < 1)
 			{
-				Console.Error.WriteLine("usage: mtga-config <folder with services.conf [assets.conf]> [cluster host name...]");
+				Console.Error.WriteLine("usage: services-config <folder with services.conf [assets.conf]> [cluster host name...]");
 				return 2;
 			}
 			foreach (string line in Run(args[0], args.Skip(1).ToArray()))
@@ -37,7 +37,7 @@ namespace Jobs.P023
 		public static List<string> Run(string folder, string[] clusters)
 		{
 			var lines = new List<string>();
-			string dataPath = Path.Combine(Path.GetTempPath(), "mtga-config-" + Guid.NewGuid().ToString("N"), "Data");
+			string dataPath = Path.Combine(Path.GetTempPath(), "services-config-" + Guid.NewGuid().ToString("N"), "Data");
 			string streamingAssets = Path.Combine(dataPath, "StreamingAssets");
 			Directory.CreateDirectory(streamingAssets);
 			string previousDataPath = Application.dataPath;

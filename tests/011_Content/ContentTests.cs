@@ -13,8 +13,8 @@ namespace Tests.P011
 		}
 
 		[Theory]
-		[InlineData("{\"Title\":\"Azorius Charm\",\"SetCode\":\"RTR\",\"CollectorNumber\":145,\"Rarity\":\"Uncommon\",\"Color\":[\"White\",\"Blue\"]}", "Azorius Charm [RTR#145, U, WhiteBlue]")]
-		[InlineData("{\"Title\":\"Wastes\"}", "Wastes [#0, C, ]")]
+		[InlineData("{\"Title\":\"Tidewall Charm\",\"SetCode\":\"QRS\",\"CollectorNumber\":145,\"Rarity\":\"Uncommon\",\"Color\":[\"White\",\"Blue\"]}", "Tidewall Charm [QRS#145, U, WhiteBlue]")]
+		[InlineData("{\"Title\":\"Velmoor Flats\"}", "Velmoor Flats [#0, C, ]")]
 		public void CardTextJobGivesTitleSetRarityAndColors(string json, string expected)
 		{
 			Assert.Equal(expected, P011Content.CardText(json));

@@ -21,15 +21,15 @@ namespace Tests.P018
 			string[] lines = P018CardDatabase.Describe(BuildDatabase(), "damage", Alvivik.Ixrera.Gre.External.Messaging.CardType.Creature, Alvivik.Ixrera.Gre.External.Messaging.CardColor.Green)
 				.ReplaceLineEndings("\n").Split('\n');
 			Assert.Contains("Versions: data 1.4.0.0, GRP 1.0", lines);
-			Assert.Contains(lines, l => l.StartsWith("104: Shivan Dragon / fr-FR Dragon shivân | Creature — Dragon | ABC Rare | cost o4oRoR (mana value 6) | P/T 5/5"));
+			Assert.Contains(lines, l => l.StartsWith("104: Kettlecrag Dragon / fr-FR Dragon de Crête-Chaudron | Creature — Dragon | ABC Rare | cost o4oRoR (mana value 6) | P/T 5/5"));
 			Assert.Contains("    ability 1006 (Static): Creatures you control have trample. [refers to Trample] [not fully parsed]", lines);
 			Assert.Contains("    alternate printing 109 (alt art True)", lines);
 			Assert.Contains("    alternate of 104", lines);
 			Assert.Contains("Type names: Creature=Creature/Créature, Land=Land/Terrain, Instant=Instant/Instant", lines);
 			Assert.Contains("Prompt 1: Choose 2 cards to discard.", lines);
 			Assert.Contains("Title contains 'damage': ", lines);
-			Assert.Contains("Rules text contains 'damage': Lightning Bolt (106)", lines);
-			Assert.Contains("Type Creature and colour Green: Grizzly Bears (102), Llanowar Elves (103)", lines);
+			Assert.Contains("Rules text contains 'damage': Kindle Jolt (106)", lines);
+			Assert.Contains("Type Creature and colour Green: Fennick Bears (102), Quarrow Elves (103)", lines);
 		}
 
 		[Fact]

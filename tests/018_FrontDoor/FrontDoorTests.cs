@@ -44,7 +44,7 @@ namespace Tests.P018
 		{
 			var lines = P018FrontDoor.StartHook(Account);
 			Assert.Equal(lines[0], lines[4].Replace("start hook 2", "start hook 1"));
-			Assert.StartsWith("start hook 1: decks 2 (Mono Red [Standard] 11 cards, Azorius Control [Historic] 4 cards)", lines[0]);
+			Assert.StartsWith("start hook 1: decks 2 (Mono Red [Standard] 11 cards, Tidewall Control [Historic] 4 cards)", lines[0]);
 			Assert.Equal("  inventory: gems 1200, gold 4500, vault 45.5%, wildcards 12/8/3/1, boosters 100x3", lines[1]);
 			Assert.Contains("versions held: { }, persona-alice: StartHook,   versions held: { \"DeckSummariesCacheVersion\": 1, \"DecksCacheVersion\": 1", lines.Last());
 		}

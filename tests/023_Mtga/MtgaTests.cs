@@ -52,7 +52,7 @@ namespace Tests.P023
 		[Fact]
 		public void StoragePathsAndReviewAnswerKeptBetweenRuns()
 		{
-			string dataPath = Path.Combine(Path.GetTempPath(), "mtga-platform-" + Guid.NewGuid().ToString("N"));
+			string dataPath = Path.Combine(Path.GetTempPath(), "player-platform-" + Guid.NewGuid().ToString("N"));
 			try
 			{
 				var first = ClientJobs.RunPlatform(dataPath, new[] { false });
