@@ -6,6 +6,15 @@ using Xunit;
 
 namespace Tests.P007
 {
+	/// <summary>
+	/// The job runs the parse in its work folder, which changes the current directory.
+	/// </summary>
+	[CollectionDefinition("CurrentDirectory", DisableParallelization = true)]
+	public class CurrentDirectoryCollection
+	{
+	}
+
+	[Collection("CurrentDirectory")]
 	public class GrpdParserTests
 	{
 		internal static string DataPath(string name, [CallerFilePath] string here = "") =>
@@ -25,6 +34,17 @@ namespace Tests.P007
 			{
 				Assert.Contains(table, tables);
 			}
+		}
+
+		[Fact]
+		public void GrpdParseJobTagsAndStylesCards()
+		{
+			string dir = TempDir();
+			Assert.Equal(0, P007GrpdParser.GrpdParse(new[] { DataPath("007_grp_d.xml"), dir }));
+			string tables = P007GrpdParser.DescribeDatabase(Path.Combine(dir, "CardDatabase.sqlite"));
+			// a tag from the shipped mapping file; depth art and the alt printing's skin
+			Assert.Contains("card 106: tags [Instant_Damage] styles []", tables);
+			Assert.Contains("card 104: tags [] styles [DA,EMBER]", tables);
 		}
 
 		[Theory]
