@@ -358,6 +358,12 @@ namespace Stubs.GameServer
 				case CmdType.MercPurchaseV2:
 					AnswerStore(cmd, response);
 					break;
+				case CmdType.GraphGetGraphDefinitions:
+				case CmdType.GraphGetGraphState:
+				case CmdType.GraphProcessV2:
+				case CmdType.GetConflictingAccountsData:
+					AnswerGraphs(cmd, response);
+					break;
 				default:
 					Fail(response, ServerErrors.MethodNotFound, $"Unsupported command {cmd.Type}.");
 					break;
@@ -513,9 +519,9 @@ namespace Stubs.GameServer
 			return rewards;
 		}
 
-		private PlayerRankingInfo RankInfo()
+		private PlayerRankingInfo RankInfo(FrontDoorAccount account = null)
 		{
-			var rank = Account.Rank;
+			var rank = (account ?? Account).Rank;
 			return new PlayerRankingInfo
 			{
 				constructedSeasonOrdinal = rank.Season,

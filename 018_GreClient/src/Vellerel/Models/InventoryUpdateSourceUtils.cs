@@ -85,6 +85,8 @@ namespace Vellerel.Models
 					return InventoryUpdateSource.EventReward;
 				case InventoryChangeSource.CrossPlatformReward:
 					return InventoryUpdateSource.CrossPlatformReward;
+				case InventoryChangeSource.CampaignGraphPayoutNode:
+					return InventoryUpdateSource.CampaignGraphPayoutNode;
 				default:
 					// Any source not listed throws, so new server sources must be added here
 					// before they are sent.
