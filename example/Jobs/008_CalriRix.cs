@@ -212,6 +212,10 @@ public static class CalriRixJobs
 			var friendAddedA = Await<CalriRix.Social.Events.FriendAddedEventArgs>(h => socialA.OnFriendAdded += h);
 			var invite = await socialA.SendFriendInviteWithDisplayName(new DisplayName(args[1]));
 			Console.WriteLine("invite sent: " + (invite.IsOk ? "ok" : invite.Error.Message));
+			if (!invite.IsOk)
+			{
+				return 1;
+			}
 			var received = await inviteReceived;
 			Console.WriteLine($"{args[1]} got an invite over the bus from {received.IncomingFriendInvite.DisplayName}");
 			var accepted = await socialB.AcceptFriendInvite(new CalriRix.Social.Models.Requests.Invites.FriendRequestReference(received.IncomingFriendInvite.InviteId));

@@ -63,22 +63,23 @@ namespace Jobs
 					return new List<string>
 					{
 						$"DeckId {deck.DeckId}, NetDeckFolderId {deck.NetDeckFolderId}, DeckTileId {deck.DeckTileId}, DeckArtId {deck.DeckArtId?.ToString() ?? "none"}",
-						$"Cosmetics {deck.PreferredCosmetics.Avatar}/{deck.PreferredCosmetics.Sleeve}, emotes {string.Join(",", deck.PreferredCosmetics.Emotes)}"
+						deck.PreferredCosmetics == null ? "Cosmetics none" : $"Cosmetics {deck.PreferredCosmetics.Avatar}/{deck.PreferredCosmetics.Sleeve}, emotes {List(deck.PreferredCosmetics.Emotes)}"
 					};
 				case InventoryInfo inventory:
-					var change = inventory.Changes.First();
+					var change = inventory.Changes.FirstOrDefault();
+					var avatar = inventory.Cosmetics?.Avatars.FirstOrDefault();
 					return new List<string>
 					{
-						$"Gems {inventory.Gems}, Gold {inventory.Gold}, Vouchers {string.Join(",", inventory.Vouchers.Select(v => $"{v.Key}={v.Value}"))}",
-						$"PrizeWallsUnlocked {string.Join(",", inventory.PrizeWallsUnlocked)}, avatar flags {inventory.Cosmetics.Avatars.First().AcquisitionFlags}",
-						$"Change from {change.Source} ({change.SourceId}), DeckCards {string.Join(",", change.DeckCards.Select(d => $"{d.Key}: {d.Value.Sum(c => c.Quantity)} cards"))}"
+						$"Gems {inventory.Gems}, Gold {inventory.Gold}, Vouchers {List(inventory.Vouchers.Select(v => $"{v.Key}={v.Value}"))}",
+						$"PrizeWallsUnlocked {List(inventory.PrizeWallsUnlocked)}, avatar flags {avatar?.AcquisitionFlags.ToString() ?? "none"}",
+						change == null ? "Change none" : $"Change from {change.Source} ({change.SourceId}), DeckCards {List(change.DeckCards.Select(d => $"{d.Key}: {d.Value.Sum(c => c.Quantity)} cards"))}"
 					};
 				case FormatConfigInfo format:
 					return new List<string>
 					{
 						$"{format.Name}: FormatType {format.FormatType}, CardCountRestriction {format.CardCountRestriction}",
 						$"MainDeckQuota {Range(format.MainDeckQuota)}, SideBoardQuota {Range(format.SideBoardQuota)}, CommandZoneQuota {Range(format.CommandZoneQuota)}",
-						$"IndividualCardQuotas {string.Join(",", format.IndividualCardQuotas.Select(q => $"{q.Key}<={q.Value.Max}"))}, RarityTotalQuotas {string.Join(",", format.RarityTotalQuotas.Select(q => $"{q.Key}<={q.Value.Max}"))}"
+						$"IndividualCardQuotas {List(format.IndividualCardQuotas.Select(q => $"{q.Key}<={q.Value.Max}"))}, RarityTotalQuotas {List(format.RarityTotalQuotas.Select(q => $"{q.Key}<={q.Value.Max}"))}"
 					};
 				case ClientNodeStateMap map:
 					return map.NodeStates.Select(node => $"{node.Key}: {node.Value.Status}"
@@ -89,8 +90,8 @@ namespace Jobs
 					return new List<string>
 					{
 						$"Id {letter.Id}, {letter.LetterType} letter from {letter.ChangeSource}",
-						$"Created {letter.CreatedDate:u}, expires {letter.ExpiryDate:u}, updated {letter.UpdatedDate?.ToString("u") ?? "never"}, read {letter.State.ReadDateInternal.ToDateTime():u}",
-						$"\"{letter.Content.Title}\" with {string.Join(",", letter.Content.Attachments.Select(a => $"{a.Quantity} {a.TreasureType}"))}"
+						$"Created {letter.CreatedDate:u}, expires {letter.ExpiryDate:u}, updated {letter.UpdatedDate?.ToString("u") ?? "never"}, read {letter.State?.ReadDateInternal?.ToDateTime().ToString("u") ?? "none"}",
+						letter.Content == null ? "Content none" : $"\"{letter.Content.Title}\" with {List(letter.Content.Attachments.Select(a => $"{a.Quantity} {a.TreasureType}"))}"
 					};
 				default:
 					return new List<string>();
@@ -98,5 +99,7 @@ namespace Jobs
 		}
 
 		private static string Range(Quota quota) => quota == null ? "none" : $"{quota.Min}-{quota.Max}";
+
+		private static string List(IEnumerable<string> items) => items.Any() ? string.Join(",", items) : "none";
 	}
 }

@@ -102,6 +102,11 @@ namespace Jobs
 		[Job("web", "<get|post> <path?query> [json body] [Header=value ...]  (against the WebEcho stand-in)")]
 		public static int Web(string[] args)
 		{
+			if (!args[0].Equals("get", StringComparison.OrdinalIgnoreCase) && !args[0].Equals("post", StringComparison.OrdinalIgnoreCase))
+			{
+				Console.WriteLine($"unknown method '{args[0]}': the job knows get, post");
+				return 2;
+			}
 			Console.WriteLine(Web(args[0], args[1], args.Length > 2 ? args[2] : "{}", args.Skip(3).ToArray()).Result);
 			return 0;
 		}

@@ -26,7 +26,7 @@ namespace Jobs
 	/// </summary>
 	public static class P018CardDatabase
 	{
-		[Job("card-db", "<CardDatabase.sqlite> [search=dragon] [type=Creature] [colour=Green]  (e.g. /tmp/carddb/CardDatabase.sqlite after grpd-parse)")]
+		[Job("card-db", "<CardDatabase.sqlite> [search text] [card type] [colour]  (default dragon Creature Green; e.g. /tmp/carddb/CardDatabase.sqlite dragon Creature Green after grpd-parse)")]
 		public static int CardDb(string[] args)
 		{
 			Console.WriteLine(Describe(args[0], args.Length > 1 ? args[1] : "dragon",

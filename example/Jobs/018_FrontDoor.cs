@@ -181,10 +181,22 @@ namespace Jobs
 			var quests = new AwsQuestServiceWrapper(fdc);
 			var list = session.Await(quests.GetQuests());
 			lines.Add("quests: " + string.Join(", ", list.Select(q => $"{q.LocKey} {q.EndingProgress}/{q.Goal} {q.Reward.Quantity} {q.Reward.ReferenceId}{(q.CanSwap ? " swappable" : "")}")));
-			var swapped = session.Await(quests.SwapPlayerQuest(list[0].Id.ToString()));
-			lines.Add("after swap: " + string.Join(", ", swapped.Select(q => $"{q.LocKey}{(q.CanSwap ? " swappable" : "")}")));
-			session.Await(quests.SwapPlayerQuest(swapped[1].Id.ToString()), false);
-			lines.Add($"second swap: {session.LastError}");
+			var pick = list.FirstOrDefault(q => q.CanSwap) ?? list.FirstOrDefault();
+			var swapped = pick == null ? null : session.Await(quests.SwapPlayerQuest(pick.Id.ToString()), false);
+			if (pick == null)
+			{
+				lines.Add("swap: no quest to swap");
+			}
+			else if (session.LastError != null)
+			{
+				lines.Add($"swap refused: {session.LastError}");
+			}
+			else
+			{
+				lines.Add("after swap: " + string.Join(", ", swapped.Select(q => $"{q.LocKey}{(q.CanSwap ? " swappable" : "")}")));
+				session.Await(quests.SwapPlayerQuest(swapped[swapped.Count - 1].Id.ToString()), false);
+				lines.Add($"second swap: {session.LastError}");
+			}
 			var progress = session.Await(quests.GetPlayerProgressDailyWeekly());
 			lines.Add($"daily/weekly progress: {progress.dailySequence}/{progress.weeklySequence}, daily resets {progress.dailyLastAwarded:yyyy-MM-dd}");
 

@@ -43,17 +43,33 @@ namespace Jobs
 			var lines = new List<string>(session.Events);
 			var fdc = session.Wrapper.FDCAWS;
 			fdc.History.RecordHistory = true;
+			int received = session.Server.Received.Count;
 
 			var inbox = session.Await(fdc.SendMessage<GetPlayerInboxResp>(CmdType.GetPlayerInbox, new GetPlayerInboxReq()));
 			var letters = inbox.Inbox.Select(l => Client_Letter.ConvertFromDTO(l)).ToList();
 			lines.Add("inbox: " + string.Join("; ", letters.Select(Describe)));
-			var read = session.Await(fdc.SendMessage<MarkLetterReadResp>(CmdType.MarkLetterRead, new MarkLetterReadReq { LetterIdInternal = letters[0].Id.ToString() }));
-			lines.Add("marked read: " + Describe(Client_Letter.ConvertFromDTO(read.ModifiedLetter)));
-			var claim = new ClaimAttachmentReq { LetterId = letters[1].Id };
-			var claimed = Client_LetterAttachmentClaimed.ConvertFromDTO(session.Await(fdc.SendMessage<ClaimAttachmentResp>(CmdType.ClaimAttachment, claim)));
-			lines.Add($"claimed: {Describe(claimed.letter)}; gold now {claimed.inventoryInfo.Gold}, change {string.Join(",", claimed.inventoryInfo.Changes.Select(c => $"{c.Source} +{c.InventoryGold}"))}");
-			session.Await(fdc.SendMessage<ClaimAttachmentResp>(CmdType.ClaimAttachment, claim), false);
-			lines.Add($"claimed again: {session.LastError}");
+			if (letters.Count == 0)
+			{
+				lines.Add("marked read: no letter to read");
+			}
+			else
+			{
+				var read = session.Await(fdc.SendMessage<MarkLetterReadResp>(CmdType.MarkLetterRead, new MarkLetterReadReq { LetterIdInternal = letters[0].Id.ToString() }));
+				lines.Add("marked read: " + Describe(Client_Letter.ConvertFromDTO(read.ModifiedLetter)));
+			}
+			var withAttachment = letters.FirstOrDefault(l => l.Content.Attachments.Count > 0 && l.State.ClaimDate == null);
+			if (withAttachment == null)
+			{
+				lines.Add("claimed: no letter with an attachment to claim");
+			}
+			else
+			{
+				var claim = new ClaimAttachmentReq { LetterId = withAttachment.Id };
+				var claimed = Client_LetterAttachmentClaimed.ConvertFromDTO(session.Await(fdc.SendMessage<ClaimAttachmentResp>(CmdType.ClaimAttachment, claim)));
+				lines.Add($"claimed: {Describe(claimed.letter)}; gold now {claimed.inventoryInfo.Gold}, change {string.Join(",", claimed.inventoryInfo.Changes.Select(c => $"{c.Source} +{c.InventoryGold}"))}");
+				session.Await(fdc.SendMessage<ClaimAttachmentResp>(CmdType.ClaimAttachment, claim), false);
+				lines.Add($"claimed again: {session.LastError}");
+			}
 
 			var staticContent = new StaticContentServiceWrapper(fdc);
 			var cache = new StaticContentCache();
@@ -66,7 +82,7 @@ namespace Jobs
 
 			var history = fdc.History.History;
 			var deadline = DateTime.UtcNow.AddSeconds(5);
-			while (history.Count(h => h.Direction != Core.Shared.Code.DebugTools.HistoryEntry.MessageDirection.State) < 12 && DateTime.UtcNow < deadline)
+			while (history.Count(h => h.Direction != Core.Shared.Code.DebugTools.HistoryEntry.MessageDirection.State) < 2 * (session.Server.Received.Count - received) && DateTime.UtcNow < deadline)
 			{
 				Thread.Sleep(10);
 			}

@@ -18,14 +18,14 @@ namespace Jobs
 	/// </summary>
 	public static class P018Providers
 	{
-		[Job("providers", "<account.json>  (e.g. example/data/018_social.json)")]
+		[Job("providers", "<account.json> <avatar> <pet name.variant> <sleeve> <emote,emote...> <title>  (the selections to set; e.g. example/data/018_social.json Avatar_Basic_JaceBeleren Fox.Silver CardBack_Dragon Phrase_Basic_GoodGame,Sticker_Dragon Title_Unknown)")]
 		public static int ProvidersJob(string[] args)
 		{
-			Providers(File.ReadAllText(args[0])).ForEach(Console.WriteLine);
+			Providers(File.ReadAllText(args[0]), args[1], args[2], args[3], args[4].Split(',').ToList(), args[5]).ForEach(Console.WriteLine);
 			return 0;
 		}
 
-		public static List<string> Providers(string accountJson)
+		public static List<string> Providers(string accountJson, string avatar, string pet, string sleeve, List<string> emotes, string title)
 		{
 			using var session = new P018FrontDoor.Session(accountJson);
 			var lines = new List<string>();
@@ -40,15 +40,24 @@ namespace Jobs
 			lines.Add($"selections: avatar {cosmetics.PlayerAvatarSelection}, emotes {string.Join("/", cosmetics.PlayerEmoteSelections)}, pet '{cosmetics.PlayerPetSelection?.name}'");
 			lines.Add("event tokens: " + string.Join(", ", tokens.GetCustomTokensOfTypeWithQty(ClientTokenType.Event).Select(t => $"{t.TokenId} x{t.Quantity}")) + $" (of {tokens.AllTokens.Count} held)");
 
+			void Set<T>(SelbeRel.Promises.Promise<T> set, string what)
+			{
+				session.Await(set, false);
+				if (session.LastError != null)
+				{
+					lines.Add($"{what} refused: {session.LastError}");
+				}
+			}
+
 			var owned = session.Await(cosmetics.GetPlayerOwnedCosmetics());
-			lines.Add($"owned: {owned.Avatars.Count} avatars, {owned.Pets.Count} pets, {owned.Emotes.Count} emotes; Fox.Silver owned {cosmetics.IsPetOwned("Fox.Silver")}, CardBack_Gold owned {cosmetics.IsSleeveOwned("CardBack_Gold")}");
-			session.Await(cosmetics.SetAvatarSelection("Avatar_Basic_JaceBeleren"));
-			session.Await(cosmetics.SetPetSelection("Fox", "Silver"));
-			session.Await(cosmetics.SetCardbackSelection("CardBack_Dragon"));
-			session.Await(cosmetics.SetEmoteSelections(new List<string> { "Phrase_Basic_GoodGame", "Sticker_Dragon" }));
-			session.Await(cosmetics.SetTitleSelection("Title_Unknown"), false);
-			lines.Add($"title not owned: {session.LastError}");
-			lines.Add($"selections: avatar {cosmetics.PlayerAvatarSelection}, pet {cosmetics.PlayerPetSelection.name}.{cosmetics.PlayerPetSelection.variant}, sleeve {cosmetics.PlayerCardbackSelection}, emotes {string.Join("/", cosmetics.PlayerEmoteSelections)}, title '{cosmetics.PlayerTitleSelection}'");
+			lines.Add($"owned: {owned.Avatars.Count} avatars, {owned.Pets.Count} pets, {owned.Emotes.Count} emotes; {pet} owned {cosmetics.IsPetOwned(pet)}, {sleeve} owned {cosmetics.IsSleeveOwned(sleeve)}");
+			string[] petParts = pet.Split('.', 2);
+			Set(cosmetics.SetAvatarSelection(avatar), "avatar");
+			Set(cosmetics.SetPetSelection(petParts[0], petParts.Length > 1 ? petParts[1] : null), "pet");
+			Set(cosmetics.SetCardbackSelection(sleeve), "sleeve");
+			Set(cosmetics.SetEmoteSelections(emotes), "emotes");
+			Set(cosmetics.SetTitleSelection(title), "title");
+			lines.Add($"selections: avatar {cosmetics.PlayerAvatarSelection}, pet {(cosmetics.PlayerPetSelection == null ? "none" : $"{cosmetics.PlayerPetSelection.name}.{cosmetics.PlayerPetSelection.variant}")}, sleeve {cosmetics.PlayerCardbackSelection}, emotes {string.Join("/", cosmetics.PlayerEmoteSelections)}, title '{cosmetics.PlayerTitleSelection}'");
 			lines.Add("server received: " + string.Join(", ", session.Server.Received.Where(r => !r.StartsWith("  "))));
 			return lines;
 		}

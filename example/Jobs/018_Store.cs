@@ -52,7 +52,12 @@ namespace Jobs
 
 			foreach (var (purchasingId, currency, quantity) in purchases)
 			{
-				StoreItem item = collections.StoreListings.Values.First(i => i.PurchasingId == purchasingId);
+				StoreItem item = collections.StoreListings.Values.FirstOrDefault(i => i.PurchasingId == purchasingId);
+				if (item == null)
+				{
+					lines.Add($"buy {quantity} {purchasingId} with {currency}: refused, no listing has purchasing id {purchasingId}");
+					continue;
+				}
 				InventoryInfoShared info = session.Await(store.PurchaseProduct(item, quantity, currency), false);
 				lines.Add(info == null
 					? $"buy {quantity} {item.Id} with {currency}: refused, {session.LastError}"

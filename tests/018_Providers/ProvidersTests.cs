@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using _3rdParty.ExternalChat;
@@ -15,11 +16,11 @@ namespace Tests.P018
 		[Fact]
 		public void ProvidersJobFillsProvidersFromStartDataAndChangesOwnedSelectionsOnly()
 		{
-			var lines = P018Providers.Providers(Data("018_social.json"));
+			var lines = P018Providers.Providers(Data("018_social.json"), "Avatar_Basic_JaceBeleren", "Fox.Silver", "CardBack_Dragon", new List<string> { "Phrase_Basic_GoodGame", "Sticker_Dragon" }, "Title_Unknown");
 			Assert.Contains("achievements updated: claimable Welcome/FirstWin, Collector/Rares10", lines);
 			Assert.Contains("event tokens: DraftToken x2, SealedToken x1 (of 3 held)", lines);
 			Assert.Contains("event SetDefaultVanity: avatar Avatar_Basic_AjaniGoldmane -> Avatar_Basic_JaceBeleren", lines);
-			Assert.Contains("title not owned: Service -32600: Title_Unknown is not owned.", lines);
+			Assert.Contains("title refused: Service -32600: Title_Unknown is not owned.", lines);
 			Assert.Contains("selections: avatar Avatar_Basic_JaceBeleren, pet Fox.Silver, sleeve CardBack_Dragon, emotes Phrase_Basic_GoodGame/Sticker_Dragon, title ''", lines);
 		}
 
