@@ -216,9 +216,9 @@ namespace Jobs
 			new AwsSystemMessageServiceWrapper().GetSystemMessages(m => lines.Add($"system messages: {m.Count}"));
 
 			var bot = new AwsBotMatchServiceWrapper(fdc);
-			var deckId = session.Server.Account.Decks[0].Id;
-			string match = session.Await(bot.AIBotMatch(new DeckInfoV3 { id = deckId }, Guid.NewGuid().ToString(), EAiBotMatchType.Standard));
-			lines.Add($"bot match: {match.Split('-')[0]}");
+			var deck = session.Server.Account.Decks.FirstOrDefault();
+			string match = deck == null ? null : session.Await(bot.AIBotMatch(new DeckInfoV3 { id = deck.Id }, Guid.NewGuid().ToString(), EAiBotMatchType.Standard), false);
+			lines.Add(deck == null ? "bot match: no deck to play" : $"bot match: {(session.LastError == null ? match.Split('-')[0] : "refused, " + session.LastError)}");
 			session.Await(bot.AIBotMatch(new DeckInfoV3 { id = Guid.NewGuid() }, null, EAiBotMatchType.Standard), false);
 			lines.Add($"bot match with a deck not owned: {session.LastError}");
 			lines.Add("server received: " + string.Join(", ", session.Server.Received));
