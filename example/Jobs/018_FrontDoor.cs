@@ -141,11 +141,13 @@ namespace Jobs
 			if (opened == null)
 			{
 				lines.Add($"open boosters failed: {session.LastError}");
-				return lines;
 			}
-			lines.Add($"opened: {string.Join(", ", opened.cardsOpened.Select(c => $"{c.grpId}{(c.addedToInventory ? "" : $" (vault +{c.vaultProgress})")}"))}");
-			lines.Add($"collection grew by: {string.Join(", ", inventory.Cards.OrderBy(c => c.Key).Select(c => $"{c.Key}x{c.Value}"))}; new: {inventory.newCards.Values.Sum()}; decks dirty: {clients.Decks.IsDirty}");
-			show("after opening");
+			else
+			{
+				lines.Add($"opened: {string.Join(", ", opened.cardsOpened.Select(c => $"{c.grpId}{(c.addedToInventory ? "" : $" (vault +{c.vaultProgress})")}"))}");
+				lines.Add($"collection grew by: {string.Join(", ", inventory.Cards.OrderBy(c => c.Key).Select(c => $"{c.Key}x{c.Value}"))}; new: {inventory.newCards.Values.Sum()}; decks dirty: {clients.Decks.IsDirty}");
+				show("after opening");
+			}
 			int pushes = 0;
 			inventory.OnInventoryUpdated += () => pushes++;
 			session.Server.GrantGold(500, InventoryChangeSource.QuestReward).Wait();

@@ -145,8 +145,13 @@ namespace Jobs
 				lines.Add($"{message.Type} -> {request?.GetType().Name ?? "no request"}");
 				if (request != null)
 				{
+					int before = lines.Count;
 					request.OnSubmit += answer => lines.Add($"  {Describe(answer)}");
 					strategy.HandleRequest(request);
+					if (lines.Count == before)
+					{
+						lines.Add("  no answer");
+					}
 				}
 			}
 			return lines;

@@ -49,7 +49,7 @@ namespace Jobs
 		{
 			Outcome o = Run(args[0], args.Length > 1 ? args[1] : "bot", args.Length > 2 ? uint.Parse(args[2]) : 250);
 			Print(o);
-			Console.WriteLine($"hand {o.HandSize}, library {o.LibrarySize}");
+			Console.WriteLine(o.HandSize < 0 ? "hand none, library none" : $"hand {o.HandSize}, library {o.LibrarySize}");
 			o.History.ForEach(h => Console.WriteLine($"history: {h}"));
 			return 0;
 		}

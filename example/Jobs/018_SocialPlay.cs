@@ -38,30 +38,37 @@ namespace Jobs
 
 			string me = session.Server.Account.PersonaId;
 			var players = new List<string> { me }.Concat(otherPlayers).ToList();
-			Client_TournamentState state = session.Await(tournaments.CreateTournament(tournamentId, PairingType.Swiss, 2, players));
-			session.Pump(() => lines.Count > 0);
-			lines.Add($"created {state.TournamentId}: {state.PairingType}, {state.MaxRounds} rounds, players {Players(state.Players)}");
-			session.Await(tournaments.CreateTournament(tournamentId, PairingType.Swiss, 2, players), false);
-			lines.Add($"created again: {session.LastError}");
-
-			foreach (string player in players)
+			Client_TournamentState state = session.Await(tournaments.CreateTournament(tournamentId, PairingType.Swiss, 2, players), false);
+			if (state == null)
 			{
-				state = session.Await(tournaments.TournamentPlayerReadyStart(tournamentId, "Avatar_" + player, tournaments.TournamentDeckId, player));
-				lines.Add($"{player} ready: round {state.CurrentRound}, players {Players(state.Players)}");
+				lines.Add($"create refused: {session.LastError}");
 			}
-			session.Pump(() => lines.Any(l => l.StartsWith("round ready")));
-			lines.Add("latest tournament: " + tournaments.LatestTournamentId);
-			foreach (Client_TournamentPairing pairing in state.Pairings)
+			else
 			{
-				lines.Add($"round {pairing.Round}: {pairing.PlayerOneId} against {(pairing.PlayerTwoId == "" ? "nobody (bye)" : pairing.PlayerTwoId)}, {pairing.Result}");
-			}
+				session.Pump(() => lines.Count > 0);
+				lines.Add($"created {state.TournamentId}: {state.PairingType}, {state.MaxRounds} rounds, players {Players(state.Players)}");
+				session.Await(tournaments.CreateTournament(tournamentId, PairingType.Swiss, 2, players), false);
+				lines.Add($"created again: {session.LastError}");
 
-			state = session.Await(tournaments.TournamentDropPlayer(tournamentId, players.Last()));
-			lines.Add($"after {players.Last()} dropped: players {Players(state.Players)}, inactive {Players(state.InactivePlayers)}");
-			List<Client_TournamentPlayer> standings = session.Await(tournaments.GetTournamentStandings(tournamentId));
-			lines.Add("standings: " + string.Join(", ", standings.OrderByDescending(p => p.MatchPoints).Select(p => $"{p.PlayerId} {p.MatchPoints} pts (met {string.Join("/", p.PreviousOpponentIds)})")));
-			session.Await(tournaments.GetTournamentStandings("no-such-cup"), false);
-			lines.Add($"unknown tournament: {session.LastError}");
+				foreach (string player in players)
+				{
+					state = session.Await(tournaments.TournamentPlayerReadyStart(tournamentId, "Avatar_" + player, tournaments.TournamentDeckId, player));
+					lines.Add($"{player} ready: round {state.CurrentRound}, players {Players(state.Players)}");
+				}
+				session.Pump(() => lines.Any(l => l.StartsWith("round ready")));
+				lines.Add("latest tournament: " + tournaments.LatestTournamentId);
+				foreach (Client_TournamentPairing pairing in state.Pairings)
+				{
+					lines.Add($"round {pairing.Round}: {pairing.PlayerOneId} against {(pairing.PlayerTwoId == "" ? "nobody (bye)" : pairing.PlayerTwoId)}, {pairing.Result}");
+				}
+
+				state = session.Await(tournaments.TournamentDropPlayer(tournamentId, players.Last()));
+				lines.Add($"after {players.Last()} dropped: players {Players(state.Players)}, inactive {Players(state.InactivePlayers)}");
+				List<Client_TournamentPlayer> standings = session.Await(tournaments.GetTournamentStandings(tournamentId));
+				lines.Add("standings: " + string.Join(", ", standings.OrderByDescending(p => p.MatchPoints).Select(p => $"{p.PlayerId} {p.MatchPoints} pts (met {string.Join("/", p.PreviousOpponentIds)})")));
+				session.Await(tournaments.GetTournamentStandings("no-such-cup"), false);
+				lines.Add($"unknown tournament: {session.LastError}");
+			}
 
 			using var challenges = new NullChallengeServiceWrapper(session.Wrapper);
 			var status = session.Await(challenges.ChallengeCreate("Friendly", "secret"));

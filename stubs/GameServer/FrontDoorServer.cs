@@ -466,7 +466,7 @@ namespace Stubs.GameServer
 		{
 			return new ClientQuestCollection
 			{
-				canSwap = !Account.QuestSwapped,
+				canSwap = !Account.QuestSwapped && Account.QuestPool.Count > 0,
 				quests = Account.Quests.Select(q => new ClientQuestDescription
 				{
 					questId = q.Id,
@@ -474,7 +474,7 @@ namespace Stubs.GameServer
 					locKey = q.LocKey,
 					startingProgress = q.Progress,
 					endingProgress = q.Progress,
-					canSwap = !Account.QuestSwapped && q.Progress < q.Goal,
+					canSwap = !Account.QuestSwapped && Account.QuestPool.Count > 0 && q.Progress < q.Goal,
 					chestDescription = new Dto.ClientChestDescription { referenceId = "Gold", quantity = q.Gold.ToString() }
 				}).ToList()
 			};

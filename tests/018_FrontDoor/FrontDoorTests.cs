@@ -63,7 +63,7 @@ namespace Tests.P018
 		[Fact]
 		public void OpeningMoreBoostersThanHeldFails()
 		{
-			Assert.StartsWith("open boosters failed: Service -32600", P018FrontDoor.Inventory(Account, "100", 4).Single());
+			Assert.StartsWith("open boosters failed: Service -32600", P018FrontDoor.Inventory(Account, "100", 4)[0]);
 		}
 
 		[Fact]
