@@ -47,20 +47,22 @@ namespace Jobs
 			{
 				$"IsValid: {result.IsValid}", $"IsMalformed: {result.IsMalformed}", $"CanSave: {result.CanSave}", $"CompanionIsValid: {result.CompanionIsValid}",
 				$"IsCraftable: {result.IsCraftable(scenario.Wildcards)}",
-				$"UnownedByRarity: {string.Join(",", result.GetUnownedCardCountsByRarity().Select(kv => $"{kv.Key}={kv.Value}"))}",
-				$"TitlesOverRestrictedListQuota: {string.Join(",", result.CardTitlesOverRestrictedListQuota)}",
+				$"UnownedByRarity: {List(result.GetUnownedCardCountsByRarity().Select(kv => $"{kv.Key}={kv.Value}"))}",
+				$"TitlesOverRestrictedListQuota: {List(result.CardTitlesOverRestrictedListQuota.Select(t => t.ToString()))}",
 			};
 			lines.AddRange(typeof(ClientSideDeckValidationResult).GetProperties()
 				.Where(p => (p.PropertyType == typeof(uint) && (uint)p.GetValue(result) != 0) || (p.Name.StartsWith("Has") && (bool)p.GetValue(result)))
 				.Select(p => $"{p.Name}: {p.GetValue(result)}"));
 			lines.Add($"IsCommander: {result.IsCommander}");
-			lines.AddRange(context.Errors.Select(e => $"Error {e.Type}: card {e.Info?.CardId} title {e.Info?.TitleId} quantity {e.Info?.Quantity}"));
+			lines.AddRange(context.Errors.Select(e => $"Error {e.Type}: card {e.Info?.CardId?.ToString() ?? "none"} title {e.Info?.TitleId?.ToString() ?? "none"} quantity {e.Info?.Quantity?.ToString() ?? "none"}"));
 			foreach (var (titleId, validity) in DeckValidation.ValidateCompanionRules(scenario.Context()).OrderBy(kv => kv.Key))
 			{
 				lines.Add($"Companion {titleId}: {(validity.IsValid ? "valid" : $"invalid, {validity.ReadOnlyErrors.Count} errors")}");
 			}
 			return string.Join(Environment.NewLine, lines);
 		}
+
+		private static string List(IEnumerable<string> items) => items.Any() ? string.Join(",", items) : "none";
 
 		/// <summary>The job's input: the format, the card data, the deck and the player's collection.</summary>
 		public class DeckScenario

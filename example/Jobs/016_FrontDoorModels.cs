@@ -62,8 +62,8 @@ namespace Jobs
 				case DeckSummaryV3 deck:
 					return new List<string>
 					{
-						$"DeckId {deck.DeckId}, NetDeckFolderId {deck.NetDeckFolderId}, DeckTileId {deck.DeckTileId}, DeckArtId {deck.DeckArtId?.ToString() ?? "none"}",
-						deck.PreferredCosmetics == null ? "Cosmetics none" : $"Cosmetics {deck.PreferredCosmetics.Avatar}/{deck.PreferredCosmetics.Sleeve}, emotes {List(deck.PreferredCosmetics.Emotes)}"
+						$"DeckId {deck.DeckId}, NetDeckFolderId {deck.NetDeckFolderId?.ToString() ?? "none"}, DeckTileId {deck.DeckTileId?.ToString() ?? "none"}, DeckArtId {deck.DeckArtId?.ToString() ?? "none"}",
+						deck.PreferredCosmetics == null ? "Cosmetics none" : $"Cosmetics {Text(deck.PreferredCosmetics.Avatar)}/{Text(deck.PreferredCosmetics.Sleeve)}, emotes {List(deck.PreferredCosmetics.Emotes)}"
 					};
 				case InventoryInfo inventory:
 					var change = inventory.Changes.FirstOrDefault();
@@ -101,5 +101,7 @@ namespace Jobs
 		private static string Range(Quota quota) => quota == null ? "none" : $"{quota.Min}-{quota.Max}";
 
 		private static string List(IEnumerable<string> items) => items.Any() ? string.Join(",", items) : "none";
+
+		private static string Text(string text) => text == "" ? "none" : text;
 	}
 }

@@ -45,9 +45,9 @@ namespace Jobs
 		public static int Retry(string[] args)
 		{
 			Func<int, TimeSpan> backoff = RetryPromiseHelpers.IncrementalBackoff;
-			if (args.Length > 3)
+			if (args.Length > 2)
 			{
-				backoff = n => RetryPromiseHelpers.IncrementalBackoff(TimeSpan.FromMilliseconds(int.Parse(args[2])), TimeSpan.FromMilliseconds(int.Parse(args[3])), n);
+				backoff = n => RetryPromiseHelpers.IncrementalBackoff(TimeSpan.FromMilliseconds(int.Parse(args[2])), TimeSpan.FromMilliseconds(args.Length > 3 ? int.Parse(args[3]) : 1500), n);
 			}
 			Console.WriteLine(Describe(Retry(int.Parse(args[0]), int.Parse(args[1]), backoff, Console.WriteLine)));
 			return 0;

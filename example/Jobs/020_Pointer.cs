@@ -92,7 +92,7 @@ namespace Jobs.P020
 					EngineLoop.Step(0.02f);
 					lines.Add($"click {EngineScene.Format(point.x)},{EngineScene.Format(point.y)}: hits [{hitNames}] -> {(events.Count == 0 ? "nothing" : string.Join(" -> ", events))}");
 				}
-				lines.Add("clicks: " + string.Join(", ", clicksPerObject.Select(p => $"{p.Key}={p.Value.Count}")));
+				lines.Add("clicks: " + (clicksPerObject.Count == 0 ? "none" : string.Join(", ", clicksPerObject.Select(p => $"{p.Key}={p.Value.Count}"))));
 			}
 			finally
 			{

@@ -17,10 +17,15 @@ namespace Jobs
 		[Job("gre-messages", "<match-service-message.json>  (e.g. example/data/021_match_event.json)")]
 		public static int GreMessages(string[] args)
 		{
-			foreach (var (name, size, equal, json) in Run(File.ReadAllText(args[0])))
+			var results = Run(File.ReadAllText(args[0]));
+			foreach (var (name, size, equal, json) in results)
 			{
 				Console.WriteLine($"{name}: {size} bytes, parsed back equal: {equal}");
 				Console.WriteLine("  " + json);
+			}
+			if (!results.Any(r => r.name == ClientToGREMessage.Descriptor.Name))
+			{
+				Console.WriteLine("answer: none (no ActionsAvailableReq)");
 			}
 			return 0;
 		}
@@ -30,12 +35,16 @@ namespace Jobs
 		{
 			var fromService = JsonParser.Default.Parse<MatchServiceToClientMessage>(matchServiceMessageJson);
 			var messages = new List<IMessage> { fromService };
-			messages.AddRange(fromService.GreToClientEvent.GreToClientMessages);
-			var request = fromService.GreToClientEvent.GreToClientMessages.First(m => m.ActionsAvailableReq != null);
-			var answer = Answer(request);
-			messages.Add(answer);
-			// The host hands the client's answer, taken from its queue, to the rules engine.
-			messages.Add(new ServerToGREMessage { Dequeued = new GREDequeuedMessage { Message = answer } });
+			var received = fromService.GreToClientEvent?.GreToClientMessages ?? Enumerable.Empty<GREToClientMessage>();
+			messages.AddRange(received);
+			var request = received.FirstOrDefault(m => m.ActionsAvailableReq != null);
+			if (request != null)
+			{
+				var answer = Answer(request);
+				messages.Add(answer);
+				// The host hands the client's answer, taken from its queue, to the rules engine.
+				messages.Add(new ServerToGREMessage { Dequeued = new GREDequeuedMessage { Message = answer } });
+			}
 			return messages.Select(m =>
 			{
 				var bytes = m.ToByteArray();
@@ -48,10 +57,10 @@ namespace Jobs
 		public static ClientToGREMessage Answer(GREToClientMessage request) => new ClientToGREMessage
 		{
 			Type = ClientMessageType.PerformActionResp,
-			SystemSeatId = request.SystemSeatIds.First(),
+			SystemSeatId = request.SystemSeatIds.FirstOrDefault(),
 			GameStateId = request.GameStateId,
 			RespId = request.MsgId,
-			PerformActionResp = new PerformActionResp { Actions = { request.ActionsAvailableReq.Actions.First() } }
+			PerformActionResp = new PerformActionResp { Actions = { request.ActionsAvailableReq.Actions.Take(1) } }
 		};
 	}
 }

@@ -57,7 +57,7 @@ namespace Jobs.P023
 				Console.Error.WriteLine("usage: quality-level <system memory MB> [tier MB,...] [quality level name...]");
 				return 2;
 			}
-			uint[] tiers = args.Length > 1 ? args[1].Split(',').Select(uint.Parse).ToArray() : new uint[0];
+			uint[] tiers = args.Length > 1 ? args[1].Split(',', StringSplitOptions.RemoveEmptyEntries).Select(uint.Parse).ToArray() : new uint[0];
 			string[] names = args.Length > 2 ? args.Skip(2).ToArray() : QualitySettings.names;
 			int level = PickQuality(int.Parse(args[0]), tiers, names);
 			Console.WriteLine($"quality level {level}: {names[level]}");

@@ -68,10 +68,10 @@ namespace Jobs.P023
 					var loader = new ClientConfigurationLoader();
 					ServicesConfiguration servicesConfiguration = loader.LoadServicesConfiguration().GetAwaiter().GetResult();
 					lines.Add($"services.conf loaded from file: {loader.ServicesConfigurationLoadedFromFile}; cluster lists served: {server.RequestCount}");
-					lines.Add("active environments: " + string.Join(", ", servicesConfiguration.ActiveEnvironmentNames ?? Enumerable.Empty<string>()));
+					lines.Add("active environments: " + (servicesConfiguration.ActiveEnvironmentNames?.Any() == true ? string.Join(", ", servicesConfiguration.ActiveEnvironmentNames) : "none"));
 					foreach (JObject environment in servicesConfiguration.ActiveEnvironments)
 					{
-						lines.Add($"  {environment["name"]}: fd={environment["fdHost"]}:{environment["fdPort"]} md={environment["mdHost"]}:{environment["mdPort"]}");
+						lines.Add($"  {environment["name"]}: fd={Door(environment, "fd")} md={Door(environment, "md")}");
 					}
 
 					AssetsConfiguration assetsConfiguration = loader.LoadAssetsConfiguration().GetAwaiter().GetResult();
@@ -93,5 +93,9 @@ namespace Jobs.P023
 			}
 			return lines;
 		}
+
+		/// <summary>An environment's door as host:port, or none where the environment names no host.</summary>
+		private static string Door(JObject environment, string door) =>
+			environment[door + "Host"] == null ? "none" : $"{environment[door + "Host"]}:{environment[door + "Port"]}";
 	}
 }
