@@ -47,8 +47,8 @@ namespace Jobs
 			{
 				$"IsValid: {result.IsValid}", $"IsMalformed: {result.IsMalformed}", $"CanSave: {result.CanSave}", $"CompanionIsValid: {result.CompanionIsValid}",
 				$"IsCraftable: {result.IsCraftable(scenario.Wildcards)}",
-				$"UnownedByRarity: {List(result.GetUnownedCardCountsByRarity().Select(kv => $"{kv.Key}={kv.Value}"))}",
-				$"TitlesOverRestrictedListQuota: {List(result.CardTitlesOverRestrictedListQuota.Select(t => t.ToString()))}",
+				$"UnownedByRarity: {P016FrontDoorModels.List(result.GetUnownedCardCountsByRarity().Select(kv => $"{kv.Key}={kv.Value}"))}",
+				$"TitlesOverRestrictedListQuota: {P016FrontDoorModels.List(result.CardTitlesOverRestrictedListQuota.Select(t => t.ToString()))}",
 			};
 			lines.AddRange(typeof(ClientSideDeckValidationResult).GetProperties()
 				.Where(p => (p.PropertyType == typeof(uint) && (uint)p.GetValue(result) != 0) || (p.Name.StartsWith("Has") && (bool)p.GetValue(result)))
@@ -61,8 +61,6 @@ namespace Jobs
 			}
 			return string.Join(Environment.NewLine, lines);
 		}
-
-		private static string List(IEnumerable<string> items) => items.Any() ? string.Join(",", items) : "none";
 
 		/// <summary>The job's input: the format, the card data, the deck and the player's collection.</summary>
 		public class DeckScenario

@@ -100,7 +100,8 @@ namespace Jobs
 
 		private static string Range(Quota quota) => quota == null ? "none" : $"{quota.Min}-{quota.Max}";
 
-		private static string List(IEnumerable<string> items) => items.Any() ? string.Join(",", items) : "none";
+		/// <summary>The items joined, or "none" for an empty list.</summary>
+		internal static string List(IEnumerable<string> items) => items.Any() ? string.Join(",", items) : "none";
 
 		private static string Text(string text) => text == "" ? "none" : text;
 	}

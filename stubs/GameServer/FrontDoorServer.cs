@@ -464,9 +464,10 @@ namespace Stubs.GameServer
 
 		private ClientQuestCollection Quests()
 		{
+			bool canSwap = !Account.QuestSwapped && Account.QuestPool.Count > 0;
 			return new ClientQuestCollection
 			{
-				canSwap = !Account.QuestSwapped && Account.QuestPool.Count > 0,
+				canSwap = canSwap,
 				quests = Account.Quests.Select(q => new ClientQuestDescription
 				{
 					questId = q.Id,
@@ -474,7 +475,7 @@ namespace Stubs.GameServer
 					locKey = q.LocKey,
 					startingProgress = q.Progress,
 					endingProgress = q.Progress,
-					canSwap = !Account.QuestSwapped && Account.QuestPool.Count > 0 && q.Progress < q.Goal,
+					canSwap = canSwap && q.Progress < q.Goal,
 					chestDescription = new Dto.ClientChestDescription { referenceId = "Gold", quantity = q.Gold.ToString() }
 				}).ToList()
 			};
