@@ -18,6 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// A default value is enough, because only the types the stub names decide what is
 			// kept.
 			Vector4 vector = default(Vector4);
+			_ = -vector;
 			// The invoker's type arguments are the operator's parameter types followed by its
 			// return type. A graph that calls an operator with any other signature needs its own
 			// stub with matching type arguments.
