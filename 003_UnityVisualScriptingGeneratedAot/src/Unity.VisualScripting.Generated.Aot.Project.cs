@@ -373,6 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			var staticInvoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(default);
 
+			var result = -a;
 			staticInvoker.Invoke(default, a);
 			staticInvoker.Invoke(default);
 		}
@@ -569,6 +570,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			var staticInvoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(default);
 
+			var result = -a;
 			staticInvoker.Invoke(default, a);
 			staticInvoker.Invoke(default);
 		}
