@@ -54,7 +54,7 @@ namespace Alvivik.Mtga.Cards.Database
 
         /// <summary>
         /// A missing file is created empty straight away. A loaded instance keeps the utility
-        /// passed in, which may be null, so Save then depends on the caller having supplied one.
+        /// passed in, or a default one when none is given.
         /// </summary>
         public static ArtStylesList Load(IFileUtility utility = null)
         {
@@ -67,7 +67,7 @@ namespace Alvivik.Mtga.Cards.Database
 
             var list2 = JsonConvert.DeserializeObject<ArtStylesList>(File.ReadAllText(FullPath));
             list2._stylesByGrpId = null;
-            list2._utility = utility;
+            list2._utility = utility ?? new FileUtility();
             return list2;
         }
 
