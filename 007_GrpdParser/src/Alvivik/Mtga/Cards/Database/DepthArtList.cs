@@ -77,8 +77,8 @@ namespace Alvivik.Mtga.Cards.Database
         }
 
         /// <summary>
-        /// A missing file is written empty immediately. A deserialized list keeps the passed
-        /// utility even when it is null.
+        /// A missing file is written empty immediately. A deserialized list uses the passed
+        /// utility, or a default one when it is null.
         /// </summary>
         public static DepthArtList Load(IFileUtility utility = null)
         {
@@ -93,7 +93,7 @@ namespace Alvivik.Mtga.Cards.Database
             else
             {
                 list = JsonConvert.DeserializeObject<DepthArtList>(text);
-                list._utility = utility;
+                list._utility = utility ?? new FileUtility();
             }
             return list;
         }
