@@ -986,8 +986,15 @@ namespace GrpdParser.CardDatabase
                     }
 
                     var locText = Utilities.SanitizeText(((XmlNode)textNode).InnerText);
-                    // Add throws when a language already holds this id.
-                    mutableGreLocProvider.Localizations[isoCode].Add(locId, locText);
+                    // Add throws when a language already holds this id. Supplemental text replaces it.
+                    if (keyMustExist)
+                    {
+                        mutableGreLocProvider.Localizations[isoCode][locId] = locText;
+                    }
+                    else
+                    {
+                        mutableGreLocProvider.Localizations[isoCode].Add(locId, locText);
+                    }
                 }
             }
         }
