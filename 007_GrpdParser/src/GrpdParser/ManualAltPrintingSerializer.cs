@@ -29,7 +29,12 @@ namespace GrpdParser
 					continue;
 				}
 
-				var baseGrpIds = GetBaseGrpIds(dataSource, record.BaseGrpIds, cardProvider, logger);
+				var baseGrpIds = GetBaseGrpIds(dataSource, record.BaseGrpIds, cardProvider, logger).ToList();
+				if (baseGrpIds.Count == 0)
+				{
+					logger?.Error($"{record.AltGrpId} has no valid base grpIds! Removing from ManualAltPrintings.");
+					continue;
+				}
 				// Row format is altGrpId,isAltArt,base1|base2, for example "123,True,45|67".
 				sb.AppendLine($"{record.AltGrpId},{record.IsAltArt},{string.Join('|', baseGrpIds)}");
 			}
@@ -79,9 +84,8 @@ namespace GrpdParser
 				if (cardProvider.TryGetCardRecordById(baseId, out var _) == false && dataSource == "Internal")
 				{
 					logger?.Error($"{baseId} does not exist in the database! Removing from ManualAltPrintings.");
-					// Stops at the first missing base id, so later ids in the list are dropped
-					// even when they exist.
-					break;
+					// Skips only the missing base id; later ids in the list are still kept.
+					continue;
 				}
 
 				yield return baseId;
