@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Linq;
 
 namespace CalriRix.Social.Components
 {
@@ -36,9 +37,19 @@ namespace CalriRix.Social.Components
             Payload payload = DecodeObjectFromBase64StringAsPayload(s);
 
             Type type = Type.GetType(payload.TypeName);
+            // A type outside the SDK and the program's own code is not built; its data is read as
+            // plain JSON, as for a type name that does not resolve.
+            if (type != null && !IsAllowedPayloadType(type))
+                type = null;
             
             return JsonConvert.DeserializeObject(payload.JsonData, type);
         }
+
+        private static bool IsAllowedPayloadType(Type type) =>
+            type.Assembly == typeof(ObjectBase64StringConverter).Assembly
+            || type.Assembly.GetReferencedAssemblies().Any(a => a.Name == typeof(ObjectBase64StringConverter).Assembly.GetName().Name)
+            || type.IsPrimitive
+            || type == typeof(string);
 
         private Payload DecodeObjectFromBase64StringAsPayload(string s) =>
             System.Text.Json.JsonSerializer.Deserialize<Payload>(Convert.FromBase64String(s));
