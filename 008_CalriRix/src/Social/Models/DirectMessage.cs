@@ -12,7 +12,7 @@ namespace CalriRix.Social.Models
         [JsonProperty(PropertyName = "payload")]
         public string Payload { get; } = string.Empty;
         [JsonProperty(PropertyName = "timestamp")]
-        public DateTime Timestamp { get; } = DateTime.UtcNow;
+        public DateTime Timestamp { get; private set; } = DateTime.UtcNow;
 
         /// <summary>
         /// Local read state only. It carries no JsonProperty name and is not set by the
@@ -27,8 +27,8 @@ namespace CalriRix.Social.Models
         {
             SenderAccountId = senderAccountId;
             Payload = payload;
-            // Timestamp is always set to the time of construction, so a "timestamp" value in the
-            // JSON does not reach it through this constructor.
+            // Timestamp is set to the time of construction here; a "timestamp" value in the
+            // JSON is applied afterwards through its private setter.
             Timestamp = DateTime.UtcNow;
         }
     }
