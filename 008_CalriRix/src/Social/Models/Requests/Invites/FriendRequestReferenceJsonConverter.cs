@@ -15,15 +15,19 @@ namespace CalriRix.Social.Models.Requests.Invites
             if (reader.Value is string stringValue)
                 return new FriendRequestReference(stringValue);
 
-            if (reader is not null)
+            if (reader is not null && reader.TokenType == JsonToken.StartObject)
             {
                 string? inviteId = default;
+                int startDepth = reader.Depth;
 
-                while (reader.Read())
+                while (reader.Read() && reader.Depth > startDepth)
                 {
-                    if (reader.Path?.ToString().ToLower().Equals("inviteid") ?? false)
-                        if (reader.Value?.ToString().ToLower().Equals("inviteid") == false)
+                    if (reader.TokenType == JsonToken.PropertyName && reader.Depth == startDepth + 1)
+                        if (reader.Value?.ToString().ToLower().Equals("inviteid") ?? false)
+                        {
+                            reader.Read();
                             inviteId = reader.Value?.ToString();
+                        }
                 }
 
                 if (inviteId is not null)
