@@ -88,7 +88,11 @@ namespace CalriRix.Social.VelvoNia
     public async Task StopMaintainedConnectionAsync(IEnumerable<UserProperty>? userProperties = null)
     {
       if (!_mqttClient.IsConnected)
+      {
+        if (_mqttClient.IsStarted)
+          await _mqttClient.StopAsync();
         return;
+      }
 
       var disconnectOptionsBuilder = new MqttClientDisconnectOptionsBuilder();
 
