@@ -412,7 +412,10 @@ namespace CalriRix.Wands
 
             callEnvelope.Headers.Authorization = endpointInfo.authenticationHeaderValue;
 
-            await SendMessageRequest(callEnvelope, batch);
+            if (await SendMessageRequest(callEnvelope, batch))
+            {
+                originalRequest.Properties["AnonymousRetrySent"] = true;
+            }
         }
 
         private async Task<bool> SendMessageRequest(HttpRequestMessage request, DataBatch batch = null)
@@ -436,6 +439,7 @@ namespace CalriRix.Wands
             {
                 LogHelper.Logger.Log(_logCategory, LogLevel.Error, "WANDS request failed.");
                 await HandleFailedResponseMessage(response, batch);
+                return request.Properties.ContainsKey("AnonymousRetrySent");
             }
 
             return false;
@@ -449,7 +453,7 @@ namespace CalriRix.Wands
             private bool bDisposed;
 
             /// <summary>
-            /// Tracks backup writes still running so FlushDataStore can wait for them.
+            /// Tracks backup writes still running so FlushDataStore and Dispose can wait for them.
             /// </summary>
             private readonly ICollection<Task> _fileWriteTasks = new HashSet<Task>();
             private readonly ICollection<string> _dataItems = new List<string>();
@@ -512,7 +516,7 @@ namespace CalriRix.Wands
                     }
                     catch (ObjectDisposedException ex)
                     {
-                        // Intentionally ignored.  No way to tell these tasks have completed when flushing the writer.
+                        // Intentionally ignored.  Dispose waits for pending writes before closing the writer.
                     }
                 });
 #pragma warning restore CS4014 // Since this call is not awaited, execution of the current method continues before the call is completed
@@ -540,6 +544,15 @@ namespace CalriRix.Wands
                 }
 
                 bDisposed = true;
+
+                Task[] pendingWrites;
+
+                lock (_fileWriteTasks)
+                {
+                    pendingWrites = _fileWriteTasks.ToArray();
+                }
+
+                Task.WaitAll(pendingWrites);
 
                 _backingFileStream.Dispose();
 
