@@ -148,7 +148,14 @@ namespace CalriRix.Wands
             }
             
             // Hang on "Shutdown" or any event that requests a flush for 5 seconds
-            Task.WaitAll(outstandingWriteTasks, millisecondsTimeout: 5000);
+            try
+            {
+                Task.WaitAll(outstandingWriteTasks, millisecondsTimeout: 5000);
+            }
+            catch (AggregateException e)
+            {
+                LogHelper.Logger.Log(_logCategory, LogLevel.Error, $"One or more write tasks failed during flush.  Reason: {e}.");
+            }
         }
 
         /// <summary>
