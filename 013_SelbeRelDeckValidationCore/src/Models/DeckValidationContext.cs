@@ -216,8 +216,11 @@ namespace SelbeRel.DeckValidation.Core.Models
         {
             // Order of clear is arbitrary.
             _scopedContexts.Clear();
+            _metRequirements.Clear();
             CardQuantitiesByGrpId.Clear();
             CardQuantitiesByTitleId.Clear();
+            CardQuantitiesByPileByTitleId.Clear();
+            CompanionValidity.Clear();
             CardsRequiringOwnership.Clear();
             CardsRequiredInCardPool.Clear();
             // Assigned a new instance because the type exposes no way to clear its lazily created
@@ -226,6 +229,7 @@ namespace SelbeRel.DeckValidation.Core.Models
             SideboardCompanions.Clear();
             _errors.Clear();
             UnscaledDeckWeight = 0;
+            UnscaledCommanderDeckWeights = null;
             DeckWeight = 0;
         }
 
