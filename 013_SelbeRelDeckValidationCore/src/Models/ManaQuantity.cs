@@ -90,8 +90,8 @@ namespace SelbeRel.DeckValidation.Core.Models
             var thisIsGeneric = Symbol == ManaSymbol.Generic;
             var otherIsGeneric = other.Symbol == ManaSymbol.Generic;
 
-            // Reversed again, so that generic sorts after every other non-X entry.
-            return otherIsGeneric.CompareTo(thisIsGeneric);
+            // Natural bool order here, so that generic sorts after every other non-X entry.
+            return thisIsGeneric.CompareTo(otherIsGeneric);
         }
 
         /// <summary>
