@@ -62,12 +62,14 @@ namespace Vellerel.Unification.Models.Player
     }
 
     /// <summary>
-    /// Sets only Title and Message; localized is not stored, so both flags stay false.
+    /// Sets Title and Message; localized sets both TitleLocalized and MessageLocalized.
     /// </summary>
     public SystemMessage(string title, string message, bool localized)
     {
       Title = title;
       Message = message;
+      TitleLocalized = localized;
+      MessageLocalized = localized;
     }
   }
 }
