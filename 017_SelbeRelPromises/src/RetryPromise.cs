@@ -26,7 +26,10 @@ namespace SelbeRel.Promises
                     return new RetryPromise<T>(promiseGenerator, retryCondition, retryDelay, maxRetries.Retries);
                 case RetryTermination.MaxTimeout maxTimeout:
                     // The timeout wraps the retry loop as a whole rather than each attempt.
-                    return new RetryPromise<T>(promiseGenerator, retryCondition, retryDelay).WithTimeout(maxTimeout.Timeout);
+                    var retryPromise = new RetryPromise<T>(promiseGenerator, retryCondition, retryDelay);
+                    var timeoutPromise = retryPromise.WithTimeout(maxTimeout.Timeout);
+                    retryPromise._timeoutPromise = timeoutPromise;
+                    return timeoutPromise;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(maxCondition), "Unknown/unsupported RetryTermination condition");
             }
@@ -36,6 +39,7 @@ namespace SelbeRel.Promises
         private readonly Func<Promise<T>, bool> _retryCondition;
         private readonly Func<int, TimeSpan> _retryDelay;
         private readonly int? _maxRetries;
+        private volatile Promise<T> _timeoutPromise;
 
         public override string Name
         {
@@ -60,7 +64,19 @@ namespace SelbeRel.Promises
 
             Start();
 
-            runAsync();
+            runSafeAsync();
+        }
+
+        private async Task runSafeAsync()
+        {
+            try
+            {
+                await runAsync();
+            }
+            catch (Exception ex)
+            {
+                SetError(new Error(exception: ex));
+            }
         }
 
         private async Task runAsync()
@@ -69,13 +85,19 @@ namespace SelbeRel.Promises
             // retries.
             int retryCount = 0;
 
-            Promise<T> innerPromise;
+            Promise<T> innerPromise = null;
             do
             {
                 // The first try runs at once; retry n waits retryDelay(n), starting at n = 1.
                 if (retryCount > 0)
                 {
                     await Task.Delay(_retryDelay(retryCount));
+
+                    // Once the caller has been given the timeout, no further attempt is made.
+                    if (_timeoutPromise?.State == PromiseState.Timeout)
+                    {
+                        break;
+                    }
                 }
 
                 innerPromise = _promiseGenerator();
