@@ -109,9 +109,9 @@ namespace SelbeRel.Promises
     {
       try
       {
-        // The continuation only starts second and does not wait for the task it returns, so this
-        // await finishes before second's work does.
-        await first.ContinueWith(f => second(f.Result)).ConfigureAwait(true);
+        // The continuation starts second and the task it returns is unwrapped, so this await
+        // finishes only after second's work does.
+        await first.ContinueWith(f => second(f.Result)).Unwrap().ConfigureAwait(true);
       }
       catch (Exception e)
       {
@@ -133,8 +133,9 @@ namespace SelbeRel.Promises
     {
       try
       {
-        // As above, the task returned by second is not awaited here.
-        await first.ContinueWith(second).ConfigureAwait(true);
+        // As above, the task returned by second is unwrapped, so this await finishes only after
+        // second's work does.
+        await first.ContinueWith(second).Unwrap().ConfigureAwait(true);
       }
       catch (Exception e)
       {
@@ -157,7 +158,7 @@ namespace SelbeRel.Promises
     /// </summary>
     /// <param name="task">Task to run.</param>
     /// <returns>Task after it has run.</returns>
-    public static Task Run(this Task task) => Task.Factory.StartNew(() => task);
+    public static Task Run(this Task task) => Task.Run(() => task);
 
     /// <summary>
     /// Catches any uncaught exceptions in the task, running a void method with them afterwards.
