@@ -112,6 +112,8 @@ public class CardDatabaseSearcher
         _colorFilter = new List<CardColor>();
         _setFilter = new List<string>();
         _grpIdFilter = 0;
+        _artIdFilter = 0;
+        TokenFilter = false;
         _powerFilter = new KeyValuePair<uint, uint>(0, uint.MaxValue);
         _toughnessFilter = new KeyValuePair<uint, uint>(0, uint.MaxValue);
         _linkedFaceFilter = null;
@@ -225,6 +227,7 @@ public class CardDatabaseSearcher
     public void ClearTypeFilter()
     {
         _typeFilter = null;
+        ExactTypeMatch = false;
         RegenerateList();
     }
 
@@ -524,12 +527,12 @@ public class CardDatabaseSearcher
         if (HasLinkedFaceFilter)
         {
             var foundLinkedToken = false;
-            // Uses the indexer, so a linked face GrpId missing from the title map throws
-            // KeyNotFoundException. Token ids below are looked up with TryGetValue and skipped
-            // when missing.
+            // Linked face ids and token ids below are looked up with TryGetValue and skipped
+            // when missing from the title map.
             foreach (var linkedId in card.LinkedFaceGrpIds)
             {
-                if (_titleList[linkedId].Item1.Contains(LinkedFaceFilter, true))
+                if (_titleList.TryGetValue(linkedId, out var linkedTitles) &&
+                    linkedTitles.Item1.Contains(LinkedFaceFilter, true))
                 {
                     foundLinkedToken = true;
                     break;
@@ -732,9 +735,8 @@ public class CardDatabaseSearcher
             var found = false;
             foreach (var raw in card.Abilities)
             {
-                // Indexer lookup: an ability id missing from the text map throws instead of being
-                // skipped.
-                if (!_abilitiesList[raw.Id].Contains(BodyFilter, true))
+                // An ability id missing from the text map is skipped.
+                if (!_abilitiesList.TryGetValue(raw.Id, out var text) || !text.Contains(BodyFilter, true))
                 {
                     continue;
                 }
