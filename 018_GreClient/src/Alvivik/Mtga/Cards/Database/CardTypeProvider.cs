@@ -152,7 +152,8 @@ namespace Alvivik.Mtga.Cards.Database
 			// Used when no label was found or the localization returned empty.
 			if (string.IsNullOrEmpty(text))
 			{
-				text = mtgObject.ObjectType.ToString().Remove("GameObjectType".Length + 1);
+				string objectTypeName = mtgObject.ObjectType.ToString();
+				text = objectTypeName.StartsWith("GameObjectType_", StringComparison.Ordinal) ? objectTypeName.Substring("GameObjectType".Length + 1) : objectTypeName;
 			}
 			return string.Format(colorSettings.DefaultFormat, text);
 		}
