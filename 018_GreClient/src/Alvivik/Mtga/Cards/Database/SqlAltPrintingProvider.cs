@@ -203,18 +203,22 @@ namespace Alvivik.Mtga.Cards.Database
 					{
 						uint baseGrpId = reader.GetFieldValue<uint>(1);
 						uint altGrpId = reader.GetFieldValue<uint>(0);
-						// The set is put in the cache the first time a base id shows up. Later
-						// rows add to that same instance, so the cache ends up holding the full
-						// set. Base ids with no alt rows get neither a result entry nor a cache
+						// The set is created the first time a base id shows up and later rows
+						// add to it. A copy of each full set is cached once all batches have run.
+						// Base ids with no alt rows get neither a result entry nor a cache
 						// entry, so they are queried again on the next call.
 						if (!results.TryGetValue(baseGrpId, out var altIds))
 						{
 							altIds = new HashSet<uint>();
 							results[baseGrpId] = altIds;
-							_altGrpIdsCache.SetCached(baseGrpId, altIds);
 						}
 						altIds.Add(altGrpId);
 					}
+				}
+				foreach (var uncachedId in uncachedIds)
+				{
+					if (results.TryGetValue(uncachedId, out var fullIds))
+						_altGrpIdsCache.SetCached(uncachedId, fullIds.ToHashSet());
 				}
 			}
 			return results;
