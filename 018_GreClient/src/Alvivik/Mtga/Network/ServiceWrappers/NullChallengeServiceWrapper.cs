@@ -30,7 +30,10 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
         /// </summary>
         public void Dispose()
         {
-            _fdc.OnMsg_ChallengeNotification -= FwdChallengeNotification;
+            if (_fdc != null)
+            {
+                _fdc.OnMsg_ChallengeNotification -= FwdChallengeNotification;
+            }
             OnChallengeNotification = null;
             _fdc = null;
         }
