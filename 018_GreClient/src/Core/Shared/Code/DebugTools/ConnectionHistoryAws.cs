@@ -16,7 +16,7 @@ namespace Core.Shared.Code.DebugTools
 {
     /// <summary>
     /// Front-door variant that pairs replies with requests through TransId. The two dictionaries
-    /// are filled on background tasks and are not synchronized.
+    /// are filled on background tasks under one lock.
     /// </summary>
     public class
         ConnectionHistoryAws : IConnectionHistory
@@ -32,6 +32,8 @@ namespace Core.Shared.Code.DebugTools
         private bool _recordHistory;
 
         private int currentFrontDoorMessageID = 0;
+
+        private readonly object _frontDoorMappingLock = new object();
 
         private static readonly JsonSerializerSettings _jsonSettings = new JsonSerializerSettings
         {
@@ -97,10 +99,15 @@ namespace Core.Shared.Code.DebugTools
                 // Uses the request type recorded when the command was sent, if there is one, so a
                 // reply is named after its request. Otherwise it falls back to the notification or
                 // command type.
-                if (!FrontDoorMessageNameMapping.TryGetValue(msg.TransId, out var seekCmdType))
-                    seekCmdType = cmdType;
-                // If no request was recorded, msgId stays 0.
-                FrontDoorMessageIDMapping.TryGetValue(msg.TransId, out var msgId);
+                string seekCmdType;
+                int msgId;
+                lock (_frontDoorMappingLock)
+                {
+                    if (!FrontDoorMessageNameMapping.TryGetValue(msg.TransId, out seekCmdType))
+                        seekCmdType = cmdType;
+                    // If no request was recorded, msgId stays 0.
+                    FrontDoorMessageIDMapping.TryGetValue(msg.TransId, out msgId);
+                }
                 
                 string payload;
                 if (msg.IsError)
@@ -376,12 +383,16 @@ namespace Core.Shared.Code.DebugTools
 
             // Dictionary.Add throws if a TransId is recorded twice. Nothing catches that here, so
             // the exception faults the task that is never awaited and no entry is written.
-            // Unsynchronized writes from parallel tasks can also corrupt the maps.
-            FrontDoorMessageNameMapping.Add(cmd.TransId, type);
-            FrontDoorMessageIDMapping.Add(cmd.TransId, currentFrontDoorMessageID);
-            // Ids are given out in the order the tasks run, which is not always the order the
-            // commands were sent.
-            currentFrontDoorMessageID++;
+            int frontDoorId;
+            lock (_frontDoorMappingLock)
+            {
+                FrontDoorMessageNameMapping.Add(cmd.TransId, type);
+                FrontDoorMessageIDMapping.Add(cmd.TransId, currentFrontDoorMessageID);
+                frontDoorId = currentFrontDoorMessageID;
+                // Ids are given out in the order the tasks run, which is not always the order the
+                // commands were sent.
+                currentFrontDoorMessageID++;
+            }
 
             var entry = new HistoryEntry
             {
@@ -390,7 +401,7 @@ namespace Core.Shared.Code.DebugTools
                 FullText = json,
                 Direction = HistoryEntry.MessageDirection.Outgoing,
                 Format = HistoryEntry.MessageFormat.Text,
-                MessageId = FrontDoorMessageIDMapping[cmd.TransId],
+                MessageId = frontDoorId,
                 MessageSize = json.Length,
             };
             History.Enqueue(entry);
