@@ -22,7 +22,7 @@ namespace Core.Shared.Code.Utilities
         /// </summary>
         public static string ScrubDisplayName(this string log)
         {
-            var pattern = "\"(OpponentScreenName|OpponentDisplayName|playerName|screenName)\"\\s*:\\s*\"(.+?)#\\d+\"";
+            var pattern = "\"(OpponentScreenName|OpponentDisplayName|playerName|screenName)\"\\s*:\\s*\"((?:[^\"\\\\]|\\\\.)+?)#\\d+\"";
             // Output is rewritten with no spaces around the colon, whatever spacing the input had.
             var replacement = @"""$1"":""$2""";
 
