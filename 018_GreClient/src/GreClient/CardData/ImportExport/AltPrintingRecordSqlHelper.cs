@@ -67,10 +67,10 @@ namespace GreClient.CardData.ImportExport
 		public static readonly string SELECT_ID_EXISTS = $"SELECT 1 FROM {TABLE_NAME} {WHERE_ALTID_ROOT}";
 
 		// Select Ids by BaseGrpId in join table
-		public static readonly string SELECT_IDS_BY_BASE = $"{SELECT_ALTGRPID_ROOT} WHERE BaseGrpIds IN ({BASEID_PARAM})";
+		public static readonly string SELECT_IDS_BY_BASE = $"{SELECT_ALTGRPID_ROOT} WHERE {RECORD_FIELDS[0]} IN (SELECT {BasePrintingRecordSqlHelper.ALT_GRPID} FROM {MAP_TABLE_NAME} WHERE {BasePrintingRecordSqlHelper.BASE_GRPID} IN ({BASEID_PARAM}))";
 
 		// Select Id by BaseGrpId with a certain SkinCode in join table
-		public static readonly string SELECT_ID_BY_BASE_AND_SKIN = $"{SELECT_ALTGRPID_ROOT} WHERE BaseGrpIds IN ({BASEID_PARAM}) AND SkinCode = {SKIN_PARAM}";
+		public static readonly string SELECT_ID_BY_BASE_AND_SKIN = $"{SELECT_ALTGRPID_ROOT} WHERE {RECORD_FIELDS[0]} IN (SELECT {BasePrintingRecordSqlHelper.ALT_GRPID} FROM {MAP_TABLE_NAME} WHERE {BasePrintingRecordSqlHelper.BASE_GRPID} IN ({BASEID_PARAM})) AND SkinCode = {SKIN_PARAM}";
 
 		// Used to fetch all data on a AltGrpId
 		public static readonly string SELECT_RECORD = $"SELECT {string.Join(", ", RECORD_FIELDS)} FROM {TABLE_NAME} {WHERE_ALTID_ROOT}";
@@ -82,7 +82,7 @@ namespace GreClient.CardData.ImportExport
 		public static readonly string SELECT_ALT_ART_SKINS_QUERY = $"SELECT {RECORD_FIELDS[2]} FROM {TABLE_NAME} WHERE {RECORD_FIELDS[1]} = {ALTART_PARAM}";
 
 		// Used to fetch all ids from the db, ordered.
-		public static readonly string SELECT_IDS_QUERY = $"SELECT GrpId FROM {TABLE_NAME} ORDER BY GrpId";
+		public static readonly string SELECT_IDS_QUERY = $"SELECT {RECORD_FIELDS[0]} FROM {TABLE_NAME} ORDER BY {RECORD_FIELDS[0]}";
 
 		private static readonly object _lock = new object();
 
