@@ -46,11 +46,11 @@ namespace GreClient.Rules
 			}
 			foreach (PromptParameter parameter in prompt.Parameters)
 			{
-				// Only "Cost" parameters of numeric type are kept, and their PromptId is read as
+				// Only "Cost" parameters of numeric type are kept, and their NumberValue is read as
 				// an option GrpId.
 				if (parameter.ParameterName == PROMPT_PARAMNAME_COST && parameter.Type == ParameterType.Number)
 				{
-					OptionGrpIds.Add((uint)parameter.PromptId);
+					OptionGrpIds.Add((uint)parameter.NumberValue);
 				}
 			}
 			SourceAbilityId = req.GrpId;
