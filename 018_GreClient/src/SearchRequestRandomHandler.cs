@@ -17,11 +17,11 @@ public class SearchRequestRandomHandler : BaseUserRequestHandler<SearchRequest>
         var searchSelection = new List<uint>();
         if (_request.Options.Count > 0)
         {
-            // Max is capped at the option count. Random.Next excludes the upper bound, so every
-            // option is never picked at once. With Min equal to Max, Min is returned.
+            // Max is capped at the option count. Random.Next excludes the upper bound, so one is
+            // added to let Max itself be chosen. With Min equal to Max, Min is returned.
             var minOptions = _request.Min < 0 ? 0 : _request.Min;
             var maxOptions = (int)((int)_request.Max >= _request.Options.Count ? (uint)_request.Options.Count : _request.Max);
-            var numberOfSelections = _random.Next(minOptions, maxOptions);
+            var numberOfSelections = _random.Next(minOptions, maxOptions + 1);
 
             while (searchSelection.Count < numberOfSelections && searchOptions.Count > 0)
             {
