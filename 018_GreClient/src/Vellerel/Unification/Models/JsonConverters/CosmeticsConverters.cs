@@ -96,9 +96,10 @@ namespace Vellerel.Unification.Models.JsonConverters
                         break;
                         
                     default:
-                        // The unknown key is only logged at Critical level, and parsing continues
-                        // with the next token.
+                        // The unknown key is logged at Critical level and its value skipped, and
+                        // parsing continues with the next property.
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {currentPropertyName}");
+                        reader.Skip();
                         break;
                 }
             }
@@ -164,6 +165,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         
                     default:
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {currentPropertyName}");
+                        reader.Skip();
                         break;
                 }
             }
@@ -221,6 +223,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         
                     default:
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {currentPropertyName}");
+                        reader.Skip();
                         break;
                 }
             }
@@ -306,6 +309,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         
                     default:
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {currentPropertyName}");
+                        reader.Skip();
                         break;
                 }
             }
@@ -363,6 +367,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         
                     default:
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {currentPropertyName}");
+                        reader.Skip();
                         break;
                 }
             }
@@ -427,6 +432,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         
                     default:
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {currentPropertyName}");
+                        reader.Skip();
                         break;
                 }
             }
@@ -594,6 +600,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         
                     default:
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {currentPropertyName}");
+                        reader.Skip();
                         break;
                 }
             }
@@ -675,6 +682,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         
                     default:
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {currentPropertyName}");
+                        reader.Skip();
                         break;
                 }
             }
@@ -756,6 +764,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         
                     default:
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {currentPropertyName}");
+                        reader.Skip();
                         break;
                 }
             }
