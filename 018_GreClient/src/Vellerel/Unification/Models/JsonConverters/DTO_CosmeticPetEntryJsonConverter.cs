@@ -95,9 +95,10 @@ namespace Vellerel.Unification.Models.JsonConverters
                         continue;
                     }
                 }
-                // Property names with no branch are only logged. They leave the entry's fields as
-                // they are.
+                // Property names with no branch are logged and their values skipped. They leave the
+                // entry's fields as they are.
                 _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                reader.Skip();
             }
             return existingValue;
         }
