@@ -93,6 +93,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                 // Unrecognized property names are logged at critical level and do not stop the
                 // read.
                 _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                reader.Skip();
             }
             return existingValue;
         }
