@@ -143,6 +143,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                 }
                 // Unknown property names are logged, and the summary is still returned.
                 _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                reader.Skip();
             }
             return existingValue;
         }
