@@ -52,10 +52,10 @@ namespace Vellerel.Unification.Models.JsonConverters
 						existingValue.offsetInTicks = Convert.ToInt64(reader.Value);
 						break;
 					default:
-						// Unknown properties are only logged, and their values are not skipped. A
-						// nested object or array value would be walked as if it held more property
-						// names.
+						// Unknown properties are logged and their values skipped, including any
+						// nested object or array value.
 						_logger.Critical($"{GetType().Name} parsing error, unhandled property: {value}");
+						reader.Skip();
 						break;
 				}
 			}
