@@ -61,9 +61,10 @@ namespace Vellerel.Unification.Models.JsonConverters
                         break;
                     
                     default:
-                        // Unknown properties are only logged, so new server fields do not fail the
-                        // read.
+                        // Unknown properties are logged and skipped, so new server fields do not fail
+                        // the read.
                         _logger.Critical($"{GetType().Name} parsing error, unhandled property: {value}");
+                        reader.Skip();
                         break;
                 }
             }
