@@ -83,9 +83,9 @@ namespace Vellerel.Unification.Models.JsonConverters
 					}
 					default:
 					{
-						// Advances one token past the name, which skips a simple value; an unknown
-						// object or array value would leave the reader inside it.
-						reader.Read();
+						// Skips the value, an object or array included, so the reader ends on the
+						// value's last token.
+						reader.Skip();
 						_logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
 						break;
 					}
