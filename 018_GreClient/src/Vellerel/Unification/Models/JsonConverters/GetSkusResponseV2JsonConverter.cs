@@ -62,9 +62,9 @@ namespace Vellerel.Unification.Models.JsonConverters
 					}
 					default:
 					{
-						// Unlike the other cases this does not read past the value, so the next
-						// loop pass reads the unknown value's token as if it were a property name.
+						// Skip past the unknown property's value, including any nested object or array.
 						_logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+						reader.Skip();
 						break;
 					}
 				}			
