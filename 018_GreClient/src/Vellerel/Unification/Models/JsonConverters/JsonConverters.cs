@@ -68,6 +68,7 @@ namespace Vellerel.Unification.Models.JsonConverters
       existingValue.MatchType = default;
       // The metadata list is cleared rather than replaced, so the instance keeps its own list.
       existingValue.ClientMetadata.Clear();
+      existingValue.PlayerInfos.Clear();
 
       // Each pass starts with the reader on a property name; every case must move the reader past
       // that property's value so the next Read lands on the next name or on the closing EndObject.
@@ -154,6 +155,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             // An unknown key is logged as critical instead of throwing, so a server field the
             // client does not handle does not fail the message.
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+            reader.Skip();
             break;
         }
       }
@@ -257,6 +259,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+            reader.Skip();
             break;
         }
       }
@@ -336,6 +339,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+            reader.Skip();
             break;
         }
       }
@@ -398,6 +402,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+            reader.Skip();
             break;
         }
       }
@@ -450,6 +455,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+            reader.Skip();
             break;
         }
       }
@@ -519,6 +525,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+            reader.Skip();
             break;
         }
       }
@@ -575,6 +582,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+            reader.Skip();
             break;
         }
       }
@@ -644,6 +652,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+            reader.Skip();
             break;
         }
       }
@@ -733,6 +742,7 @@ namespace Vellerel.Unification.Models.JsonConverters
             break;
           default:
             _logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+            reader.Skip();
             break;
         }
       }
