@@ -90,10 +90,10 @@ namespace Vellerel.Unification.Models.JsonConverters
 						existingValue.MoreInfoHyperlink = _stringCache.Get(reader.ReadAsString());
 						break;
 					default:
-						// An unknown property is logged, but its value is not read or skipped. The
-						// next Read then lands on that value, and a nested object or array would
-						// derail the loop.
+						// An unknown property is logged, and its value, including any nested object
+						// or array, is skipped.
 						_logger.Critical($"{GetType ().Name} parsing error, unhandled property: {propName}");
+						reader.Skip();
 						break;
 				}
 			}
