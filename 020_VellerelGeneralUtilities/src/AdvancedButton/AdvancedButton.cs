@@ -372,6 +372,11 @@ namespace Vellerel.GeneralUtilities.AdvancedButton
 		protected override void OnDisable()
 		{
 			base.OnDisable();
+			// Deactivating the GameObject ends any running coroutine, so the pending wait is gone.
+			if (!gameObject.activeInHierarchy)
+			{
+				_singleClickRegister = null;
+			}
 			_onDisable?.Invoke();
 			PerformButtonEventActions(_onDisabledActions);
 		}
