@@ -20,6 +20,12 @@ namespace Vellerel.Timeline
         /// </summary>
         public override void OnTweenInitialize(Transform playerData)
         {
+            if (_position.StartingBeacon == null)
+            {
+                _position.SetInitialValue(playerData, Vector3.zero);
+                return;
+            }
+
             var beaconObjects = (_position.StartingBeacon.GetBeaconObject<Transform>(combineMatches: false));
             if (beaconObjects.Length == 0)
             {
