@@ -20,9 +20,9 @@ namespace Vellerel.Timeline
 
         public override void Apply(Transform binding)
         {
-            // With no active clip values, localPosition is left untouched.
+            // With no active clip values, position is left untouched.
             if (_positionMixer.ValueCount > 0)
-                binding.localPosition = _positionMixer.Value;
+                binding.position = _positionMixer.Value;
 
             // Clearing here keeps one frame's values from carrying into the next.
             _positionMixer.Clear();
