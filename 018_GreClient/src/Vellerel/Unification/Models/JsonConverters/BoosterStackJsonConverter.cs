@@ -64,8 +64,9 @@ namespace Vellerel.Unification.Models.JsonConverters
 						existingValue.Count = (int)reader.ReadAsInt32();
 						break;
 					default:
-						// Unknown keys are logged and their values are not skipped.
+						// Unknown keys are logged and their values skipped.
 						_logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName);
+						reader.Skip();
 						break;
 				}
 			}

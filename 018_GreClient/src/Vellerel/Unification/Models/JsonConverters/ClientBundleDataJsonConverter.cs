@@ -60,8 +60,9 @@ namespace Vellerel.Unification.Models.JsonConverters
 						existingValue.CardViewDefinitions = JsonConverterUtils.LoadObjectList<ClientCardView>(reader, serializer, 10);
 						break;
 					default:
-						// Unknown keys are logged and their values are not skipped.
+						// Unknown keys are logged and their values skipped.
 						_logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName);
+						reader.Skip();
 						break;
 				}
 			}

@@ -65,8 +65,9 @@ namespace Vellerel.Unification.Models.JsonConverters
 						existingValue.FeatureCalloutLocKey = _stringCache.Get(reader.ReadAsString());
 						break;
 					default:
-						// Unknown keys are logged and their values are not skipped.
+						// Unknown keys are logged and their values skipped.
 						_logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName);
+						reader.Skip();
 						break;
 				}
 			}

@@ -100,6 +100,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                 }
                 // Unknown property names are logged, and the counts read so far are kept.
                 _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                reader.Skip();
             }
             return existingValue;
         }

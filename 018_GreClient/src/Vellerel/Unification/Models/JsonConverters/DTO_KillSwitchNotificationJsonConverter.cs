@@ -72,6 +72,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                 }
                 // Unknown property names are logged, and the read carries on.
                 _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                reader.Skip();
             }
             return existingValue;
         }

@@ -64,6 +64,7 @@ namespace Vellerel.Unification.Models.JsonConverters
 						break;
 					default:
 						_logger.Critical($"{GetType().Name} parsing error, unhandled property: {value}");
+						reader.Skip();
 						break;
 				}
 			}

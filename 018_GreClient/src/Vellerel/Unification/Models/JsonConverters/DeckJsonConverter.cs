@@ -80,6 +80,7 @@ namespace Vellerel.Unification.Models.JsonConverters
 
 					default:
 						_logger.Critical($"{GetType().Name} parsing error, unhandled property: {value}");
+						reader.Skip();
 						break;
 				}
 			}

@@ -12,7 +12,7 @@ namespace Vellerel.Unification.Models.JsonConverters
 {
 	/// <summary>
 	/// Reads an InventoryChange field by field; writing is not supported. Unknown properties are
-	/// logged, not skipped.
+	/// logged and skipped.
 	/// </summary>
 	public class InventoryChangeJsonConverter : JsonConverter<InventoryChange>
 	{
@@ -244,9 +244,9 @@ namespace Vellerel.Unification.Models.JsonConverters
 					}
 					default:
 					{
-						// No read past the value here, so an unknown property's value is next
-						// treated as a property name.
+						// The unknown property's value is skipped, so the next pass reads a name.
 						_logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+						reader.Skip();
 						break;
 					}
 				}			

@@ -149,9 +149,9 @@ namespace Vellerel.Unification.Models.JsonConverters
 					}
 					default:
 					{
-						// No read past the value here, so an unknown property's value is next
-						// treated as a property name.
+						// The unknown property's value is skipped, so the next pass reads a name.
 						_logger.Critical($"{GetType().Name} parsing error, unhandled property: {propertyName}");
+						reader.Skip();
 						break;
 					}
 				}			

@@ -70,6 +70,7 @@ namespace Vellerel.Unification.Models.JsonConverters
 						break;
 					default:
 						_logger.Critical($"{GetType ().Name} parsing error, unhandled property: {propName}");
+						reader.Skip();
 						break;
 				}
 			}

@@ -79,6 +79,7 @@ namespace Vellerel.Unification.Models.JsonConverters
 						break;
 					default:
 						_logger.Critical($"{GetType ().Name} parsing error, unhandled property: {propName}");
+						reader.Skip();
 						break;
 				}
 			}

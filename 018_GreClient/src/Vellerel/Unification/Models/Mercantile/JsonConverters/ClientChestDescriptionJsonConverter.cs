@@ -105,9 +105,10 @@ namespace Vellerel.Unification.Models.Mercantile.JsonConverters
 						existingValue.availableDate = DateTime.Parse(reader.ReadAsString());
 						break;
 					default:
-						// Unknown keys are logged but their values are not skipped. A value that
-						// is an object or array could derail the loop.
+						// Unknown keys are logged and their values, objects and arrays included,
+						// skipped.
 						_logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName);
+						reader.Skip();
 						break;
 				}
 			}
