@@ -90,5 +90,22 @@ namespace Tests.P018
 			Assert.DoesNotContain(lines, l => l.Contains("[changed when read again]"));
 			Assert.Contains(lines, l => l.StartsWith("SystemMessage (SystemMessageJsonConverter): {\"Title\":\"Maintenance\""));
 		}
+
+		[Fact]
+		public void ConvertersSkipTheValueOfAnUnknownPropertyAndReadTheFieldsAfterIt()
+		{
+			var lines = P018FrontDoor.Converters(@"{
+				""GetAllPreconDecksResponseV2"": {""Flavor"": {""Tier"": [1, {""Rank"": 2}]}, ""CacheVersion"": 3, ""PreconDecks"": [{""Summary"": {""Rating"": 4, ""Art"": {""Style"": ""Ink""}, ""Name"": ""Starter: Sea""}, ""Deck"": {""Weight"": 1.5, ""MainDeck"": [{""cardId"": 70002, ""quantity"": 40}]}}]},
+				""Letter"": {""Priority"": 7, ""Content"": {""Meta"": {""Tags"": [""a""]}, ""Title"": ""Welcome""}, ""CreatedDate"": ""2026-01-02T00:00:00Z""},
+				""InventoryInfo"": {""Tier"": {""Level"": 2}, ""Gold"": 10, ""Changes"": [{""Weight"": 3, ""InventoryGold"": 5, ""GrantedCards"": [{""Shiny"": {""Foil"": true}, ""GrpId"": 70001}]}]}}");
+			Assert.StartsWith("GetAllPreconDecksResponseV2 (GetAllPreconDecksResponseV2JsonConverter): {\"CacheVersion\":3,\"PreconDecks\":[{\"Summary\":{\"DeckId\":\"00000000-0000-0000-0000-000000000000\",\"Name\":\"Starter: Sea\"", lines[0]);
+			Assert.Contains("\"Deck\":{\"MainDeck\":[{\"cardId\":70002,\"quantity\":40}]}", lines[0]);
+			Assert.Contains("\"CreatedDate\":\"2026-01-02T00:00:00Z\"", lines[1]);
+			Assert.Contains("\"Content\":{\"Title\":\"Welcome\"", lines[1]);
+			Assert.Contains("\"InventoryGold\":5,", lines[2]);
+			Assert.Contains("\"GrantedCards\":[{\"GrpId\":70001,", lines[2]);
+			Assert.Contains("\"Gold\":10,", lines[2]);
+			Assert.Equal(9, lines.Count(l => l.Contains("parsing error, unhandled property")));
+		}
 	}
 }
