@@ -1,7 +1,13 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
+using Alvivik.Mtga.Cards.Database;
+using GrpdParser;
+using GrpdParser.CardDatabase;
 using Jobs;
+using Microsoft.Data.Sqlite;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Tests.P007
@@ -58,6 +64,61 @@ namespace Tests.P007
 			File.WriteAllText(xmlPath, xml);
 			Assert.False(P007GrpdParser.Parse(xmlPath, dir, "internal", "1.0", out _));
 			Assert.False(File.Exists(Path.Combine(dir, "CardDatabase.sqlite")));
+		}
+
+		[Fact]
+		public void SupplementalTextReplacesAnExistingText()
+		{
+			string dir = TempDir();
+			string xmlPath = Path.Combine(dir, "grp_d.xml");
+			File.Copy(DataPath("007_grp_d.xml"), xmlPath);
+			File.WriteAllText(Path.Combine(dir, "grp_d_supplemental.xml"), "<Catalog Version=\"1.0\"><Localization Id=\"2\"><Text IsoCode=\"en-US\">Fennick Cubs</Text></Localization></Catalog>");
+			Assert.True(P007GrpdParser.Parse(xmlPath, dir, "internal", "1.0", out _));
+			using SqliteConnection connection = new SqliteConnection($"Data Source={Path.Combine(dir, "CardDatabase.sqlite")};Pooling=False");
+			connection.Open();
+			using SqliteCommand command = new SqliteCommand("SELECT Loc FROM Localizations_enUS WHERE LocId = 2 AND Formatted = 1", connection);
+			Assert.Equal("Fennick Cubs", command.ExecuteScalar());
+		}
+
+		[Fact]
+		public void DepthArtListLoadedFromFileCanBeSaved()
+		{
+			string dir = TempDir();
+			Directory.CreateDirectory(Path.Combine(dir, "Assets", "GrpdParser", "CardDatabase"));
+			File.WriteAllText(Path.Combine(dir, "Assets", "GrpdParser", "CardDatabase", "DepthArtIds.json"), "{\"_artIds\":[5004]}");
+			string currentDir = Directory.GetCurrentDirectory();
+			try
+			{
+				Directory.SetCurrentDirectory(dir);
+				DepthArtList.Load().AddIds(new uint[] { 5001 });
+				Assert.Equal(new uint[] { 5001, 5004 }, DepthArtList.Load().ArtIds);
+			}
+			finally
+			{
+				Directory.SetCurrentDirectory(currentDir);
+			}
+		}
+
+		[Fact]
+		public void ManualAltPrintingsKeepTheBaseIdsThatExist()
+		{
+			string dir = TempDir();
+			Directory.CreateDirectory(Path.Combine(dir, "Assets", "GrpdParser", "AltPrintings"));
+			GrpdXmlImporter.ParseContentFromGrpdXml(File.ReadAllText(DataPath("007_grp_d.xml")), "Internal", "1.0", new JObject(), out _, out _, out _, out var cards, out _, out _);
+			string currentDir = Directory.GetCurrentDirectory();
+			try
+			{
+				Directory.SetCurrentDirectory(dir);
+				// 999 is no card: it is dropped, the ids after it stay, and a record left with none is not written
+				ManualAltPrintingSerializer.Save("Internal", new[] { new AltPrintingRecord(104, null, true, 999, 101, 102), new AltPrintingRecord(105, null, true, 999) }, cards, new ParserFileUtility(), null);
+				var records = ManualAltPrintingSerializer.DeserializeRecords().ToList();
+				Assert.Equal(104u, Assert.Single(records).AltGrpId);
+				Assert.Equal(new uint[] { 101, 102 }, records[0].BaseGrpIds);
+			}
+			finally
+			{
+				Directory.SetCurrentDirectory(currentDir);
+			}
 		}
 	}
 }
