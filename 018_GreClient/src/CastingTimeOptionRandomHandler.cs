@@ -70,9 +70,9 @@ public class CastingTimeOptionRandomHandler : BaseUserRequestHandler<CastingTime
         {
             maxNumber = (int) request.StepSize*10;
         }
-        // Random.Next excludes its upper bound, so Max itself is never chosen. If min equals max,
-        // min is returned.
-        int randomX = _random.Next(minNumber, maxNumber);
+        // Random.Next excludes its upper bound, so one is added to let Max itself be chosen. If
+        // min equals max, min is returned.
+        int randomX = _random.Next(minNumber, maxNumber + 1);
         request.SubmitX((uint)randomX);
     }
 

@@ -12,12 +12,12 @@ public class DistributionRequestRandomHandler : BaseUserRequestHandler<Distribut
     }
 
     /// <summary>
-    /// Total is drawn from [Min, Max), which excludes Max. Every target first gets MinPer, and the
+    /// Total is drawn from [Min, Max], Max included. Every target first gets MinPer, and the
     /// rest is spread one at a time.
     /// </summary>
     public override void HandleRequest()
     {
-        var remainingSelections = _random.Next((int)_request.Min, (int)_request.Max);
+        var remainingSelections = _random.Next((int)_request.Min, (int)_request.Max + 1);
         var distribution = new Dictionary<uint, uint>();
         var availableTargets = new List<uint>(_request.TargetIds);
 
