@@ -104,6 +104,23 @@ namespace Tests.P018
 		}
 
 		[Fact]
+		public void RandomAnswersCanReachTheirMaximum()
+		{
+			var sent = new List<ClientToGREMessage>();
+			for (int seed = 0; seed < 20; seed++)
+			{
+				new SearchRequestRandomHandler((SearchRequest)Request(1, new GREToClientMessage { SearchReq = new SearchReq { MinFind = 0, MaxFind = 1, ItemsSought = { 5 } } }, sent), new System.Random(seed)).HandleRequest();
+				new DistributionRequestRandomHandler((DistributionRequest)Request(2, new GREToClientMessage { DistributionReq = new DistributionReq { MinAmount = 1, MaxAmount = 2, TargetIds = { 7 } } }, sent), new System.Random(seed)).HandleRequest();
+				var chooseX = new CastingTimeOptionReq { CtoId = 3, CastingTimeOptionType = CastingTimeOptionType.ChooseX, NumericInputReq = new NumericInputReq { MinValue = 0, MaxValue = 1, StepSize = 1 } };
+				new CastingTimeOptionRandomHandler((CastingTimeOptionRequest)Request(3, new GREToClientMessage { CastingTimeOptionsReq = new CastingTimeOptionsReq { CastingTimeOptionReq = { chooseX } } }, sent), new System.Random(seed)).HandleRequest();
+			}
+
+			Assert.Contains(sent, m => m.SearchResp?.ItemsFound.Count == 1);
+			Assert.Contains(sent, m => m.DistributionResp?.Distributions.Sum(d => d.Amount) == 2);
+			Assert.Contains(sent, m => m.CastingTimeOptionsResp?.CastingTimeOptionResp.NumericInputResp?.NumericInputValue == 1);
+		}
+
+		[Fact]
 		public void StateDiffJobFindsZoneMovesRevealsLifeCountersAndPendingEffects()
 		{
 			List<string> lines = P018HeadlessClient.Diff(File.ReadAllText("data/018_game_states.json"), 1);

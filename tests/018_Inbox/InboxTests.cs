@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Core.Code.PlayerInbox;
+using Core.Shared.Code.Utilities;
 using Jobs;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -54,6 +55,13 @@ namespace Tests.P018
 			var lines = P018Inbox.RateLimiter(1, new[] { "StaticContent:Standard", "MarkLetterRead:Standard", "LogBusinessEvents:Ignorable", "ClaimAttachment:Standard", "GetPlayerInbox:Standard" });
 			Assert.Contains("sent after interval 1: MarkLetterRead; still queued 3", lines);
 			Assert.Contains("sent after interval 2: ClaimAttachment; still queued 1", lines);
+		}
+
+		[Fact]
+		public void DisplayNameScrubKeepsOtherFields()
+		{
+			Assert.Equal("{\"screenName\":\"Alice\",\"deckName\":\"Deck#2\"}", "{\"screenName\":\"Alice\",\"deckName\":\"Deck#2\"}".ScrubDisplayName());
+			Assert.Equal("{\"playerName\":\"Alice\"}", "{\"playerName\": \"Alice#12345\"}".ScrubDisplayName());
 		}
 
 		[Fact]

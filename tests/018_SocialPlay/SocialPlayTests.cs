@@ -28,5 +28,11 @@ namespace Tests.P018
 			Assert.Contains("unknown tournament: Service 103: No tournament no-such-cup.", lines);
 			Assert.Contains("null challenge service: create answered an empty status, settings answered an empty status", lines);
 		}
+
+		[Fact]
+		public void NullChallengeServiceWithoutAConnectionDisposes()
+		{
+			new Alvivik.Mtga.Network.ServiceWrappers.NullChallengeServiceWrapper(null).Dispose();
+		}
 	}
 }
