@@ -1,6 +1,11 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Alvivik.Ixrera.Gre.External.Messaging;
+using Alvivik.Mtga.Cards.Database;
+using GreClient.CardData.ImportExport;
 using Jobs;
+using Microsoft.Data.Sqlite;
 using Tests.P007;
 using Xunit;
 
@@ -30,6 +35,38 @@ namespace Tests.P018
 			Assert.Contains("Title contains 'damage': ", lines);
 			Assert.Contains("Rules text contains 'damage': Kindle Jolt (106)", lines);
 			Assert.Contains("Type Creature and colour Green: Fennick Bears (102), Quarrow Elves (103)", lines);
+		}
+
+		[Fact]
+		public void SearcherClearsExactTypeTokenFilterAndSkipsBatchedCacheChanges()
+		{
+			using var db = P018CardDatabase.Open(BuildDatabase());
+			var searcher = new CardDatabaseSearcher(db);
+			int all = searcher.CurrentList.Count;
+			searcher.ChangeTypeFilter(new List<CardType> { CardType.Creature }, exact: true);
+			searcher.ClearTypeFilter();
+			Assert.Equal(all, searcher.CurrentList.Count);
+			searcher.ChangeTokenFilter(true);
+			searcher.ClearFilters();
+			Assert.Equal(all, searcher.CurrentList.Count);
+
+			db.AltPrintingProvider.GetBatchedAltGrpIds(new List<uint> { 104 })[104].Clear();
+			Assert.Equal(new uint[] { 109 }, db.AltPrintingProvider.GetBatchedAltGrpIds(new List<uint> { 104 })[104]);
+		}
+
+		[Fact]
+		public void AltPrintingQueriesRunOnParsedSchema()
+		{
+			using var connection = new SqliteConnection("Data Source=" + BuildDatabase());
+			connection.Open();
+			using var byBase = new SqliteCommand(AltPrintingRecordSqlHelper.SELECT_ID_BY_BASE_AND_SKIN, connection);
+			byBase.Parameters.AddWithValue(AltPrintingRecordSqlHelper.BASEID_PARAM, 104);
+			byBase.Parameters.AddWithValue(AltPrintingRecordSqlHelper.SKIN_PARAM, "EMBER");
+			byBase.ExecuteScalar();
+			byBase.CommandText = AltPrintingRecordSqlHelper.SELECT_IDS_BY_BASE;
+			Assert.Equal(109L, byBase.ExecuteScalar());
+			using var ids = new SqliteCommand(AltPrintingRecordSqlHelper.SELECT_IDS_QUERY, connection);
+			Assert.Equal(109L, ids.ExecuteScalar());
 		}
 
 		[Fact]
