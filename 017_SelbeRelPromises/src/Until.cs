@@ -24,10 +24,17 @@ namespace SelbeRel.Promises
     private async Task runAsync()
     {
       // Checks the condition once per yield; a condition that never becomes true keeps this loop
-      // alive indefinitely, and a throwing condition leaves the promise active.
-      while (!_condition())
-        await Task.Yield();
-      Complete(Unit.Value);
+      // alive indefinitely, and a throwing condition fails the promise with its exception.
+      try
+      {
+        while (!_condition())
+          await Task.Yield();
+        Complete(Unit.Value);
+      }
+      catch (Exception ex)
+      {
+        SetError(new Error(exception: ex));
+      }
     }
   }
 }
