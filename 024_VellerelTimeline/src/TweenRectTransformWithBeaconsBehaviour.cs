@@ -25,7 +25,7 @@ namespace Vellerel.Timeline
         /// </summary>
         public override void OnTweenInitialize(RectTransform playerData)
         {
-            var beaconObjects = (_position.StartingBeacon.GetBeaconObject<RectTransform>(combineMatches: false));
+            var beaconObjects = _position.StartingBeacon != null ? (_position.StartingBeacon.GetBeaconObject<RectTransform>(combineMatches: false)) : Array.Empty<RectTransform>();
             if (beaconObjects.Length == 0)
             {
                 _position.SetInitialValue(playerData, Vector3.zero);
