@@ -2,6 +2,10 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Jobs;
+using Newtonsoft.Json.Linq;
+using SelbeRel.DeckValidation.Client;
+using SelbeRel.DeckValidation.Core.Models;
+using SelbeRel.Enums.Format;
 using Xunit;
 
 namespace Tests.P013
@@ -80,6 +84,21 @@ namespace Tests.P013
 			var lines = Validate(false, $"{{Deck:{{Sideboard:[{{cardId:{companion},quantity:1}}],Companions:[{{cardId:{companion},quantity:1}}]}},Owned:{{'{companion}':1}}}}");
 			Assert.Equal(expected, lines.Last());
 			Assert.Contains($"CompanionIsValid: {expected.EndsWith(": valid")}", lines);
+		}
+
+		[Fact]
+		public void AResetContextValidatesTheDeckAgainAsAFreshOne()
+		{
+			var scenario = JObject.Parse(Data("013_deck.json"));
+			scenario.Merge(JObject.Parse("{Deck:{Sideboard:[{cardId:16,quantity:1}],Companions:[{cardId:16,quantity:1}]},Owned:{'16':1}}"));
+			var context = scenario.ToObject<P013DeckValidation.DeckScenario>().Context();
+			var first = DeckValidation.ValidateDeck(context, (FormatType.Any, ContextType.CompanionValidity));
+			int lutriErrors = context.ReadOnlyCompanionValidity[428590].ReadOnlyErrors.Count;
+			context.Reset();
+			var again = DeckValidation.ValidateDeck(context, (FormatType.Any, ContextType.CompanionValidity));
+			Assert.Equal(2, lutriErrors);
+			Assert.Equal(lutriErrors, context.ReadOnlyCompanionValidity[428590].ReadOnlyErrors.Count);
+			Assert.Equal(first.IsValid, again.IsValid);
 		}
 	}
 }

@@ -56,6 +56,40 @@ namespace Tests.P017
 			Assert.Equal("Timeout: Error : -1 | Message : Timeout (source Unknown)", P017Promises.Describe(promise));
 		}
 
+		[Fact]
+		public async Task RetryWithMaxTimeoutMakesNoAttemptsAfterTheTimeout()
+		{
+			int attempts = 0;
+			var promise = RetryPromise<int>.Create(() => new SimplePromise<int>(new Error(++attempts)), p => attempts < 100, n => TimeSpan.FromMilliseconds(10), new RetryTermination.MaxTimeout(TimeSpan.FromMilliseconds(60)));
+			Assert.StartsWith("Timeout: ", P017Promises.Describe(promise));
+			int atTimeout = attempts;
+			await Task.Delay(150);
+			Assert.InRange(attempts, atTimeout, atTimeout + 1);
+		}
+
+		[Fact]
+		public void RetryAndUntilWhoseFunctionThrowsEndInError()
+		{
+			var retry = RetryPromise<int>.Create(() => new SimplePromise<int>(new Error(1)), p => throw new InvalidOperationException("no inventory"), n => TimeSpan.Zero, null);
+			Assert.StartsWith("Error: Error : 0 | Exception : System.InvalidOperationException: no inventory", P017Promises.Describe(retry));
+			var until = new Until(() => throw new InvalidOperationException("no inventory"));
+			Assert.StartsWith("Error: Error : 0 | Exception : System.InvalidOperationException: no inventory", P017Promises.Describe(until));
+		}
+
+		[Fact]
+		public async Task TaskThenAndRunWaitForTheTasksTheyAreGiven()
+		{
+			bool secondDone = false;
+			Assert.Equal(1, await Task.FromResult(1).Then((int x) => Task.Delay(100).ContinueWith(_ => { secondDone = true; return x + 1; })));
+			Assert.True(secondDone);
+			var source = new TaskCompletionSource<bool>();
+			Task run = ((Task)source.Task).Run();
+			await Task.Delay(100);
+			Assert.False(run.IsCompleted);
+			source.SetResult(true);
+			await run;
+		}
+
 		[Theory]
 		[InlineData(new[] { 30, 10, 20 }, "Successful: 900, 100, 400")]
 		[InlineData(new[] { 10, -3 }, "Error: Error : -3 | Message : -3 is negative (source Unknown)")]

@@ -1,6 +1,8 @@
 using System.Linq;
 using Jobs.P020;
 using UnityEngine;
+using UnityEngine.EventSystems;
+using Vellerel.GeneralUtilities.AdvancedButton;
 using Xunit;
 
 namespace Tests.P020
@@ -34,6 +36,32 @@ namespace Tests.P020
 			// The last single click comes at once, or when independent only once the 0.4 s interval has passed.
 			Assert.Matches(independent ? @"^2\.4(5)? click$" : "^2 click$", fired[expected.Length]);
 			Assert.Equal(expected.Length + 1, fired.Count);
+		}
+
+		[Fact]
+		public void IndependentSingleClickStillComesAfterTheButtonWasHiddenWithOnePending()
+		{
+			GameObject root = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas));
+			var button = EngineScene.Create("Play Button", root.transform, true).AddComponent<AdvancedButton>();
+			object doubleClickMessage = EngineScene.New(typeof(AdvancedButton).Assembly, "Vellerel.GeneralUtilities.AdvancedButton.DebugMessage");
+			button.Set("_independentDoubleClick", true).Set("_onDoubleClickActions", new[] { (IButtonAction)doubleClickMessage });
+			int clicks = 0;
+			button.onClick.AddListener(() => clicks++);
+			try
+			{
+				EngineScene.RunFrames(10, 0.05f);
+				button.OnPointerClick(new PointerEventData(null));
+				root.SetActive(false);
+				root.SetActive(true);
+				EngineScene.RunFrames(10, 0.05f);
+				button.OnPointerClick(new PointerEventData(null));
+				EngineScene.RunFrames(10, 0.05f);
+			}
+			finally
+			{
+				EngineScene.Remove(root);
+			}
+			Assert.Equal(1, clicks);
 		}
 
 		[Fact]

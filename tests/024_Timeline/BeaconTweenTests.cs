@@ -1,7 +1,11 @@
 using System.Linq;
 using AnnulusGames.TweenPlayables;
+using Jobs.P020;
 using Jobs.P024;
 using UnityEngine;
+using UnityEngine.Playables;
+using UnityEngine.Timeline;
+using Vellerel.GeneralUtilities.ObjectCommunication;
 using Vellerel.Timeline;
 using Xunit;
 
@@ -34,6 +38,58 @@ namespace Tests.P024
 			Near(new Vector3(100f, 50f, 0f), end.Position);
 			Near(new Vector3(0f, 0f, 90f), end.Rotation);
 			Near(Vector3.one * 2f, end.Scale);
+		}
+
+		[Fact]
+		public void TransformUnderAnOffsetParentIsPutOnTheBeacon()
+		{
+			GameObject root = EngineScene.Create("Scene", null);
+			root.SetActive(false);
+			var start = ScriptableObject.CreateInstance<BeaconIdentifier>();
+			var end = ScriptableObject.CreateInstance<BeaconIdentifier>();
+			EngineScene.Create("Start", root.transform).AddComponent<Beacon>().Set("_identifier", start).transform.position = new Vector3(1f, 2f, 0f);
+			EngineScene.Create("End", root.transform).AddComponent<Beacon>().Set("_identifier", end);
+			Transform hand = EngineScene.Create("Hand", root.transform).transform;
+			hand.position = new Vector3(10f, 5f, 0f);
+			Transform card = EngineScene.Create("Card", hand).transform;
+			var timeline = ScriptableObject.CreateInstance<TimelineAsset>();
+			var track = timeline.CreateTrack<TweenWithBeaconsTrack>("Card Move");
+			TimelineClip clip = track.CreateClip<TweenWithBeaconsClip>();
+			clip.duration = 1d;
+			((TweenWithBeaconsClip)clip.asset).behaviour.Position.Set("_startingBeacon", start).Set("_endingBeacon", end).active = true;
+			var director = EngineScene.Create("Director", root.transform).AddComponent<PlayableDirector>();
+			director.playableAsset = timeline;
+			director.SetGenericBinding(track, card);
+			try
+			{
+				root.SetActive(true);
+				director.time = 0d;
+				director.Evaluate();
+				Near(new Vector3(1f, 2f, 0f), card.position);
+			}
+			finally
+			{
+				EngineScene.Remove(root);
+			}
+		}
+
+		[Fact]
+		public void ClipsWithNoStartingBeaconInitializeFromZero()
+		{
+			GameObject panel = new GameObject("Panel", typeof(RectTransform));
+			try
+			{
+				var behaviour = ScriptableObject.CreateInstance<TweenWithBeaconsClip>().behaviour;
+				behaviour.OnTweenInitialize(panel.transform);
+				Near(Vector3.zero, behaviour.Position.GetInitialValue(panel.transform));
+				var rectBehaviour = ScriptableObject.CreateInstance<TweenRectWithBeaconsClip>().behaviour;
+				rectBehaviour.OnTweenInitialize((RectTransform)panel.transform);
+				Near(Vector3.zero, rectBehaviour._position.GetInitialValue(panel.transform));
+			}
+			finally
+			{
+				EngineScene.Remove(panel);
+			}
 		}
 
 		private static void Near(Vector3 expected, Vector3 actual) =>
