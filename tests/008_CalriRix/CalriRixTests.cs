@@ -185,6 +185,55 @@ namespace Tests.P008
 		}
 
 		[Fact(Timeout = 60000)]
+		public async Task Telemetry_BackupResentAtStartupWithAnExpiredTokenIsDeletedAfterTheAnonymousRetry()
+		{
+			await using var server = await PlatformServer.StartAsync();
+			server.RegisterClient(CalriRixJobs.ClientId, CalriRixJobs.ClientSecret, telemetryTopicsMapped: false);
+			var path = NewDataPath();
+			var sdk = await SignedIn(server, path, "lee");
+			sdk.AddService(Service.Wands, CalriRixJobs.OgsOnlyConfig(5));
+			sdk.TorrinexWands.SendEvent(string.Empty, new EventData_PageView { PageID = "kept" });
+			sdk.TorrinexWands.Flush();
+			server.RegisterClient(CalriRixJobs.ClientId, CalriRixJobs.ClientSecret);
+			server.ExpireSessions(sdk.AuthManager.GetAccountId());
+
+			sdk.AddService(Service.Wands, CalriRixJobs.OgsOnlyConfig(5));
+			for (var i = 0; i < 50 && CalriRixJobs.BackupFiles(path).Any(f => new FileInfo(f).Length > 0); i++)
+			{
+				await Task.Delay(100);
+			}
+
+			var record = Assert.Single(server.Telemetry, r => r.EventName == "page_view");
+			Assert.Equal("client", record.Path);
+			Assert.Contains("\"kept\"", record.Json);
+			Assert.All(CalriRixJobs.BackupFiles(path), f => Assert.Equal(0, new FileInfo(f).Length));
+			sdk.Shutdown();
+		}
+
+		[Fact(Timeout = 60000)]
+		public async Task Telemetry_FlushWithTheServerGoneDoesNotThrowAndShutdownCompletes()
+		{
+			var server = await Server();
+			var sdk = CalriRixJobs.CreateSdk(server, NewDataPath(), out _, Service.Wands);
+			await server.DisposeAsync();
+
+			sdk.TorrinexWands.SendEvent(string.Empty, new EventData_PageView { PageID = "offline" });
+			sdk.TorrinexWands.Flush();
+			sdk.Shutdown();
+		}
+
+		[Fact]
+		public void Social_AcceptedInviteWithReferenceObjectsReadsEveryReference()
+		{
+			var json = Newtonsoft.Json.JsonConvert.SerializeObject(new CalriRix.Social.Models.AcceptedFriendInvite("acc-9", new[] { new CalriRix.Social.Models.Requests.Invites.FriendRequestReference("inv-1"), new CalriRix.Social.Models.Requests.Invites.FriendRequestReference("inv-2") }));
+
+			var accepted = Newtonsoft.Json.JsonConvert.DeserializeObject<CalriRix.Social.Models.AcceptedFriendInvite>(json);
+
+			Assert.Equal("acc-9", accepted.ReceiverAccountID);
+			Assert.Equal(new[] { "inv-1", "inv-2" }, accepted.RemovedInviteIDs.Select(r => r.InviteId));
+		}
+
+		[Fact(Timeout = 60000)]
 		public async Task Entitlements_RedeemListClaimAndAnUnpaidPurchaseStaysPending()
 		{
 			await using var server = await Server();
