@@ -12,5 +12,5 @@ public enum ActiveState
 {
     Active,
     NotActive,
-    ForceActive // SCGD-11739 Event should be fully active, even though player has not done skip/win-loss prerequisite
+    ForceActive // Event should be fully active, even though player has not done skip/win-loss prerequisite
 }

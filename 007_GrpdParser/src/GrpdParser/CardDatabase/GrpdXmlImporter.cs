@@ -1135,7 +1135,7 @@ namespace GrpdParser.CardDatabase
                 var locDictionary = mutableGreLocProvider.Localizations[isoCode];
                 if (locDictionary.TryGetValue(textId, out string loc))
                 {
-                    // CSC-11052 Replace hyphen with em dash
+                    // Replace hyphen with em dash
                     loc = Utilities.StandardizeToEmDash(loc);
 
                     loc = Utilities.FormatSuperscript(loc);

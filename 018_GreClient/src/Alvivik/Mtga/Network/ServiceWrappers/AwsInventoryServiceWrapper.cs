@@ -237,7 +237,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
                         if (!CardsToTagNew.TryGetValue(cardID, out var prevToTagCount)) prevToTagCount = 0;
                         CardsToTagNew[cardID] = prevToTagCount + 1;
 
-                        // #MTGCARENA-22377 - InventoryChangeSource.StarterDeckUpgrade means it was a starter deck.
+                        // InventoryChangeSource.StarterDeckUpgrade means it was a starter deck.
                         if (i.Source == InventoryChangeSource.StarterDeckUpgrade)
                         {
                             continue;
