@@ -291,9 +291,9 @@ namespace GrpdParser.CardDatabase
                     }
 
                     tempCostTypes.Clear();
-                    foreach (var costNode in node.SelectNodes("CostType"))
+                    foreach (XmlNode costNode in node.SelectNodes("CostType"))
                     {
-                        var costType = uint.Parse(((XmlNode)costNode).InnerText, NumberFormatInfo.InvariantInfo);
+                        var costType = uint.Parse(costNode.InnerText, NumberFormatInfo.InvariantInfo);
                         // Cost types that are not defined members are dropped without logging.
                         if (Enum.IsDefined(typeof(CostType), (CostType)costType))
                         {
@@ -483,9 +483,9 @@ namespace GrpdParser.CardDatabase
                     }
                     
                     // Only the last ReminderText element is kept.
-                    foreach (var reminderNode in node.SelectNodes("ReminderText"))
+                    foreach (XmlNode reminderNode in node.SelectNodes("ReminderText"))
                     {
-                        reminderTextId = uint.Parse(((XmlNode)reminderNode).InnerText, NumberFormatInfo.InvariantInfo);
+                        reminderTextId = uint.Parse(reminderNode.InnerText, NumberFormatInfo.InvariantInfo);
                     }
                     
                     XmlAttribute powerAttribute = node.Attributes["Power"];
@@ -584,19 +584,19 @@ namespace GrpdParser.CardDatabase
                     // A missing LinkedFacesType parses as "0".
                     linkedFaceType = (LinkedFace)uint.Parse(node.Attributes["LinkedFacesType"]?.Value ?? "0", NumberFormatInfo.InvariantInfo);
 
-                    foreach (var superTypeNode in node.SelectNodes("SuperType"))
+                    foreach (XmlNode superTypeNode in node.SelectNodes("SuperType"))
                     {
-                        tempSupertype.Add((SuperType)uint.Parse(((XmlNode)superTypeNode).InnerText, NumberFormatInfo.InvariantInfo));
+                        tempSupertype.Add((SuperType)uint.Parse(superTypeNode.InnerText, NumberFormatInfo.InvariantInfo));
                     }
 
-                    foreach (var cardTypeNode in node.SelectNodes("CardType"))
+                    foreach (XmlNode cardTypeNode in node.SelectNodes("CardType"))
                     {
-                        tempCardTypes.Add((CardType)uint.Parse(((XmlNode)cardTypeNode).InnerText, NumberFormatInfo.InvariantInfo));
+                        tempCardTypes.Add((CardType)uint.Parse(cardTypeNode.InnerText, NumberFormatInfo.InvariantInfo));
                     }
 
-                    foreach (var subTypeNode in node.SelectNodes("SubType"))
+                    foreach (XmlNode subTypeNode in node.SelectNodes("SubType"))
                     {
-                        tempSubTypes.Add((SubType)uint.Parse(((XmlNode)subTypeNode).InnerText, NumberFormatInfo.InvariantInfo));
+                        tempSubTypes.Add((SubType)uint.Parse(subTypeNode.InnerText, NumberFormatInfo.InvariantInfo));
                     }
                     
                     // An explicit DeckLimit always wins. The value 250 is only applied to cards
@@ -606,9 +606,9 @@ namespace GrpdParser.CardDatabase
                         deckLimit = 250;
                     }
                     
-                    foreach (var color in node.SelectNodes("Color"))
+                    foreach (XmlNode color in node.SelectNodes("Color"))
                     {
-                        CardColor? nullableCardColor = CardUtilities.CardColorFromStringCode(((XmlNode)color).InnerText);
+                        CardColor? nullableCardColor = CardUtilities.CardColorFromStringCode(color.InnerText);
                         if (nullableCardColor != null)
                         {
                             tempColors.Add((CardColor)nullableCardColor);
@@ -617,33 +617,33 @@ namespace GrpdParser.CardDatabase
                         {
                             // An unknown color code throws. Unlike ability parse errors, this
                             // stops the whole card loop.
-                            throw new FormatException("Color tag contained an unknown color key of " + ((XmlNode)color).InnerText + ".");
+                            throw new FormatException("Color tag contained an unknown color key of " + color.InnerText + ".");
                         }
                     }
                     
-                    foreach (var colorIdentity in node.SelectNodes("ColorIdentity"))
+                    foreach (XmlNode colorIdentity in node.SelectNodes("ColorIdentity"))
                     {
-                        CardColor? nullableCardColor = CardUtilities.CardColorFromStringCode(((XmlNode)colorIdentity).InnerText);
+                        CardColor? nullableCardColor = CardUtilities.CardColorFromStringCode(colorIdentity.InnerText);
                         if (nullableCardColor != null)
                         {
                             tempIdentities.Add((CardColor)nullableCardColor);
                         }
                         else
                         {
-                            throw new FormatException("ColorIdentity tag contained an unknown color key of " + ((XmlNode)colorIdentity).InnerText + ".");
+                            throw new FormatException("ColorIdentity tag contained an unknown color key of " + colorIdentity.InnerText + ".");
                         }
                     }
 
-                    foreach (var indicator in node.SelectNodes("Indicator"))
+                    foreach (XmlNode indicator in node.SelectNodes("Indicator"))
                     {
-                        CardColor? nullableCardColor = CardUtilities.CardColorFromStringCode(((XmlNode)indicator).InnerText);
+                        CardColor? nullableCardColor = CardUtilities.CardColorFromStringCode(indicator.InnerText);
                         if (nullableCardColor != null)
                         {
                             tempIndicators.Add((CardColor)nullableCardColor);
                         }
                         else
                         {
-                            throw new FormatException("Indicator tag contained an unknown color key of " + ((XmlNode)indicator).InnerText + ".");
+                            throw new FormatException("Indicator tag contained an unknown color key of " + indicator.InnerText + ".");
                         }
                     }
 
@@ -672,9 +672,9 @@ namespace GrpdParser.CardDatabase
                         var rulesTextId = uint.Parse(ability.Attributes["RulesText"].Value, NumberFormatInfo.InvariantInfo);
                         // Modal child ids are paired with their parent ability id. They are mapped
                         // per card after the record is stored.
-                        foreach (var ModalChild in ability.SelectNodes("ModalChildId"))
+                        foreach (XmlNode ModalChild in ability.SelectNodes("ModalChildId"))
                         {
-                            var abilityModalId = uint.Parse(((XmlNode)ModalChild).InnerText);
+                            var abilityModalId = uint.Parse(ModalChild.InnerText);
                             tempCardModalChildIds.Add((abilityId, abilityModalId));
                         }
                         // The ability count must be complete before the frame detail code below,
@@ -689,29 +689,29 @@ namespace GrpdParser.CardDatabase
                         tempHiddenAbilities.Add((abilityId, rulesTextId));
                     }
 
-                    foreach (var linkedFace in node.SelectNodes("LinkedFaces"))
+                    foreach (XmlNode linkedFace in node.SelectNodes("LinkedFaces"))
                     {
-                        tempLinkedFaceIds.Add(uint.Parse(((XmlNode)linkedFace).InnerText, NumberFormatInfo.InvariantInfo));
+                        tempLinkedFaceIds.Add(uint.Parse(linkedFace.InnerText, NumberFormatInfo.InvariantInfo));
                     }
-                    foreach (var linkedFace in node.SelectNodes("LinkedTokenId"))
+                    foreach (XmlNode linkedFace in node.SelectNodes("LinkedTokenId"))
                     {
-                        var abilityId = uint.Parse(((XmlNode)linkedFace).Attributes["AbilityId"].Value, NumberFormatInfo.InvariantInfo);
+                        var abilityId = uint.Parse(linkedFace.Attributes["AbilityId"].Value, NumberFormatInfo.InvariantInfo);
                         // Token ids are grouped under the AbilityId that creates them. Within each
                         // group they keep document order.
                         if (!tempLinkedTokenIds.TryGetValue(abilityId, out var tokenIds))
                             tempLinkedTokenIds[abilityId] = tokenIds = new List<uint>(5);
-                        tokenIds.Add(uint.Parse(((XmlNode)linkedFace).InnerText, NumberFormatInfo.InvariantInfo));
+                        tokenIds.Add(uint.Parse(linkedFace.InnerText, NumberFormatInfo.InvariantInfo));
                     }
                     
-                    foreach (var linkedConjuration in node.SelectNodes("LinkedConjurationId"))
+                    foreach (XmlNode linkedConjuration in node.SelectNodes("LinkedConjurationId"))
                     {
-                        var abilityId = uint.Parse(((XmlNode)linkedConjuration).Attributes["AbilityId"].Value, NumberFormatInfo.InvariantInfo);
+                        var abilityId = uint.Parse(linkedConjuration.Attributes["AbilityId"].Value, NumberFormatInfo.InvariantInfo);
                         // The TryParse result is ignored. An unknown ConjurationType leaves the
                         // enum default and the entry is still added.
-                        Enum.TryParse(((XmlNode)linkedConjuration).Attributes["ConjurationType"].Value, out ConjurationType conjurationType);
+                        Enum.TryParse(linkedConjuration.Attributes["ConjurationType"].Value, out ConjurationType conjurationType);
                         if (!tempLinkedConjurationIds.TryGetValue(abilityId, out var conjurationIds))
                             tempLinkedConjurationIds[abilityId] = conjurationIds = new List<LinkedConjuration>();
-                        conjurationIds.Add(new LinkedConjuration(conjurationType, uint.Parse(((XmlNode)linkedConjuration).InnerText, NumberFormatInfo.InvariantInfo)));
+                        conjurationIds.Add(new LinkedConjuration(conjurationType, uint.Parse(linkedConjuration.InnerText, NumberFormatInfo.InvariantInfo)));
                     }
 
                     backgroundPattern = node.Attributes["Watermark"]?.Value ?? string.Empty;
@@ -784,11 +784,11 @@ namespace GrpdParser.CardDatabase
                     }
                     
                     // Only the last TextChange element is kept.
-                    foreach (var textChangeElement in node.SelectNodes("TextChange"))
+                    foreach (XmlNode textChangeElement in node.SelectNodes("TextChange"))
                     {
-                        uint changeSourceId = uint.Parse(((XmlNode)textChangeElement).Attributes["ChangeSourceId"].Value, NumberFormatInfo.InvariantInfo);
-                        uint originalAbilityId = uint.Parse(((XmlNode)textChangeElement).Attributes["OriginalAbilityId"].Value, NumberFormatInfo.InvariantInfo);
-                        uint changedAbilityId = uint.Parse(((XmlNode)textChangeElement).Attributes["ChangedAbilityId"].Value, NumberFormatInfo.InvariantInfo);
+                        uint changeSourceId = uint.Parse(textChangeElement.Attributes["ChangeSourceId"].Value, NumberFormatInfo.InvariantInfo);
+                        uint originalAbilityId = uint.Parse(textChangeElement.Attributes["OriginalAbilityId"].Value, NumberFormatInfo.InvariantInfo);
+                        uint changedAbilityId = uint.Parse(textChangeElement.Attributes["ChangedAbilityId"].Value, NumberFormatInfo.InvariantInfo);
                         textChange = new TextChange(changeSourceId, originalAbilityId, changedAbilityId);
                     }
                 }
@@ -966,11 +966,11 @@ namespace GrpdParser.CardDatabase
             {
                 var locId = uint.Parse(locNode.Attributes["Id"].Value, NumberFormatInfo.InvariantInfo);
 
-                foreach (var textNode in locNode.SelectNodes("Text"))
+                foreach (XmlNode textNode in locNode.SelectNodes("Text"))
                 {
                     // With keyMustExist, a text is skipped unless en-US already has the id. This
                     // means supplemental data cannot add new text ids.
-                    var isoCode = ((XmlAttribute)((XmlNode)textNode).Attributes["IsoCode"]).Value;
+                    var isoCode = textNode.Attributes["IsoCode"].Value;
 
                     // don't parse in new localization we don't already have as it isn't being used (moved content, test cards, lack of formatting, etc)
                     if (keyMustExist
@@ -985,7 +985,7 @@ namespace GrpdParser.CardDatabase
                         mutableGreLocProvider.Localizations[isoCode] = new Dictionary<uint, string>(1000);
                     }
 
-                    var locText = Utilities.SanitizeText(((XmlNode)textNode).InnerText);
+                    var locText = Utilities.SanitizeText(textNode.InnerText);
                     // Add throws when a language already holds this id. Supplemental text replaces it.
                     if (keyMustExist)
                     {
