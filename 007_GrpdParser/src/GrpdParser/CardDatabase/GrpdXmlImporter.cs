@@ -1022,18 +1022,18 @@ namespace GrpdParser.CardDatabase
         /// </summary>
         private static FrameDetails ExtractFrameDetails(XmlNode node)
         {
-            return new FrameDetails((string)node.Attributes["ColorOfFrame"]?.Value
-                , (string)node.Attributes["FrameIP"]?.Value
-                , (string)node.Attributes["Mechanical"]?.Value
-                , (string)node.Attributes["MechanicalOverlay"]?.Value
-                , (string)node.Attributes["ColorOfPinline"]?.Value
-                , (string)node.Attributes["FrameEra"]?.Value
-                , (string)node.Attributes["Crown"]?.Value
-                , (string)node.Attributes["FormFactor"]?.Value
-                , (string)node.Attributes["FormFactorDetails"]?.Value
-                , (string)node.Attributes["SetSpecific"]?.Value
-                , (string)node.Attributes["TextBoxPosition"]?.Value
-                , (string)node.Attributes["VariantFrame"]?.Value
+            return new FrameDetails(node.Attributes["ColorOfFrame"]?.Value
+                , node.Attributes["FrameIP"]?.Value
+                , node.Attributes["Mechanical"]?.Value
+                , node.Attributes["MechanicalOverlay"]?.Value
+                , node.Attributes["ColorOfPinline"]?.Value
+                , node.Attributes["FrameEra"]?.Value
+                , node.Attributes["Crown"]?.Value
+                , node.Attributes["FormFactor"]?.Value
+                , node.Attributes["FormFactorDetails"]?.Value
+                , node.Attributes["SetSpecific"]?.Value
+                , node.Attributes["TextBoxPosition"]?.Value
+                , node.Attributes["VariantFrame"]?.Value
             );
         }
 
