@@ -61,35 +61,34 @@ namespace Vellerel.Unification.Models.JsonConverters
             // the matching branch consumes its value.
             while (reader.Read() && reader.TokenType != JsonToken.EndObject)
             {
-                string text = (string)reader.Value;
-                string text2 = text;
-                if (text2 != null)
+                string propertyName = (string)reader.Value;
+                if (propertyName != null)
                 {
-                    if (text2 == "Type")
+                    if (propertyName == "Type")
                     {
                         // Enum.Parse here ignores case. A name it does not know throws, so it does
                         // not fall back to None.
                         existingValue.Type = (CosmeticType)Enum.Parse(typeof(CosmeticType), reader.ReadAsString(), true);
                         continue;
                     }
-                    if (text2 == "Id")
+                    if (propertyName == "Id")
                     {
                         // Strings go through the shared cache so repeated ids can share one
                         // instance.
                         existingValue.Id = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Name")
+                    if (propertyName == "Name")
                     {
                         existingValue.Name = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Variant")
+                    if (propertyName == "Variant")
                     {
                         existingValue.Variant = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "AcquisitionFlags")
+                    if (propertyName == "AcquisitionFlags")
                     {
                         existingValue.AcquisitionFlags = (AcquisitionFlags)Enum.Parse(typeof(AcquisitionFlags), reader.ReadAsString(), true);
                         continue;
@@ -97,7 +96,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                 }
                 // Property names with no branch are logged and their values skipped. They leave the
                 // entry's fields as they are.
-                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName, null);
                 reader.Skip();
             }
             return existingValue;

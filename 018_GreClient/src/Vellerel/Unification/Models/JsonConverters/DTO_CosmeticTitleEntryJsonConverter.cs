@@ -55,36 +55,35 @@ namespace Vellerel.Unification.Models.JsonConverters
             // value that follows its name.
             while (reader.Read() && reader.TokenType != JsonToken.EndObject)
             {
-                string text = (string)reader.Value;
-                string text2 = text;
-                if (text2 != null)
+                string propertyName = (string)reader.Value;
+                if (propertyName != null)
                 {
-                    if (text2 == "Id")
+                    if (propertyName == "Id")
                     {
                         existingValue.Id = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Type")
+                    if (propertyName == "Type")
                     {
                         // Enum.Parse here ignores case, and a name it does not know throws.
                         existingValue.Type = (CosmeticType)Enum.Parse(typeof(CosmeticType), reader.ReadAsString(), true);
                         continue;
                     }
-                    if (text2 == "AcquisitionFlags")
+                    if (propertyName == "AcquisitionFlags")
                     {
                         // Enum.Parse on a flags type also accepts comma-separated names, which are
                         // combined into one value.
                         existingValue.AcquisitionFlags = (AcquisitionFlags)Enum.Parse(typeof(AcquisitionFlags), reader.ReadAsString(), true);
                         continue;
                     }
-                    if (text2 == "InternalName")
+                    if (propertyName == "InternalName")
                     {
                         // InternalName and LocKey are stored through the shared string cache like
                         // the other text fields.
                         existingValue.InternalName = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "LocKey")
+                    if (propertyName == "LocKey")
                     {
                         existingValue.LocKey = _stringCache.Get(reader.ReadAsString());
                         continue;
@@ -92,7 +91,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                 }
                 // Unrecognized property names are logged at critical level and do not stop the
                 // read.
-                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName, null);
                 reader.Skip();
             }
             return existingValue;

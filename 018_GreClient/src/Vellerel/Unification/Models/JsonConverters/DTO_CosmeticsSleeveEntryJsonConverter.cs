@@ -53,22 +53,21 @@ namespace Vellerel.Unification.Models.JsonConverters
             existingValue.AcquisitionFlags = default(AcquisitionFlags);
             while (reader.Read() && reader.TokenType != JsonToken.EndObject)
             {
-                string text = (string)reader.Value;
-                string text2 = text;
-                if (text2 != null)
+                string propertyName = (string)reader.Value;
+                if (propertyName != null)
                 {
-                    if (text2 == "Id")
+                    if (propertyName == "Id")
                     {
                         existingValue.Id = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Type")
+                    if (propertyName == "Type")
                     {
                         // Enum.Parse here ignores case, and a name it does not know throws.
                         existingValue.Type = (CosmeticType)Enum.Parse(typeof(CosmeticType), reader.ReadAsString(), true);
                         continue;
                     }
-                    if (text2 == "AcquisitionFlags")
+                    if (propertyName == "AcquisitionFlags")
                     {
                         // Flag names separated by commas are combined into a single
                         // AcquisitionFlags value.
@@ -77,7 +76,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                     }
                 }
                 // Unknown property names are logged, and the read carries on.
-                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName, null);
                 reader.Skip();
             }
             return existingValue;

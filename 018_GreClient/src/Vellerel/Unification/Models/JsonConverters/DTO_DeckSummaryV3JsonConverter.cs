@@ -62,27 +62,26 @@ namespace Vellerel.Unification.Models.JsonConverters
             existingValue.checkInbox = false;
             while (reader.Read() && reader.TokenType != JsonToken.EndObject)
             {
-                string text = (string)reader.Value;
-                string text2 = text;
-                if (text2 != null)
+                string propertyName = (string)reader.Value;
+                if (propertyName != null)
                 {
-                    if (text2 == "DeckId")
+                    if (propertyName == "DeckId")
                     {
                         // Guid.Parse requires a well-formed value and throws on anything else.
                         existingValue.DeckId = Guid.Parse(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Mana")
+                    if (propertyName == "Mana")
                     {
                         existingValue.Mana = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Name")
+                    if (propertyName == "Name")
                     {
                         existingValue.Name = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Attributes")
+                    if (propertyName == "Attributes")
                     {
                         // Moves the reader from the property name onto the array start, which is
                         // where the list helper begins reading.
@@ -90,31 +89,31 @@ namespace Vellerel.Unification.Models.JsonConverters
                         existingValue.Attributes = JsonConverterUtils.LoadObjectList<DeckAttribute>(reader, serializer, 10);
                         continue;
                     }
-                    if (text2 == "Description")
+                    if (propertyName == "Description")
                     {
                         existingValue.Description = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "DeckTileId")
+                    if (propertyName == "DeckTileId")
                     {
                         // The JSON value is read as a 32-bit integer and then cast to uint?. A
                         // JSON null stays null.
                         existingValue.DeckTileId = (uint?)reader.ReadAsInt32();
                         continue;
                     }
-                    if (text2 == "DeckArtId")
+                    if (propertyName == "DeckArtId")
                     {
                         existingValue.DeckArtId = (uint?)reader.ReadAsInt32();
                         continue;
                     }
-                    if (text2 == "IsCompanionValid")
+                    if (propertyName == "IsCompanionValid")
                     {
                         // The boolean is unwrapped with .Value, so the value in the message has to
                         // be true or false.
                         existingValue.IsCompanionValid = reader.ReadAsBoolean().Value;
                         continue;
                     }
-                    if (text2 == "PreferredCosmetics")
+                    if (propertyName == "PreferredCosmetics")
                     {
                         // Moves onto the nested object's start token so the serializer reads the
                         // whole object, not the property name.
@@ -122,27 +121,27 @@ namespace Vellerel.Unification.Models.JsonConverters
                         existingValue.PreferredCosmetics = serializer.Deserialize<PreferredCosmeticsOnDeck>(reader);
                         continue;
                     }
-                    if (text2 == "NetDeckFolderId")
+                    if (propertyName == "NetDeckFolderId")
                     {
-                        string text3 = reader.ReadAsString();
+                        string folderId = reader.ReadAsString();
                         // An empty or all-whitespace folder id becomes null. Any other text has to
                         // parse as a Guid.
-                        existingValue.NetDeckFolderId = (string.IsNullOrWhiteSpace(text3) ? null : new Guid?(Guid.Parse(text3)));
+                        existingValue.NetDeckFolderId = (string.IsNullOrWhiteSpace(folderId) ? null : new Guid?(Guid.Parse(folderId)));
                         continue;
                     }
-                    if (text2 == "IsNetDeck")
+                    if (propertyName == "IsNetDeck")
                     {
                         existingValue.IsNetDeck = reader.ReadAsBoolean().Value;
                         continue;
                     }
-                    if (text2 == "checkInbox")
+                    if (propertyName == "checkInbox")
                     {
                         existingValue.checkInbox = reader.ReadAsBoolean().Value;
                         continue;
                     }
                 }
                 // Unknown property names are logged, and the summary is still returned.
-                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName, null);
                 reader.Skip();
             }
             return existingValue;

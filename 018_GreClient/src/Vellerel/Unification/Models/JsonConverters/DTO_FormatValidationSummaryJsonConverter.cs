@@ -56,50 +56,49 @@ namespace Vellerel.Unification.Models.JsonConverters
             // numeric value.
             while (reader.Read() && reader.TokenType != JsonToken.EndObject)
             {
-                string text = (string)reader.Value;
-                string text2 = text;
-                if (text2 != null)
+                string propertyName = (string)reader.Value;
+                if (propertyName != null)
                 {
-                    if (text2 == "Format")
+                    if (propertyName == "Format")
                     {
                         existingValue.Format = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "InvalidCardCount")
+                    if (propertyName == "InvalidCardCount")
                     {
                         // Each count is read as a signed 32-bit integer, unwrapped with .Value,
                         // and cast to uint. The JSON value therefore has to be a number, not null.
                         existingValue.InvalidCardCount = (uint)reader.ReadAsInt32().Value;
                         continue;
                     }
-                    if (text2 == "NonFormatCardCount")
+                    if (propertyName == "NonFormatCardCount")
                     {
                         existingValue.NonFormatCardCount = (uint)reader.ReadAsInt32().Value;
                         continue;
                     }
-                    if (text2 == "BannedCardCount")
+                    if (propertyName == "BannedCardCount")
                     {
                         existingValue.BannedCardCount = (uint)reader.ReadAsInt32().Value;
                         continue;
                     }
-                    if (text2 == "UnownedCardCount")
+                    if (propertyName == "UnownedCardCount")
                     {
                         existingValue.UnownedCardCount = (uint)reader.ReadAsInt32().Value;
                         continue;
                     }
-                    if (text2 == "DeckTooSmallCardCount")
+                    if (propertyName == "DeckTooSmallCardCount")
                     {
                         existingValue.DeckTooSmallCardCount = (uint)reader.ReadAsInt32().Value;
                         continue;
                     }
-                    if (text2 == "CardsOverRestrictedListQuotaCount")
+                    if (propertyName == "CardsOverRestrictedListQuotaCount")
                     {
                         existingValue.CardsOverRestrictedListQuotaCount = (uint)reader.ReadAsInt32().Value;
                         continue;
                     }
                 }
                 // Unknown property names are logged, and the counts read so far are kept.
-                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName, null);
                 reader.Skip();
             }
             return existingValue;

@@ -49,11 +49,10 @@ namespace Vellerel.Unification.Models.JsonConverters
             existingValue.UxKillSwitches = null;
             while (reader.Read() && reader.TokenType != JsonToken.EndObject)
             {
-                string text = (string)reader.Value;
-                string text2 = text;
-                if (text2 != null)
+                string propertyName = (string)reader.Value;
+                if (propertyName != null)
                 {
-                    if (text2 == "KillSwitches")
+                    if (propertyName == "KillSwitches")
                     {
                         // Moves onto the object start token before the dictionary helper reads the
                         // name/boolean pairs.
@@ -63,7 +62,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         existingValue.KillSwitches = JsonConverterUtils.LoadStringBoolDictionary(reader, _stringCache, 2);
                         continue;
                     }
-                    if (text2 == "UxKillSwitches")
+                    if (propertyName == "UxKillSwitches")
                     {
                         reader.Read();
                         existingValue.UxKillSwitches = JsonConverterUtils.LoadStringBoolDictionary(reader, _stringCache, 2);
@@ -71,7 +70,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                     }
                 }
                 // Unknown property names are logged, and the read carries on.
-                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName, null);
                 reader.Skip();
             }
             return existingValue;

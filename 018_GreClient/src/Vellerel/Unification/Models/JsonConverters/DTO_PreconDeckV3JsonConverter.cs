@@ -48,11 +48,10 @@ namespace Vellerel.Unification.Models.JsonConverters
             existingValue.Deck = null;
             while (reader.Read() && reader.TokenType != JsonToken.EndObject)
             {
-                string text = (string)reader.Value;
-                string text2 = text;
-                if (text2 != null)
+                string propertyName = (string)reader.Value;
+                if (propertyName != null)
                 {
-                    if (text2 == "Summary")
+                    if (propertyName == "Summary")
                     {
                         // Steps onto the nested value. Deserialize then reads from the current
                         // token, not from the property name.
@@ -62,7 +61,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                         existingValue.Summary = serializer.Deserialize<DTO_DeckSummaryV3>(reader);
                         continue;
                     }
-                    if (text2 == "Deck")
+                    if (propertyName == "Deck")
                     {
                         reader.Read();
                         existingValue.Deck = serializer.Deserialize<Deck.Deck>(reader);
@@ -70,7 +69,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                     }
                 }
                 // Unknown property names are logged, and the read carries on.
-                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName, null);
                 reader.Skip();
             }
             return existingValue;

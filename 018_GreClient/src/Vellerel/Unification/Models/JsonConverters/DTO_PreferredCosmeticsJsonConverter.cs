@@ -53,11 +53,10 @@ namespace Vellerel.Unification.Models.JsonConverters
             existingValue.Title = null;
             while (reader.Read() && reader.TokenType != JsonToken.EndObject)
             {
-                string text = (string)reader.Value;
-                string text2 = text;
-                if (text2 != null)
+                string propertyName = (string)reader.Value;
+                if (propertyName != null)
                 {
-                    if (text2 == "Avatar")
+                    if (propertyName == "Avatar")
                     {
                         // Advances from the property name to the value token, which is where
                         // serializer.Deserialize starts reading.
@@ -67,25 +66,25 @@ namespace Vellerel.Unification.Models.JsonConverters
                         existingValue.Avatar = serializer.Deserialize<CosmeticsAvatarEntry>(reader);
                         continue;
                     }
-                    if (text2 == "Sleeve")
+                    if (propertyName == "Sleeve")
                     {
                         reader.Read();
                         existingValue.Sleeve = serializer.Deserialize<CosmeticsSleeveEntry>(reader);
                         continue;
                     }
-                    if (text2 == "Pet")
+                    if (propertyName == "Pet")
                     {
                         reader.Read();
                         existingValue.Pet = serializer.Deserialize<CosmeticPetEntry>(reader);
                         continue;
                     }
-                    if (text2 == "Title")
+                    if (propertyName == "Title")
                     {
                         reader.Read();
                         existingValue.Title = serializer.Deserialize<CosmeticTitleEntry>(reader);
                         continue;
                     }
-                    if (text2 == "Emotes")
+                    if (propertyName == "Emotes")
                     {
                         // Moves onto the array start before the list helper reads the emote
                         // entries.
@@ -95,7 +94,7 @@ namespace Vellerel.Unification.Models.JsonConverters
                     }
                 }
                 // Unknown property names are logged, and the slots read so far are kept.
-                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName, null);
                 reader.Skip();
             }
             return existingValue;

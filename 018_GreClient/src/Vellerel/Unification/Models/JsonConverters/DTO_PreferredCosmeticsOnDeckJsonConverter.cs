@@ -51,42 +51,41 @@ namespace Vellerel.Unification.Models.JsonConverters
             existingValue.Title = null;
             while (reader.Read() && reader.TokenType != JsonToken.EndObject)
             {
-                string text = (string)reader.Value;
-                string text2 = text;
-                if (text2 != null)
+                string propertyName = (string)reader.Value;
+                if (propertyName != null)
                 {
-                    if (text2 == "Avatar")
+                    if (propertyName == "Avatar")
                     {
                         // Ids go through the shared cache so that decks using the same cosmetic
                         // can share one string.
                         existingValue.Avatar = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Sleeve")
+                    if (propertyName == "Sleeve")
                     {
                         existingValue.Sleeve = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Pet")
+                    if (propertyName == "Pet")
                     {
                         existingValue.Pet = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
-                    if (text2 == "Emotes")
+                    if (propertyName == "Emotes")
                     {
                         // Moves onto the array start before the string list helper runs.
                         reader.Read();
                         existingValue.Emotes = JsonConverterUtils.LoadStringList(reader, _stringCache, 10);
                         continue;
                     }
-                    if (text2 == "Title")
+                    if (propertyName == "Title")
                     {
                         existingValue.Title = _stringCache.Get(reader.ReadAsString());
                         continue;
                     }
                 }
                 // Unknown property names are logged, and the read carries on.
-                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + text, null);
+                _logger.Critical(GetType().Name + " parsing error, unhandled property: " + propertyName, null);
                 reader.Skip();
             }
             return existingValue;
