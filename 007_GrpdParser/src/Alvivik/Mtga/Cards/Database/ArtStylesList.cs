@@ -65,10 +65,10 @@ namespace Alvivik.Mtga.Cards.Database
                 return list;
             }
 
-            var list2 = JsonConvert.DeserializeObject<ArtStylesList>(File.ReadAllText(FullPath));
-            list2._stylesByGrpId = null;
-            list2._utility = utility ?? new FileUtility();
-            return list2;
+            var loaded = JsonConvert.DeserializeObject<ArtStylesList>(File.ReadAllText(FullPath));
+            loaded._stylesByGrpId = null;
+            loaded._utility = utility ?? new FileUtility();
+            return loaded;
         }
 
         /// <summary>
