@@ -145,8 +145,7 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 			}
 			else
 			{
-				int value2 = respCacheVersion;
-				num = value2;
+				num = respCacheVersion;
 			}
 			cacheVersion = num;
 			cachedValue = val;
