@@ -271,19 +271,15 @@ namespace GreClient.CardData.ImportExport
 			bool fullyParsed = true;
 			if ((string)reader.Value == "notFullyParsed")
 			{
-				bool? obj = reader.ReadAsBoolean();
-				bool value = !obj.Value;
-				fullyParsed = value;
+				fullyParsed = !reader.ReadAsBoolean().Value;
 				reader.Read();
 			}
 			bool isIntrinsicAbility = false;
 			if ((string)reader.Value == "isIntrinsicAbility")
 			{
-				bool? obj2 = reader.ReadAsBoolean();
 				// A "isIntrinsicAbility" property whose value is null reads as true, because only
 				// the presence of the property marks the ability as intrinsic.
-				bool value2 = obj2 ?? true;
-				isIntrinsicAbility = value2;
+				isIntrinsicAbility = reader.ReadAsBoolean() ?? true;
 				reader.Read();
 			}
 			AbilityPaymentType paymentType = default(AbilityPaymentType);
