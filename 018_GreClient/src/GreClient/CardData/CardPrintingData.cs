@@ -601,8 +601,8 @@ public class CardPrintingData
 	}
 
 	/// <summary>
-	/// This applies only to split cards. It returns the first face when any face carries ability
-	/// 159, and null otherwise.
+	/// This applies only to split cards. It returns the first face when any face carries the
+	/// Aftermath ability, and null otherwise.
 	/// </summary>
 	private CardPrintingData LazyGetAftermathPrintingDataFactory()
 	{
@@ -613,7 +613,7 @@ public class CardPrintingData
 		bool flag = false;
 		foreach (CardPrintingData linkedFacePrinting in LinkedFacePrintings)
 		{
-			flag |= linkedFacePrinting.HasAbilities && linkedFacePrinting.Abilities.Exists((AbilityPrintingData x) => x.Id == 159);
+			flag |= linkedFacePrinting.HasAbilities && linkedFacePrinting.Abilities.Exists((AbilityPrintingData x) => x.Id == (uint)AbilityType.Aftermath);
 		}
 		if (!flag)
 		{
