@@ -610,12 +610,12 @@ public class CardPrintingData
 		{
 			return null;
 		}
-		bool flag = false;
+		bool hasAftermath = false;
 		foreach (CardPrintingData linkedFacePrinting in LinkedFacePrintings)
 		{
-			flag |= linkedFacePrinting.HasAbilities && linkedFacePrinting.Abilities.Exists((AbilityPrintingData x) => x.Id == (uint)AbilityType.Aftermath);
+			hasAftermath |= linkedFacePrinting.HasAbilities && linkedFacePrinting.Abilities.Exists((AbilityPrintingData x) => x.Id == (uint)AbilityType.Aftermath);
 		}
-		if (!flag)
+		if (!hasAftermath)
 		{
 			return null;
 		}
