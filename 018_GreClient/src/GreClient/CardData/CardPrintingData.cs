@@ -671,14 +671,14 @@ public class CardPrintingData
 		for (int i = 0; i < AbilityIds.Count; i++)
 		{
 			(uint AbilityId, uint AbilityLinkId) tuple = AbilityIds[i];
-			uint item = tuple.AbilityId;
-			uint item2 = tuple.AbilityLinkId;
-			AbilityPrintingData abilityPrintingData = _abilityDataProvider.GetAbilityPrintingById(item) ?? AbilityPrintingData.InvalidAbility(item);
+			uint abilityId = tuple.AbilityId;
+			uint abilityLinkId = tuple.AbilityLinkId;
+			AbilityPrintingData abilityPrintingData = _abilityDataProvider.GetAbilityPrintingById(abilityId) ?? AbilityPrintingData.InvalidAbility(abilityId);
 			// A nonzero link id produces a copy of the record with that link id set. With a link
 			// id of 0, the provider's own instance is used as is.
-			if (item2 != 0)
+			if (abilityLinkId != 0)
 			{
-				abilityPrintingData = new AbilityPrintingData(abilityPrintingData, new AbilityPrintingRecord(abilityPrintingData.Record, null, null, null, null, item2, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null));
+				abilityPrintingData = new AbilityPrintingData(abilityPrintingData, new AbilityPrintingRecord(abilityPrintingData.Record, null, null, null, null, abilityLinkId, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null));
 			}
 			array[i] = abilityPrintingData;
 		}
@@ -723,12 +723,12 @@ public class CardPrintingData
 		for (int i = 0; i < HiddenAbilityIds.Count; i++)
 		{
 			(uint AbilityId, uint AbilityLinkId) tuple = HiddenAbilityIds[i];
-			uint item = tuple.AbilityId;
-			uint item2 = tuple.AbilityLinkId;
-			AbilityPrintingData abilityPrintingData = _abilityDataProvider.GetAbilityPrintingById(item) ?? AbilityPrintingData.InvalidAbility(item);
-			if (item2 != 0)
+			uint abilityId = tuple.AbilityId;
+			uint abilityLinkId = tuple.AbilityLinkId;
+			AbilityPrintingData abilityPrintingData = _abilityDataProvider.GetAbilityPrintingById(abilityId) ?? AbilityPrintingData.InvalidAbility(abilityId);
+			if (abilityLinkId != 0)
 			{
-				abilityPrintingData = new AbilityPrintingData(abilityPrintingData, new AbilityPrintingRecord(abilityPrintingData.Record, null, null, null, null, item2, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null));
+				abilityPrintingData = new AbilityPrintingData(abilityPrintingData, new AbilityPrintingRecord(abilityPrintingData.Record, null, null, null, null, abilityLinkId, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null));
 			}
 			array[i] = abilityPrintingData;
 		}
