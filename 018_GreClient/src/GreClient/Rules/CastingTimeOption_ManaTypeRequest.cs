@@ -18,23 +18,23 @@ namespace GreClient.Rules
 		public CastingTimeOption_ManaTypeRequest(CastingTimeOptionsReq request, GREToClientMessage inMsg)
 			: base(inMsg)
 		{
-			List<SelectManaTypeRequest> list = new List<SelectManaTypeRequest>();
-			List<ManaRequirement> list2 = new List<ManaRequirement>();
+			List<SelectManaTypeRequest> innerRequests = new List<SelectManaTypeRequest>();
+			List<ManaRequirement> manaCosts = new List<ManaRequirement>();
 			foreach (CastingTimeOptionReq castingTimeOptionReq in request.CastingTimeOptionReq)
 			{
-				list.Add(new SelectManaTypeRequest(castingTimeOptionReq));
+				innerRequests.Add(new SelectManaTypeRequest(castingTimeOptionReq));
 				// Only the first option's mana cost is kept; later options in the same batch do
 				// not add to CurrentManaCosts.
-				if (list2.Count == 0)
+				if (manaCosts.Count == 0)
 				{
 					foreach (ManaRequirement item in castingTimeOptionReq.ManaCost)
 					{
-						list2.Add(new ManaRequirement(item));
+						manaCosts.Add(new ManaRequirement(item));
 					}
 				}
 			}
-			InnerRequests = list;
-			CurrentManaCosts = list2;
+			InnerRequests = innerRequests;
+			CurrentManaCosts = manaCosts;
 			_outboundMessage.Type = ClientMessageType.CastingTimeOptionsResp;
 		}
 

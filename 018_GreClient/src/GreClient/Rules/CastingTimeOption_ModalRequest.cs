@@ -39,12 +39,12 @@ namespace GreClient.Rules
 			AbilityGrpId = req.ModalReq.AbilityGrpId;
 			OtherSelection = new List<uint>(req.ModalReq.OtherSel);
 			ModalRequest = req.ModalReq;
-			List<ModalOption> list = new List<ModalOption>(req.ModalReq.ModalOptions);
+			List<ModalOption> modalOptions = new List<ModalOption>(req.ModalReq.ModalOptions);
 			// Only mode ids are exposed; other ModalOption fields stay reachable through
 			// ModalRequest.
-			ModalOptions = list.ConvertAll((ModalOption x) => x.GrpId);
-			List<ModalOption> list2 = new List<ModalOption>(req.ModalReq.ExcludedOptions);
-			ExcludedOptions = list2.ConvertAll((ModalOption x) => x.GrpId);
+			ModalOptions = modalOptions.ConvertAll((ModalOption x) => x.GrpId);
+			List<ModalOption> excludedOptions = new List<ModalOption>(req.ModalReq.ExcludedOptions);
+			ExcludedOptions = excludedOptions.ConvertAll((ModalOption x) => x.GrpId);
 			_outboundMessage.Type = ClientMessageType.CastingTimeOptionsResp;
 			_outboundMessage.CastingTimeOptionsResp = new CastingTimeOptionsResp
 			{
