@@ -507,8 +507,7 @@ namespace GreClient.Network
 			// Display names are scrubbed from every logged body, summarized or not.
 			messageBody = messageBody.ScrubDisplayName();
 
-			var logMessage = $"{DateTime.Now}: Match to {_userId}: {msg.MessageCase}\n{messageBody}";
-			return logMessage;
+			return $"{DateTime.Now}: Match to {_userId}: {msg.MessageCase}\n{messageBody}";
 		}
 
 		public void Close(TcpConnectionCloseType status, string reason)

@@ -57,9 +57,7 @@ namespace Alvivik.Mtga.Cards.Database
 				return $"{UNKNOWN_CARD_TITLE}{grpId}";
 			}
 
-			var title = GetLocalizedTitle(printing.TitleId, formatted, overrideLanguageCode);
-
-			return title;
+			return GetLocalizedTitle(printing.TitleId, formatted, overrideLanguageCode);
 		}
 
 		public string GetFaceDownCardTitle(string overrideLanguageCode = null)

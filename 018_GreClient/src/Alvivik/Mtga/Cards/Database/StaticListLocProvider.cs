@@ -17,8 +17,7 @@ namespace Alvivik.Mtga.Cards.Database
 
         public string GetLocalizedText(StaticList listType, int selection)
         {
-            var value = _locProvider.GetLocalizedTextForEnumValue(ToEnumName(listType), selection);
-            return value;
+            return _locProvider.GetLocalizedTextForEnumValue(ToEnumName(listType), selection);
         }
 
         /// <summary>
