@@ -266,7 +266,7 @@ namespace Vellerel.Unification.Models.Event
         {
             public static bool IsLimited(SelbeRel.Enums.Format.EFormatType formatType)
             {
-                return (formatType == SelbeRel.Enums.Format.EFormatType.Draft || formatType == SelbeRel.Enums.Format.EFormatType.Unofficial_PremierDraft) ? true : false;
+                return formatType == SelbeRel.Enums.Format.EFormatType.Draft || formatType == SelbeRel.Enums.Format.EFormatType.Unofficial_PremierDraft;
             }
             
         }
