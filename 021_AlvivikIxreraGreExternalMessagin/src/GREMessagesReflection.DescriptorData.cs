@@ -26,7 +26,7 @@ namespace Alvivik.Ixrera.Gre.External.Messaging {
       // nothing may be dropped, because a missing or moved piece shifts every following byte. Any
       // edit has to produce a complete, valid serialized file descriptor that still agrees with
       // the type list passed in the next statement.
-      byte[] legacyDescriptorData = global::System.Convert.FromBase64String(
+      byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
           "ChFHUkVNZXNzYWdlcy5wcm90bxIgd290Yy5tdGdvLmdyZS5leHRlcm5hbC5t",
           "ZXNzYWdpbmcaF0dSRU1lc3NhZ2VzQ29tbW9uLnByb3RvIpgGCghHYW1lSW5m",
@@ -908,7 +908,7 @@ namespace Alvivik.Ixrera.Gre.External.Messaging {
           "cxISCgpnYW1lTnVtYmVyGAIgASgNIkoKCkdSRU1ldHJpY3MSPAoEa3ZwcxgB",
           "IAMoCzIuLndvdGMubXRnby5ncmUuZXh0ZXJuYWwubWVzc2FnaW5nLktleVZh",
           "bHVlUGFpckID+AEBYgZwcm90bzM="));
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(legacyDescriptorData,
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Alvivik.Ixrera.Gre.External.Messaging.GREMessagesCommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Alvivik.Ixrera.Gre.External.Messaging.GameInfo), global::Alvivik.Ixrera.Gre.External.Messaging.GameInfo.Parser, new[]{ "MatchID", "GameNumber", "Stage", "Type", "Variant", "MatchState", "MatchWinCondition", "MaxTimeoutCount", "MaxPipCount", "TimeoutDurationSec", "Results", "SuperFormat", "MulliganType", "FreeMulliganCount", "DeckConstraintInfo", "SideboardLoadingEnabled" }, null, null, null, null),
