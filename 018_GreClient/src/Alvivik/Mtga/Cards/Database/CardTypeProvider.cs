@@ -51,12 +51,12 @@ namespace Alvivik.Mtga.Cards.Database
 			// True only when the printing's token flag matches whether the object is a Token. A
 			// token copy of a nontoken card gives false, so the printed type line is not reused
 			// for it.
-			bool flag = (!cardData.Printing.IsToken || cardData.ObjectType == GameObjectType.Token) && (cardData.Printing.IsToken || cardData.ObjectType != GameObjectType.Token);
+			bool tokenStatusMatches = (!cardData.Printing.IsToken || cardData.ObjectType == GameObjectType.Token) && (cardData.Printing.IsToken || cardData.ObjectType != GameObjectType.Token);
 			string text;
 			// The printed localized line is reused only when supertypes, card types and token
 			// status all match the printing and a text id exists. Otherwise the line is rebuilt
 			// piece by piece so that changes can be colored.
-			if (cardData.Supertypes.ContainSame(cardData.Printing.Supertypes) && cardData.CardTypes.ContainSame(cardData.Printing.Types) && flag && cardData.Printing.TypeTextId != 0)
+			if (cardData.Supertypes.ContainSame(cardData.Printing.Supertypes) && cardData.CardTypes.ContainSame(cardData.Printing.Types) && tokenStatusMatches && cardData.Printing.TypeTextId != 0)
 			{
 				text = _greLocProvider.GetLocalizedText(cardData.Printing.TypeTextId, overrideLanguageCode);
 			}
@@ -293,8 +293,7 @@ namespace Alvivik.Mtga.Cards.Database
 				// found, that effect alone decides the result.
 				if (value is int)
 				{
-					int num = (int)value;
-					return i == num;
+					return i == (int)value;
 				}
 				if (!(value is RepeatedField<int> repeatedField))
 				{
