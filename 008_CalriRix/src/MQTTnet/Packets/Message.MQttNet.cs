@@ -32,7 +32,7 @@ namespace MQTTnet.Packets
 
 namespace MQTTnet.Client
 {
-    internal static class MananagedMqttApplicationMessageExtensions
+    internal static class ManagedMqttApplicationMessageExtensions
     {
         /// <summary>
         /// Converts a managed MQTT message into the bus Message type. A null payload string becomes
