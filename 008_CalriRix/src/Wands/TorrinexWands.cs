@@ -227,8 +227,7 @@ namespace CalriRix.Wands
                     // Only the first line is read. An empty file yields null, which the caller
                     // treats like a missing ID.
                     using var sr = new StreamReader(deviceIDPath);
-                    var line = sr.ReadLine();
-                    return line;
+                    return sr.ReadLine();
                 }
                 catch (Exception e)
                 {

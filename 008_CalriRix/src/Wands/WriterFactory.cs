@@ -35,9 +35,7 @@ namespace CalriRix.Wands
 
                     // Building this writer creates the telemetry folder and starts resending
                     // stored files in the background.
-                    var ret = new OGSEventServiceWriter(_config, _ogsEventsEndpointProvider, ogsWriteConfig, flushingEventRegistry);
-
-                    return ret;
+                    return new OGSEventServiceWriter(_config, _ogsEventsEndpointProvider, ogsWriteConfig, flushingEventRegistry);
                 case WriterType.ConsoleLog:
                     return new ConsoleLogWriter();
             }

@@ -77,8 +77,7 @@ public class DeckValidationCardDataSourceWrapper : IDeckValidationCardDataLookup
 
 		// Two threads may both compute the array; the later write wins, and both results are built
 		// from the same inputs.
-		var value = _titlePrintedRaritiesCache[titleId] = titlePrintingRarities;
-		return value;
+		return _titlePrintedRaritiesCache[titleId] = titlePrintingRarities;
 	}
 
 	private readonly ICardDataSource _cardDataSource;
