@@ -350,7 +350,7 @@ namespace CalriRix.Wands
             request.Content.Headers.Add("Content-type", "application/json");
         }
 
-        private async Task HandleFailedResponseMessage(HttpResponseMessage response, DataBatch batch = null)
+        private async Task<bool> HandleFailedResponseMessage(HttpResponseMessage response, DataBatch batch = null)
         {
             var message = await response.Content.ReadAsStringAsync();
 
@@ -366,7 +366,7 @@ namespace CalriRix.Wands
                 {
                     LogHelper.Logger.Log(_logCategory, LogLevel.Error, "JWT Authentication has expired.  The service will retry to send the message using the anonymous endpoint.");
 
-                    await RetryFailedJwtSendToAnonymousEndpoint(originalMessage, batch);
+                    return await RetryFailedJwtSendToAnonymousEndpoint(originalMessage, batch);
                 }
                 else
                 {
@@ -388,15 +388,17 @@ namespace CalriRix.Wands
             {
                 LogHelper.Logger.Log(_logCategory, LogLevel.Error, $"Unhandled failure code {response.StatusCode.ToString()} has been detected.  The service will retry to send the message later.");
             }
+
+            return false;
         }
 
-        private async Task RetryFailedJwtSendToAnonymousEndpoint(HttpRequestMessage originalRequest, DataBatch batch = null)
+        private async Task<bool> RetryFailedJwtSendToAnonymousEndpoint(HttpRequestMessage originalRequest, DataBatch batch = null)
         {
             if (!originalRequest.Headers.Authorization.Scheme.Equals("Bearer",
                 StringComparison.CurrentCultureIgnoreCase))
             {
                 LogHelper.Logger.Log(_logCategory, LogLevel.Log, "Engaged in anonymous retry logic without first failing the bearer token authentication.  The message will not be retried.");
-                return;
+                return false;
             }
 
             var endpointInfo = _ogsEventsEndpointProvider.GetAnonymousEndpoint();
@@ -412,10 +414,7 @@ namespace CalriRix.Wands
 
             callEnvelope.Headers.Authorization = endpointInfo.authenticationHeaderValue;
 
-            if (await SendMessageRequest(callEnvelope, batch))
-            {
-                originalRequest.Properties["AnonymousRetrySent"] = true;
-            }
+            return await SendMessageRequest(callEnvelope, batch);
         }
 
         private async Task<bool> SendMessageRequest(HttpRequestMessage request, DataBatch batch = null)
@@ -438,11 +437,9 @@ namespace CalriRix.Wands
             else
             {
                 LogHelper.Logger.Log(_logCategory, LogLevel.Error, "WANDS request failed.");
-                await HandleFailedResponseMessage(response, batch);
-                return request.Properties.ContainsKey("AnonymousRetrySent");
+                // A failed send counts as sent when its anonymous retry got through.
+                return await HandleFailedResponseMessage(response, batch);
             }
-
-            return false;
         }
 
         class DataBatch : IDisposable
