@@ -20,13 +20,7 @@ namespace Vellerel.Timeline
         /// </summary>
         public override void OnTweenInitialize(Transform playerData)
         {
-            if (_position.StartingBeacon == null)
-            {
-                _position.SetInitialValue(playerData, Vector3.zero);
-                return;
-            }
-
-            var beaconObjects = (_position.StartingBeacon.GetBeaconObject<Transform>(combineMatches: false));
+            var beaconObjects = _position.StartingBeacon != null ? (_position.StartingBeacon.GetBeaconObject<Transform>(combineMatches: false)) : Array.Empty<Transform>();
             if (beaconObjects.Length == 0)
             {
                 _position.SetInitialValue(playerData, Vector3.zero);
