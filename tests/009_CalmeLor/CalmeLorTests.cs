@@ -25,5 +25,23 @@ namespace Tests.P009
 			Assert.Equal(("home", "shop"), ((string)pageView["page_id"], (string)pageView["next_page_id"]));
 			Assert.True((double)pageView["page_duration_ms"] > 0);
 		}
+
+		[Fact(Timeout = 60000)]
+		public async Task TorrinexWandsEvents_LoginWithANullFailReasonIsASuccess()
+		{
+			await using var server = await PlatformServer.StartAsync();
+			server.RegisterClient(CalriRixJobs.ClientId, CalriRixJobs.ClientSecret);
+			var dataPath = CalriRixJobs.NewDataPath();
+			using var config = new CalriRix.Config.Configuration(server.BaseUrl, string.Empty, CalriRixJobs.ClientId, CalriRixJobs.ClientSecret) { PersistentDataPath = dataPath };
+			var sdk = new CalmeLor.CalmeLorSDK(config);
+			sdk.AddService(CalriRix.Service.Wands, CalriRixJobs.OgsOnlyConfig(1));
+			CalmeLor.Wands.TorrinexWandsEvents.SetCalriRixSdk(sdk.TorrinexWands);
+			CalmeLor.Wands.TorrinexWandsEvents.RecordAnonymousLogin(null, "Player", null);
+			sdk.TorrinexWands.Flush();
+			CalmeLor.Wands.TorrinexWandsEvents.SetCalriRixSdk(null);
+			sdk.Shutdown();
+
+			Assert.Equal("success", (string)Newtonsoft.Json.Linq.JObject.Parse(server.Telemetry.Single().Json)["params"]["result"]);
+		}
 	}
 }

@@ -852,9 +852,8 @@ namespace CalmeLor.Wands
             var eventData = new EventData_Login();
 
             eventData.Service = serviceName;
-            // Only an exactly empty reason counts as success; a null reason is recorded as a
-            // failure.
-            if (failReason == string.Empty)
+            // A null or empty reason counts as success, as for logout and registration.
+            if (string.IsNullOrEmpty(failReason))
             {
                 eventData.Result = "success";
             }
