@@ -45,8 +45,7 @@ namespace SelbeRel.Promises
         }
 
         /// <summary>
-        /// Reading task.Result on a faulted task throws again, so this overload only helps when the
-        /// task does not fault.
+        /// A faulted task has no promise to carry its error, so a new one is returned with it.
         /// </summary>
         public static async Task<Promise<T>> TryCatch<T>(this Task<Promise<T>> task)
         {
@@ -56,9 +55,9 @@ namespace SelbeRel.Promises
             }
             catch (Exception ex)
             {
-                task.Result.SetError(new Error(message: ex.ToString(), exception: ex));
-
                 Logger.Error($"{ex}");
+
+                return new SimplePromise<T>(new Error(message: ex.ToString(), exception: ex));
             }
 
             return task.Result;

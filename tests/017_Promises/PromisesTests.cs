@@ -77,6 +77,13 @@ namespace Tests.P017
 		}
 
 		[Fact]
+		public async Task TryCatchOnAFaultedTaskReturnsAPromiseWithItsError()
+		{
+			var promise = await Task.FromException<Promise<int>>(new InvalidOperationException("no inventory")).TryCatch();
+			Assert.StartsWith("Error: Error : 0 | Message : System.InvalidOperationException: no inventory", P017Promises.Describe(promise));
+		}
+
+		[Fact]
 		public async Task TaskThenAndRunWaitForTheTasksTheyAreGiven()
 		{
 			bool secondDone = false;
