@@ -468,7 +468,8 @@ namespace Stubs.GameServer
 			return new ClientQuestCollection
 			{
 				canSwap = canSwap,
-				quests = Account.Quests.Select(q => new ClientQuestDescription
+				// A player with no quests gets no quest list.
+				quests = Account.Quests.Count == 0 ? null : Account.Quests.Select(q => new ClientQuestDescription
 				{
 					questId = q.Id,
 					goal = q.Goal,

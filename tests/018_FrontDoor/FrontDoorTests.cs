@@ -80,6 +80,16 @@ namespace Tests.P018
 			Assert.Equal("payout 2: none due", lines[11]);
 			Assert.Equal("bot match: Standard", lines[13]);
 			Assert.StartsWith("bot match with a deck not owned: Service 103", lines[14]);
+			var noQuests = Newtonsoft.Json.Linq.JObject.Parse(Account);
+			noQuests["Quests"] = new Newtonsoft.Json.Linq.JArray();
+			Assert.Equal(new[] { "quests: ", "swap: no quest to swap" }, P018FrontDoor.Services(noQuests.ToString()).Skip(4).Take(2));
+		}
+
+		[Fact]
+		public void AnEventLayoutKeepsItsTemplateName()
+		{
+			var layout = new Vellerel.Unification.Models.Event.UILayout(SelbeRel.Enums.UILayout.LayoutResignBehavior.Hidden, default, default, default, SelbeRel.Enums.UILayout.LayoutTemplate.Limited);
+			Assert.Equal("LimitedEventTemplate", Core.Shared.Code.Network.Utils.AwsEventHelpers.ToUILayoutInfo(layout).TemplateName);
 		}
 
 		[Fact]

@@ -64,9 +64,8 @@ namespace Alvivik.Mtga.Network.ServiceWrappers
 		public Promise<List<Client_QuestData>> GetQuests()
 		{
 			GetPlayerQuestsReq request = new GetPlayerQuestsReq();
-			// The request is sent pre-serialized as JSON. Unlike InterpretQuestResult, a null
-			// quest list here throws.
-			return _fdc.SendMessage<ClientQuestCollection>(CmdType.QuestGetQuests, JsonConvert.SerializeObject(request)).Convert(r => r.quests.Select(q => new Client_QuestData(q)).ToList());
+			// The request is sent pre-serialized as JSON.
+			return _fdc.SendMessage<ClientQuestCollection>(CmdType.QuestGetQuests, JsonConvert.SerializeObject(request)).Convert(InterpretQuestResult);
 		}
 	}
 }

@@ -69,9 +69,7 @@ namespace Core.Shared.Code.Network.Utils
 			layoutInfo.DeckButtonBehavior = layout.DeckButtonBehavior;
 			layoutInfo.EventBladeBehavior = (Vellerel.EVVAVEX.LayoutEventBladeBehavior)layout.EventBladeBehavior;
 			layoutInfo.ResignBehavior = (Vellerel.EVVAVEX.LayoutResignBehavior)layout.ResignBehavior;
-			// TemplateName is taken from ResignBehavior's name, not from any template field on the
-			// layout.
-			layoutInfo.TemplateName = layout.ResignBehavior.ToString();
+			layoutInfo.TemplateName = layout.TemplateName;
 			layoutInfo.WinTrackBehavior = (Vellerel.EVVAVEX.LayoutWinTrackBehavior)layout.WinTrackBehavior;
 
 			return layoutInfo;
