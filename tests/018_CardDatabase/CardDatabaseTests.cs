@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using Alvivik.Ixrera.Gre.External.Messaging;
 using Alvivik.Mtga.Cards.Database;
+using GreClient.CardData;
 using GreClient.CardData.ImportExport;
 using Jobs;
 using Microsoft.Data.Sqlite;
@@ -38,6 +39,34 @@ namespace Tests.P018
 		}
 
 		[Fact]
+		public void AbilityJsonRoundTripKeepsANullBaseNumeralLevelPowerToughness()
+		{
+			var converter = new AbilityPrintingRecordConverter();
+			var record = new AbilityPrintingRecord(id: 7, baseIdNumeral: null, levelRequirement: "2-5", power: new StringBackedInt("3"),
+				toughness: new StringBackedInt("*"), isIntrinsicAbility: true);
+			var read = Newtonsoft.Json.JsonConvert.DeserializeObject<AbilityPrintingRecord>(Newtonsoft.Json.JsonConvert.SerializeObject(record, converter), converter);
+			Assert.Equal(((uint?)null, "2-5", "3", "*", true), (read.BaseIdNumeral, read.LevelRequirement, read.Power.RawText, read.Toughness.RawText, read.IsIntrinsicAbility));
+		}
+
+		[Fact]
+		public void AbilityRowWithNullBaseNumeralSavesAndLoads()
+		{
+			using var connection = new SqliteConnection("Data Source=:memory:");
+			connection.Open();
+			using var command = new SqliteCommand("CREATE TABLE Abilities(" + string.Join(", ", AbilityPrintingRecordSqlHelper.SQL_TYPE_RECORD_FIELDS) + ")", connection);
+			command.ExecuteNonQuery();
+			command.CommandText = AbilityPrintingRecordSqlHelper.GetSqlCommandText(out var parameters);
+			command.Parameters.AddRange(parameters);
+			var values = new List<object>();
+			AbilityPrintingRecordSqlHelper.GetSqlCommandParameters(new AbilityPrintingRecord(id: 5, baseIdNumeral: null), values);
+			for (int i = 0; i < values.Count; i++)
+				command.Parameters[i].Value = values[i];
+			command.ExecuteNonQuery();
+			var record = new SqlAbilityDataProvider(connection, null, null, null).GetAbilityRecordById(5);
+			Assert.Equal((5u, (uint?)null), (record.Id, record.BaseIdNumeral));
+		}
+
+		[Fact]
 		public void SearcherClearsExactTypeTokenFilterAndSkipsBatchedCacheChanges()
 		{
 			using var db = P018CardDatabase.Open(BuildDatabase());
@@ -67,6 +96,15 @@ namespace Tests.P018
 			Assert.Equal(109L, byBase.ExecuteScalar());
 			using var ids = new SqliteCommand(AltPrintingRecordSqlHelper.SELECT_IDS_QUERY, connection);
 			Assert.Equal(109L, ids.ExecuteScalar());
+		}
+
+		[Fact]
+		public void CardPrintingRecordJsonRoundTripsSuffixDraftPromoAndInterchangeableTitle()
+		{
+			var converter = new CardPrintingRecordConverter(new Vellerel.Mtga.Utils.StringCache());
+			var record = new CardPrintingRecord(grpId: 7, interchangeableTitleId: 42, collectorSuffix: "b", draftContent: false, promoLabel: "Harvest Fair");
+			var back = Newtonsoft.Json.JsonConvert.DeserializeObject<CardPrintingRecord>(Newtonsoft.Json.JsonConvert.SerializeObject(record, converter), converter);
+			Assert.Equal((42u, "b", (bool?)false, "Harvest Fair"), (back.InterchangeableTitleId, back.CollectorSuffix, back.DraftContent, back.PromoLabel));
 		}
 
 		[Fact]

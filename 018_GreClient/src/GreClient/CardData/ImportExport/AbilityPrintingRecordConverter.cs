@@ -217,10 +217,10 @@ namespace GreClient.CardData.ImportExport
 				baseId = (uint)reader.ReadAsInt32().Value;
 				reader.Read();
 			}
-			uint baseIdNumeral = 0u;
+			uint? baseIdNumeral = 0u;
 			if ((string)reader.Value == "baseIdNumeral")
 			{
-				baseIdNumeral = (uint)reader.ReadAsInt32().Value;
+				baseIdNumeral = (uint?)reader.ReadAsInt32();
 				reader.Read();
 			}
 			AbilityCategory category = default(AbilityCategory);
@@ -266,6 +266,24 @@ namespace GreClient.CardData.ImportExport
 			if ((string)reader.Value == "loyaltyCost")
 			{
 				loyaltyCost = new StringBackedInt(reader.ReadAsString());
+				reader.Read();
+			}
+			string levelRequirement = null;
+			if ((string)reader.Value == "levelRequirement")
+			{
+				levelRequirement = reader.ReadAsString();
+				reader.Read();
+			}
+			StringBackedInt power = default(StringBackedInt);
+			if ((string)reader.Value == "power")
+			{
+				power = new StringBackedInt(reader.ReadAsString());
+				reader.Read();
+			}
+			StringBackedInt toughness = default(StringBackedInt);
+			if ((string)reader.Value == "toughness")
+			{
+				toughness = new StringBackedInt(reader.ReadAsString());
 				reader.Read();
 			}
 			bool fullyParsed = true;
@@ -347,7 +365,7 @@ namespace GreClient.CardData.ImportExport
 			// Arguments not present in the JSON are passed as zero, null or default values, and
 			// empty lists become Array.Empty so that no record holds a zero-length array of its
 			// own.
-			return new AbilityPrintingRecord(id, baseId, baseIdNumeral, 0u, textId, oldSchoolManaText, category, subCategory, abilityWord, numericAid, requiresConfirmation, paymentType, loyaltyCost, null, default(StringBackedInt), default(StringBackedInt), fullyParsed, isIntrinsicAbility, (_miscellaneousTermCache.Count <= 0) ? Array.Empty<MiscellaneousTerm>() : _miscellaneousTermCache.ToArray(), null, null, (_hiddenAbilityIdsCache.Count <= 0) ? Array.Empty<uint>() : _hiddenAbilityIdsCache.ToArray(), (_hiddenByAbilityIdsCache.Count <= 0) ? Array.Empty<uint>() : _hiddenByAbilityIdsCache.ToArray(), (_referencedAbilityIdsCache.Count <= 0) ? Array.Empty<uint>() : _referencedAbilityIdsCache.ToArray(), (_referencedAbilityTypesCache.Count <= 0) ? Array.Empty<AbilityType>() : _referencedAbilityTypesCache.ToArray(), (_modalChildIdsCache.Count <= 0) ? Array.Empty<uint>() : _modalChildIdsCache.ToArray(), (_modalParentIdsCache.Count <= 0) ? Array.Empty<uint>() : _modalParentIdsCache.ToArray(), null, null, null, null);
+			return new AbilityPrintingRecord(id, baseId, baseIdNumeral, 0u, textId, oldSchoolManaText, category, subCategory, abilityWord, numericAid, requiresConfirmation, paymentType, loyaltyCost, levelRequirement, power, toughness, fullyParsed, isIntrinsicAbility, (_miscellaneousTermCache.Count <= 0) ? Array.Empty<MiscellaneousTerm>() : _miscellaneousTermCache.ToArray(), null, null, (_hiddenAbilityIdsCache.Count <= 0) ? Array.Empty<uint>() : _hiddenAbilityIdsCache.ToArray(), (_hiddenByAbilityIdsCache.Count <= 0) ? Array.Empty<uint>() : _hiddenByAbilityIdsCache.ToArray(), (_referencedAbilityIdsCache.Count <= 0) ? Array.Empty<uint>() : _referencedAbilityIdsCache.ToArray(), (_referencedAbilityTypesCache.Count <= 0) ? Array.Empty<AbilityType>() : _referencedAbilityTypesCache.ToArray(), (_modalChildIdsCache.Count <= 0) ? Array.Empty<uint>() : _modalChildIdsCache.ToArray(), (_modalParentIdsCache.Count <= 0) ? Array.Empty<uint>() : _modalParentIdsCache.ToArray(), null, null, null, null);
 		}
 	}
 }

@@ -445,7 +445,7 @@ namespace GreClient.CardData.ImportExport
             {
                 nameof(AbilityPrintingRecord.Id) => _idCache,
                 nameof(AbilityPrintingRecord.BaseId) => _baseIdCache,
-                nameof(AbilityPrintingRecord.BaseIdNumeral) => _baseIdNumeralCache,
+                nameof(AbilityPrintingRecord.BaseIdNumeral) => _baseIdNumeralCache == null ? DBNull.Value : _baseIdNumeralCache,
                 nameof(AbilityPrintingRecord.FakeBaseIdNumeral) => _fakeBaseIdNumeralCache,
                 nameof(AbilityPrintingRecord.TextId) => _textIdCache,
                 nameof(AbilityPrintingRecord.OldSchoolManaText) => string.IsNullOrWhiteSpace(_oldSchoolManaTextCache) ? DBNull.Value : _oldSchoolManaTextCache,
@@ -493,9 +493,7 @@ namespace GreClient.CardData.ImportExport
                     _baseIdCache = (uint)reader.GetInt32(index);
                     break;
                 case nameof(AbilityPrintingRecord.BaseIdNumeral):
-                    // A NULL column is not checked here, so a NULL BaseIdNumeral is never read
-                    // back as null.
-                    _baseIdNumeralCache = (uint)reader.GetInt32(index);
+                    _baseIdNumeralCache = reader.IsDBNull(index) ? null : (uint)reader.GetInt32(index);
                     break;
                 case nameof(AbilityPrintingRecord.FakeBaseIdNumeral):
                     _fakeBaseIdNumeralCache = (uint)reader.GetInt32(index);

@@ -359,6 +359,7 @@ namespace GreClient.CardData.ImportExport
 			string artPath = string.Empty;
 			uint titleId = 0u;
 			uint altTitleId = 0u;
+			uint interchangeableTitleId = 0u;
 			uint flavorTextId = 0u;
 			uint reminderTextId = 0u;
 			uint typeTextId = 0u;
@@ -377,6 +378,8 @@ namespace GreClient.CardData.ImportExport
 			uint altDeckLimit = 0u;
 			string collectorNumber = string.Empty;
 			string collectorMax = string.Empty;
+			string collectorSuffix = string.Empty;
+			bool? draftContent = null;
 			bool usesSideboard = false;
 			string oldSchoolManaText = string.Empty;
 			LinkedFace linkedFaceType = LinkedFace.None;
@@ -385,6 +388,7 @@ namespace GreClient.CardData.ImportExport
 			TextChange textChange = TextChange.Default;
 			StringBackedInt power = StringBackedInt.UNDEFINED;
 			StringBackedInt toughness = StringBackedInt.UNDEFINED;
+			string promoLabel = null;
 			// The scratch collections are fields reused by every call, so they must be emptied
 			// before each record. Without this, a record would inherit the previous record's
 			// colors, abilities and links. Because of this sharing, one converter instance must
@@ -420,6 +424,9 @@ namespace GreClient.CardData.ImportExport
 					continue;
 				case "altTitleId":
 					altTitleId = item.Value.Value<uint>();
+					continue;
+				case "interchangeableTitleId":
+					interchangeableTitleId = item.Value.Value<uint>();
 					continue;
 				case "artId":
 					artId = item.Value.Value<uint>();
@@ -458,6 +465,12 @@ namespace GreClient.CardData.ImportExport
 					continue;
 				case "collectorMax":
 					collectorMax = _sc.Get(item.Value.Value<string>());
+					continue;
+				case "collectorSuffix":
+					collectorSuffix = _sc.Get(item.Value.Value<string>());
+					continue;
+				case "draftContent":
+					draftContent = item.Value.Value<bool?>();
 					continue;
 				case "altDeckLimit":
 				{
@@ -624,6 +637,9 @@ namespace GreClient.CardData.ImportExport
 					_linkedAbilityTemplateGrpIdsCache.UnionWith(from x in item.Value.Value<string>().Split(',')
 						select uint.Parse(x));
 					continue;
+				case "promoLabel":
+					promoLabel = _sc.Get(item.Value.Value<string>());
+					continue;
 				case "IsRebalanced":
 					isRebalanced = bool.Parse(item.Value.Value<string>());
 					continue;
@@ -648,7 +664,7 @@ namespace GreClient.CardData.ImportExport
 			string artPath2 = artPath;
 			uint titleId2 = titleId;
 			uint altTitleId2 = altTitleId;
-			uint instanceId = 0u;
+			uint interchangeableTitleId2 = interchangeableTitleId;
 			uint flavorTextId2 = flavorTextId;
 			uint reminderTextId2 = reminderTextId;
 			uint typeTextId2 = typeTextId;
@@ -671,8 +687,8 @@ namespace GreClient.CardData.ImportExport
 			// Every collection is copied out with ToArray or ToDictionary, so the returned record
 			// never holds the scratch fields that the next call clears. Color, type, subtype,
 			// supertype and linked face lists pass through Distinct, so "1,1,2" reads back as [1,
-			// 2]. Ability lists keep their duplicates and order. instanceId is always 0 here.
-			return new CardPrintingRecord(grpId2, artId2, artPath2, titleId2, altTitleId2, instanceId, flavorTextId2, reminderTextId2, typeTextId2, subtypeTextId2, artistCredit2, artSize2, rarity2, set2, digitalReleaseSet2, isToken2, isPrimaryCard2, isDigitalOnly2, isRebalanced2, rebalancedCardGrpId2, defunctRebalancedCardGrpId2, altDeckLimit2, collectorNumber2, collectorMax2, null, null, usesSideboard2, oldSchoolManaText, linkedFaceType, rawFrameDetail, watermark, textChange, power, toughness, (!_colorsCache.Any()) ? Array.Empty<CardColor>() : _colorsCache.Distinct().ToArray(), (!_colorIdentityCache.Any()) ? Array.Empty<CardColor>() : _colorIdentityCache.Distinct().ToArray(), (!_frameColorsCache.Any()) ? Array.Empty<CardColor>() : _frameColorsCache.Distinct().ToArray(), (!_indicatorColorsCache.Any()) ? Array.Empty<CardColor>() : _indicatorColorsCache.Distinct().ToArray(), (!_cardTypesCache.Any()) ? Array.Empty<CardType>() : _cardTypesCache.Distinct().ToArray(), (!_subTypesCache.Any()) ? Array.Empty<SubType>() : _subTypesCache.Distinct().ToArray(), (!_superTypesCache.Any()) ? Array.Empty<SuperType>() : _superTypesCache.Distinct().ToArray(), (_abilityIdsCache.Count == 0) ? Array.Empty<(uint, uint)>() : _abilityIdsCache.ToArray(), (_hiddenAbilityIdsCache.Count == 0) ? Array.Empty<(uint, uint)>() : _hiddenAbilityIdsCache.ToArray(), (!_linkedFaceGrpIdsCache.Any()) ? Array.Empty<uint>() : _linkedFaceGrpIdsCache.Distinct().ToArray(), (_linkedAbilityTemplateGrpIdsCache.Count <= 0) ? Array.Empty<uint>() : _linkedAbilityTemplateGrpIdsCache.Distinct().ToArray(), (_abilityIdToLinkedTokenGrpIdCache.Count <= 0) ? DictionaryExtensions.Empty<uint, IReadOnlyList<uint>>() : _abilityIdToLinkedTokenGrpIdCache.ToDictionary((KeyValuePair<uint, List<uint>> x) => x.Key, (KeyValuePair<uint, List<uint>> x) => (IReadOnlyList<uint>)x.Value.ToArray()), (_abilityIdToLinkedConjurationsCache.Count <= 0) ? DictionaryExtensions.Empty<uint, IReadOnlyList<LinkedConjuration>>() : _abilityIdToLinkedConjurationsCache.ToDictionary((KeyValuePair<uint, List<LinkedConjuration>> x) => x.Key, (KeyValuePair<uint, List<LinkedConjuration>> x) => (IReadOnlyList<LinkedConjuration>)x.Value.ToArray()), (!_knownSupportedStylesCache.Any()) ? Array.Empty<string>() : _knownSupportedStylesCache.Distinct().ToArray(), (!_additionalFrameDetailsCache.Any()) ? Array.Empty<string>() : _additionalFrameDetailsCache.Distinct().ToArray(), (_extraFrameDetailsCache.Count <= 0) ? DictionaryExtensions.Empty<ExtraFrameDetailType, string>() : _extraFrameDetailsCache.ToDictionary((KeyValuePair<ExtraFrameDetailType, string> x) => x.Key, (KeyValuePair<ExtraFrameDetailType, string> x) => x.Value), null, null);
+			// 2]. Ability lists keep their duplicates and order.
+			return new CardPrintingRecord(grpId2, artId2, artPath2, titleId2, altTitleId2, interchangeableTitleId2, flavorTextId2, reminderTextId2, typeTextId2, subtypeTextId2, artistCredit2, artSize2, rarity2, set2, digitalReleaseSet2, isToken2, isPrimaryCard2, isDigitalOnly2, isRebalanced2, rebalancedCardGrpId2, defunctRebalancedCardGrpId2, altDeckLimit2, collectorNumber2, collectorMax2, collectorSuffix, draftContent, usesSideboard2, oldSchoolManaText, linkedFaceType, rawFrameDetail, watermark, textChange, power, toughness, (!_colorsCache.Any()) ? Array.Empty<CardColor>() : _colorsCache.Distinct().ToArray(), (!_colorIdentityCache.Any()) ? Array.Empty<CardColor>() : _colorIdentityCache.Distinct().ToArray(), (!_frameColorsCache.Any()) ? Array.Empty<CardColor>() : _frameColorsCache.Distinct().ToArray(), (!_indicatorColorsCache.Any()) ? Array.Empty<CardColor>() : _indicatorColorsCache.Distinct().ToArray(), (!_cardTypesCache.Any()) ? Array.Empty<CardType>() : _cardTypesCache.Distinct().ToArray(), (!_subTypesCache.Any()) ? Array.Empty<SubType>() : _subTypesCache.Distinct().ToArray(), (!_superTypesCache.Any()) ? Array.Empty<SuperType>() : _superTypesCache.Distinct().ToArray(), (_abilityIdsCache.Count == 0) ? Array.Empty<(uint, uint)>() : _abilityIdsCache.ToArray(), (_hiddenAbilityIdsCache.Count == 0) ? Array.Empty<(uint, uint)>() : _hiddenAbilityIdsCache.ToArray(), (!_linkedFaceGrpIdsCache.Any()) ? Array.Empty<uint>() : _linkedFaceGrpIdsCache.Distinct().ToArray(), (_linkedAbilityTemplateGrpIdsCache.Count <= 0) ? Array.Empty<uint>() : _linkedAbilityTemplateGrpIdsCache.Distinct().ToArray(), (_abilityIdToLinkedTokenGrpIdCache.Count <= 0) ? DictionaryExtensions.Empty<uint, IReadOnlyList<uint>>() : _abilityIdToLinkedTokenGrpIdCache.ToDictionary((KeyValuePair<uint, List<uint>> x) => x.Key, (KeyValuePair<uint, List<uint>> x) => (IReadOnlyList<uint>)x.Value.ToArray()), (_abilityIdToLinkedConjurationsCache.Count <= 0) ? DictionaryExtensions.Empty<uint, IReadOnlyList<LinkedConjuration>>() : _abilityIdToLinkedConjurationsCache.ToDictionary((KeyValuePair<uint, List<LinkedConjuration>> x) => x.Key, (KeyValuePair<uint, List<LinkedConjuration>> x) => (IReadOnlyList<LinkedConjuration>)x.Value.ToArray()), (!_knownSupportedStylesCache.Any()) ? Array.Empty<string>() : _knownSupportedStylesCache.Distinct().ToArray(), (!_additionalFrameDetailsCache.Any()) ? Array.Empty<string>() : _additionalFrameDetailsCache.Distinct().ToArray(), (_extraFrameDetailsCache.Count <= 0) ? DictionaryExtensions.Empty<ExtraFrameDetailType, string>() : _extraFrameDetailsCache.ToDictionary((KeyValuePair<ExtraFrameDetailType, string> x) => x.Key, (KeyValuePair<ExtraFrameDetailType, string> x) => x.Value), null, promoLabel);
 		}
 
 		/// <summary>
