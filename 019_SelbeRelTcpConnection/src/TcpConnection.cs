@@ -244,6 +244,10 @@ namespace SelbeRel.TcpConnection
 				}
 				_state.ConnectState = TcpConnectState.AuthenticatingSSL;
 				_state._sslAuthTimeout = DateTime.UtcNow.AddMilliseconds(TcpConnectionConstants.SSL_AUTH_MS);
+				// The send loop runs on the thread pool, and reads run on the async callback chain,
+				// independent of it. It starts before the handshake so that it enforces the TLS
+				// timeout.
+				_runTask = Task.Run(Run);
 				_state.AddLocalActivity("Try SSL auth as Client");
 				// try to authenticate as client (without a client certificate)
 				_state._ssl.BeginAuthenticateAsClient(_state._host, new X509CertificateCollection(), SslProtocols.Tls12, checkCertificateRevocation: true, asyncCallback: SslAutheticated, asyncState: this);
@@ -298,14 +302,11 @@ namespace SelbeRel.TcpConnection
 				Close(TcpConnectionCloseType.Abnormal, "", debuginfo);
 				return;
 			}
-			// we're good to go, start the send loop then read forever
+			// we're good to go, read forever
 			_state._inactivityTimeout = DateTime.UtcNow.AddMilliseconds(_state._inactivityTimeoutMs);
 			_state._nextPingTime = DateTime.UtcNow;
 			_state.ConnectState = TcpConnectState.Connected;
 			OnConnected?.Invoke();
-			// The send loop runs on the thread pool, and reads run on the async callback chain,
-			// independent of it.
-			_runTask = Task.Run(Run);
 			StartRead();
 		}
 		/// <summary>
@@ -350,9 +351,7 @@ namespace SelbeRel.TcpConnection
 		}
 		private TickResult Tick()
 		{
-			// Only the send loop enforces the TLS timeout, and that loop starts after
-			// authentication, so this check matters only if Tick runs while the state is still
-			// AuthenticatingSSL.
+			// Only the send loop enforces the TLS timeout.
 			if (_state.ConnectState == TcpConnectState.AuthenticatingSSL && DateTime.UtcNow >= _state._sslAuthTimeout)
 			{
 				Close(TcpConnectionCloseType.SslAuthTimeout);

@@ -37,5 +37,19 @@ namespace Tests.P019
 			Assert.Equal(2, o.Replies.Count);
 			Assert.Contains(big, o.Replies[0]);
 		}
+
+		[Fact]
+		public void APeerThatNeverAnswersTheTlsHandshakeIsClosedAtTheTimeout()
+		{
+			var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			listener.Start();
+			var closed = new System.Threading.Tasks.TaskCompletionSource<TcpConnectionCloseType>();
+			var connection = new TcpConnection(new SelbeRel.Client.Logging.ConsoleLogger(SelbeRel.Client.Logging.LoggerLevel.Error));
+			connection.OnClose = (type, reason) => closed.TrySetResult(type);
+			connection.Connect("127.0.0.1", ((System.Net.IPEndPoint)listener.LocalEndpoint).Port);
+			Assert.True(closed.Task.Wait(TcpConnectionConstants.SSL_AUTH_MS + 5000));
+			Assert.Equal(TcpConnectionCloseType.SslAuthTimeout, closed.Task.Result);
+			listener.Stop();
+		}
 	}
 }
