@@ -7,9 +7,9 @@ namespace Vellerel.GeneralUtilities
 	public static class PointerEventDataExtensions
 	{
 		/// <summary>
-		/// Run this within <see cref="IPointerEnterHandler"/>, <see cref="IPointerExitHandler"/>,
-		/// <see cref="IPointerClickHandler"/>, or any other <see cref="PointerEventData"/> based handler to ignore the
-		/// current clickable/pointer event and continue the same event in the raycast stack.
+		/// Run this within <see cref="IPointerClickHandler"/> to ignore the current click and pass it on as a click
+		/// to the next clickable item in the raycast stack. Only OnPointerClick is forwarded, so a hover passed on
+		/// from <see cref="IPointerEnterHandler"/> or <see cref="IPointerExitHandler"/> would click that item.
 		///
 		/// This does require an EventSystem overrides to account for changes in control scheme.
 		/// </summary>
