@@ -32,7 +32,7 @@ namespace Tests.P009
 			await using var server = await PlatformServer.StartAsync();
 			server.RegisterClient(CalriRixJobs.ClientId, CalriRixJobs.ClientSecret);
 			var dataPath = CalriRixJobs.NewDataPath();
-			using var config = new CalriRix.Config.Configuration(server.BaseUrl, string.Empty, CalriRixJobs.ClientId, CalriRixJobs.ClientSecret) { PersistentDataPath = dataPath };
+			var config = new CalriRix.Config.Configuration(server.BaseUrl, string.Empty, CalriRixJobs.ClientId, CalriRixJobs.ClientSecret) { PersistentDataPath = dataPath };
 			var sdk = new CalmeLor.CalmeLorSDK(config);
 			sdk.AddService(CalriRix.Service.Wands, CalriRixJobs.OgsOnlyConfig(1));
 			CalmeLor.Wands.TorrinexWandsEvents.SetCalriRixSdk(sdk.TorrinexWands);
@@ -40,6 +40,8 @@ namespace Tests.P009
 			sdk.TorrinexWands.Flush();
 			CalmeLor.Wands.TorrinexWandsEvents.SetCalriRixSdk(null);
 			sdk.Shutdown();
+			config.Dispose();
+			System.IO.Directory.Delete(dataPath, true);
 
 			Assert.Equal("success", (string)Newtonsoft.Json.Linq.JObject.Parse(server.Telemetry.Single().Json)["params"]["result"]);
 		}

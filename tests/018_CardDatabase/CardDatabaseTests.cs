@@ -53,15 +53,7 @@ namespace Tests.P018
 		{
 			using var connection = new SqliteConnection("Data Source=:memory:");
 			connection.Open();
-			using var command = new SqliteCommand("CREATE TABLE Abilities(" + string.Join(", ", AbilityPrintingRecordSqlHelper.SQL_TYPE_RECORD_FIELDS) + ")", connection);
-			command.ExecuteNonQuery();
-			command.CommandText = AbilityPrintingRecordSqlHelper.GetSqlCommandText(out var parameters);
-			command.Parameters.AddRange(parameters);
-			var values = new List<object>();
-			AbilityPrintingRecordSqlHelper.GetSqlCommandParameters(new AbilityPrintingRecord(id: 5, baseIdNumeral: null), values);
-			for (int i = 0; i < values.Count; i++)
-				command.Parameters[i].Value = values[i];
-			command.ExecuteNonQuery();
+			CardDatabaseSqlExportTools.ExportAbilitiesToSqlite(connection, new MutableAbilityDataProvider(new[] { new AbilityPrintingRecord(id: 5, baseIdNumeral: null) }), null);
 			var record = new SqlAbilityDataProvider(connection, null, null, null).GetAbilityRecordById(5);
 			Assert.Equal((5u, (uint?)null), (record.Id, record.BaseIdNumeral));
 		}
